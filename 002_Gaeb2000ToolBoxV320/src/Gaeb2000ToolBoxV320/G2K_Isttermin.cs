@@ -1,0 +1,10 @@
+namespace Gaeb2000ToolBoxV320 {
+    /// <summary>
+    /// Has no accessors; it only holds the native node pointer.
+    /// </summary>
+    public class G2K_Isttermin : G_Object {
+        internal unsafe G2K_Isttermin(void* toolbox) : base(null) {
+            this.toolbox = toolbox;
+        }
+    }
+}

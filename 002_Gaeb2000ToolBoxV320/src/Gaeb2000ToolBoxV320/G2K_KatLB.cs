@@ -1,0 +1,57 @@
+namespace Gaeb2000ToolBoxV320
+{
+  /// <summary>
+  /// Wraps a catalogue node with member and group children. Each accessor returns null for a
+  /// missing node or a zero field.
+  /// </summary>
+  public class G2K_KatLB : G_Object
+  {
+    internal unsafe G2K_KatLB (void* toolbox) : base (0)
+    {
+      bool commit = false;
+      try {
+        this.toolbox = toolbox;
+        commit = true;
+      }
+      finally {
+        if (commit == false)
+          Dispose(true);
+      }
+    }
+
+    /// <summary>
+    /// Each call builds a new wrapper around the same native member node.
+    /// </summary>
+    public unsafe G2K_KatGlied KatGlied() {
+      G2K_KatGlied result;
+      GAEB_Object* pool = (GAEB_Object*) this.toolbox;
+      GAEB_KatLB* self = (GAEB_KatLB*) pool;
+      if (self == null)
+        result = null;
+      else
+        if (self->KatGlied == 0)
+          result = null;
+        else
+          result = new G2K_KatGlied(self->KatGlied);
+      return result;
+    }
+
+    /// <summary>
+    /// This is the entry into a chain of groups. Walk it by calling LBGruppe on each result until
+    /// null comes back.
+    /// </summary>
+    public unsafe G2K_LBGruppe LBGruppe() {
+      G2K_LBGruppe result;
+      GAEB_Object* pool = (GAEB_Object*) this.toolbox;
+      GAEB_KatLB* self = (GAEB_KatLB*) pool;
+      if (self == null)
+        result = null;
+      else
+        if (self->LBGruppe == 0)
+          result = null;
+        else
+          result = new G2K_LBGruppe(self->LBGruppe);
+      return result;
+    }
+  }
+}

@@ -1,0 +1,29 @@
+namespace Gaeb2000ToolBoxV320
+{
+	/// <summary>
+	/// Represents a class G2K_Pachten1a.
+	/// </summary>
+	public class G2K_Pachten1a : G_Object
+	{
+		/// <summary>
+		/// Создаётся внутри библиотеки и оборачивает объект C++.
+		/// </summary>
+		/// <param name="toolbox">Указатель на объект C++, используется связующий код C++/CLI.</param>
+		internal unsafe G2K_Pachten1a(void* toolbox): base(0)
+		{
+			// If storing the pointer fails, the flag stays false and the finally block disposes
+			// this partly built wrapper.
+			bool Success = false;
+			try
+			{
+				this.toolbox = toolbox;
+				Success = true;
+			}
+			finally
+			{
+				if (!Success) this.Dispose(true);
+			}
+		}
+
+	}
+}

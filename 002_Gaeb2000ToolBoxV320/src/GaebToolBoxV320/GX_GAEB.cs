@@ -1,0 +1,229 @@
+using System.Runtime.InteropServices;
+#pragma warning disable 169
+
+namespace GaebToolBoxV320
+{
+    /// <summary>
+    /// GAEB Toolbox
+    /// </summary>
+    public class GX_GAEB : G_Object
+    {
+        /// <summary>
+        /// Releases the native toolbox only on an explicit dispose; a finalizer pass skips
+        /// DeleteToolbox and goes straight to the base class.
+        /// </summary>
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	{
+		if (disposing)
+		{
+			// The finally makes the base dispose run even when freeing the native toolbox throws.
+			try
+			{
+				DeleteToolbox();
+			}
+			finally
+			{
+				base.Dispose(true);
+			}
+		}
+		else
+		{
+			base.Dispose(false);
+		}
+	}
+
+	private unsafe void DeleteToolbox()
+	{
+		// The native object is cleaned up through zsc before it is deleted, and the pointer is
+		// then nulled so the members below see a null toolbox and return empty results.
+		GXML_Object* ptr = (GXML_Object*)toolbox;
+		Module1.zsc(ptr);
+		Module1.delete(ptr);
+		toolbox = null;
+	}
+
+	/// <summary>
+	/// AddText attribute: space (preserve,default) or replace ( ' ' --> '&lt;br/&gt;' ) - default is space
+	/// </summary>
+	public unsafe string att_space
+	{
+		get
+		{
+			// With no toolbox the getter returns "" and the setter does nothing, so a disposed
+			// object never raises here.
+			GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+			string result;
+			if (ptr != null)
+			{
+				sbyte* pChars = Module1.zev(ptr);
+				result = new string(pChars);
+			}
+			else
+			{
+				result = "";
+			}
+			return result;
+		}
+		set
+		{
+			GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+			if (ptr != null)
+			{
+				Module1.zeu(ptr, Module1.StringToChars(value));
+			}
+		}
+	}
+
+	/// <summary>
+	/// AddText attribute: enables namespaces for xml_compatible output if not empty - default is empty
+	/// </summary>
+	public unsafe string att_xmlns
+	{
+		get
+		{
+			GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+			string result;
+			if (ptr != null)
+			{
+				sbyte* pChars = Module1.zex(ptr);
+				result = new string(pChars);
+			}
+			else
+			{
+				result = "";
+			}
+			return result;
+		}
+		set
+		{
+			GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+			if (ptr != null)
+			{
+				Module1.zew(ptr, Module1.StringToChars(value));
+			}
+		}
+	}
+
+	/// <summary>
+	/// Set processing flags/options: Returns TRUE if correctly set, else FALSE (check also Error-object!)
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe bool gSetOptions(string options)
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		// Returns false both when there is no toolbox and when the native call reports zero.
+		return (ptr != null) && (Module1.alrl((GXML_Root*)(void*)ptr, Module1.StringToChars(options)) != 0);
+	}
+
+	/// <summary>
+	/// Fixed text that is not read from the native DLL.
+	/// </summary>
+	public string gVersion()
+	{
+		return "GXML Toolbox V3.2 R20140703";
+	}
+
+	/// <summary>
+	/// Set user defined error message according to (unique) error-code
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe bool gSetErrorBaseMESS(int i, string Message)
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		bool result;
+		if (ptr != null)
+		{
+			// The int is cast straight to GAEB_MessageCode with no range check, so any value
+			// reaches the native side.
+			result = Module1.amce((GXML_Root*)(void*)ptr, (GAEB_MessageCode)i, Module1.StringToChars(Message));
+		}
+		else
+		{
+			result = false;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Return build date of toolbox DLL
+	/// </summary>
+	public string gGetVersion()
+	{
+		// Returns a constant that matches the date inside gVersion's string.
+		return "20140703";
+	}
+
+	/// <summary>
+	/// Set additional license serialnumber
+	/// </summary>
+	public unsafe void gSetSerialNumber(string Number)
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		if (ptr != null)
+		{
+			Module1.zsa((GXML_Root*)(void*)ptr, Module1.StringToChars(Number));
+		}
+	}
+
+	/// <summary>
+	/// Global procedures/functions
+	/// </summary>
+	public unsafe GX_GAEBInfo GAEBInfo()
+	{
+		// Each section accessor reads a pointer at a fixed byte offset into the native GAEB
+		// object, from 7264 up to 7296 in steps of 4. That assumes 4-byte pointers and this exact
+		// native layout. A missing section yields null, and each call wraps the pointer in a new
+		// object.
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7264) != null) ? new GX_GAEBInfo(*(void**)((byte*)ptr + 7264)) : null) : null;
+	}
+
+	public unsafe GX_PrjInfo PrjInfo()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7268) != null) ? new GX_PrjInfo(*(void**)((byte*)ptr + 7268)) : null) : null;
+	}
+
+	public unsafe GX_Award Award()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7272) != null) ? new GX_Award(*(void**)((byte*)ptr + 7272)) : null) : null;
+	}
+
+	public unsafe GX_Order Order()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7276) != null) ? new GX_Order(*(void**)((byte*)ptr + 7276)) : null) : null;
+	}
+
+	public unsafe GX_Invoice Invoice()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7280) != null) ? new GX_Invoice(*(void**)((byte*)ptr + 7280)) : null) : null;
+	}
+
+	public unsafe GX_QtyDetermination QtyDeterm()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7284) != null) ? new GX_QtyDetermination(*(void**)((byte*)ptr + 7284)) : null) : null;
+	}
+
+	public unsafe GX_SC_Evaluation SC_Evaluation()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7288) != null) ? new GX_SC_Evaluation(*(void**)((byte*)ptr + 7288)) : null) : null;
+	}
+
+	public unsafe GX_SpatialHierarchy SpatialHierarchy()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7292) != null) ? new GX_SpatialHierarchy(*(void**)((byte*)ptr + 7292)) : null) : null;
+	}
+
+	public unsafe GX_AddText AddText()
+	{
+		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
+		return (ptr != null) ? ((*(void**)((byte*)ptr + 7296) != null) ? new GX_AddText(*(void**)((byte*)ptr + 7296)) : null) : null;
+	}
+    }
+}

@@ -1,0 +1,152 @@
+using GaebToolBoxV320;
+using System.Security.Permissions;
+
+namespace GaebToolBoxV320
+{
+    public class GX_HourItem : G_Object
+    {
+        internal unsafe GX_HourItem(void * toolbox) 
+            :base(0)
+        {
+            bool flag = false;
+            try
+            {
+                {
+                    this.toolbox = toolbox;
+                }
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    this.Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The description handle for an hour item is at offset 100, which differs from the other
+        /// item types.
+        /// </summary>
+        public unsafe GX_Description Description()
+        {
+            GX_Description returnValue;
+            void* emptyPointer = this.toolbox;
+            GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+            if (ptr == null)
+            {
+                returnValue = null;
+            }
+            else if (((int*)((byte*)ptr + 100))[0] == 0)
+            {
+                returnValue = null;
+            }
+            else
+            {
+                returnValue = new GX_Description(((int*)((byte*)ptr + 100))[0]);
+            }
+            return returnValue;
+        }
+
+        /// <summary>
+        /// The getter returns an empty string when no native object exists, and the setter then
+        /// does nothing.
+        /// </summary>
+        public unsafe string att_ID
+        {
+            get
+            {
+                string returnValue;
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    returnValue = new string(Module1.GetattID(ptr));
+                }
+                else
+                {
+                    returnValue = "";
+                }
+                return returnValue;
+            }
+            // A write to a wrapper without a native object is dropped without any error.
+            set
+
+            {
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    Module1.SetattID(ptr, Module1.StringToChars(value));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads and writes the RNoPart attribute, using an empty string as the value when there is
+        /// no native object.
+        /// </summary>
+        public unsafe string att_RNoPart
+        {
+            get
+            {
+                string returnValue;
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    returnValue = new string(Module1.Getatt_RNoPart(ptr));
+                }
+                else
+                {
+                    returnValue = "";
+                }
+                return returnValue;
+            }
+            set
+
+            {
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    Module1.Set_att_RNoPart(ptr, Module1.StringToChars(value));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads and writes the RNoIndex attribute, using an empty string as the value when there
+        /// is no native object.
+        /// </summary>
+        public unsafe string att_RNoIndex
+        {
+            get
+            {
+                string returnValue;
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    returnValue = new string(Module1.Getatt_RNoIndex(ptr));
+                }
+                else
+                {
+                    returnValue = "";
+                }
+                return returnValue;
+            }
+            set
+
+            {
+                void* emptyPointer = this.toolbox;
+                GXML_HourItem* ptr = (GXML_HourItem*)emptyPointer;
+                if (ptr != null)
+                {
+                    Module1.Set_att_RNoIndex(ptr, Module1.StringToChars(value));
+                }
+            }
+        }
+    }
+}

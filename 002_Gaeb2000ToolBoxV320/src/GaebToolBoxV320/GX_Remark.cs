@@ -1,0 +1,59 @@
+namespace GaebToolBoxV320
+{
+	/// <summary>
+	/// Wraps a remark node with a description child and an ID attribute.
+	/// </summary>
+	public  class GX_Remark : G_Object
+	{
+		internal unsafe GX_Remark(void* toolbox) : base(0)
+		{
+			bool bDefaultCtor = false;
+			try {
+				this.toolbox = toolbox;
+				bDefaultCtor = true;
+			} finally {
+				if (!bDefaultCtor) {
+					Dispose(true);
+				}
+			}
+		}
+		public unsafe GX_Description Description()
+		{
+			GX_Description returnValue;
+			GXML_Remark* pToolbox = (GXML_Remark*)((GXML_Object*)this.toolbox);
+			if ((pToolbox != null)) {
+				if (pToolbox->m_Description == null) {
+					returnValue = (null);
+				} else {
+				returnValue = new GX_Description((pToolbox->m_Description));
+				}
+			} else {
+				returnValue = (null);
+			}
+			return returnValue;
+		}
+		/// <summary>
+		/// A null node reads as an empty string, the same as an empty ID.
+		/// </summary>
+		public unsafe string att_ID
+		{
+			get {
+				string returnValue;
+				GXML_Remark* pToolbox = (GXML_Remark*)((GXML_Object*)this.toolbox);
+				if ((pToolbox != null)) {
+					returnValue = new string(Module1.zfp(pToolbox));
+					} else {
+					returnValue = "";
+				}
+				return returnValue;
+			}
+			// Writes are ignored when the wrapper has no native node.
+			set {
+				GXML_Remark* pToolbox = (GXML_Remark*)((GXML_Object*)this.toolbox);
+				if ((pToolbox != null)) {
+					Module1.zfo(pToolbox, Module1.StringToChars(value));
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,236 @@
+namespace GaebToolBoxV320
+{
+// ****** Class GX_BoQBody ******
+
+
+    public class GX_BoQBody : G_Object
+    {
+        /// <summary>
+        /// Wraps the bill-of-quantities body. Each child accessor returns null independently.
+        /// </summary>
+        internal unsafe GX_BoQBody(void* toolbox)
+            : base(0)
+        {
+            bool allOK = false;
+            try
+            {
+                this.toolbox = toolbox;
+                allOK = true;
+            }
+            finally
+            {
+                if (!allOK)
+                    this.Dispose(true);
+            }
+        }
+
+
+        // GX_Remark Remark
+        public unsafe GX_Remark Remark()
+        {
+            GX_Remark next;
+			
+			// Returns null for a missing remark.
+			GXML_BoQBody* native = (GXML_BoQBody*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->Remark == null)
+                next = null;
+            
+            else
+                next = new GX_Remark((void*)(native->Remark));
+
+            return next;
+        }
+
+        // GX_PerfDescr PerfDescr
+        public unsafe GX_PerfDescr PerfDescr()
+        {
+            GX_PerfDescr next;
+			
+			// Returns null for a missing performance description.
+			GXML_BoQBody* native = (GXML_BoQBody*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->PerfDescr == null)
+                next = null;
+            
+            else
+                next = new GX_PerfDescr((void*)(native->PerfDescr));
+
+            return next;
+        }
+
+        // GX_BoQCtgy BoQCtgy
+        public unsafe GX_BoQCtgy BoQCtgy()
+        {
+            GX_BoQCtgy next;
+			
+			// The nested category is returned as a new GX_BoQCtgy each call, or null.
+			GXML_BoQBody* native = (GXML_BoQBody*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->BoQCtgy == null)
+                next = null;
+            
+            else
+                next = new GX_BoQCtgy((void*)(native->BoQCtgy));
+
+            return next;
+        }
+
+        // GX_Itemlist Itemlist
+        public unsafe GX_Itemlist Itemlist()
+        {
+            GX_Itemlist next;
+			
+			// The item list is returned the same way, or null.
+			GXML_BoQBody* native = (GXML_BoQBody*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->Itemlist == null)
+                next = null;
+            
+            else
+                next = new GX_Itemlist((void*)(native->Itemlist));
+
+            return next;
+        }
+    }
+
+
+// ****** Class GX_Itemlist ******
+
+
+    public class GX_Itemlist : G_Object
+    {
+        /// <summary>
+        /// Wraps an item list, which holds remarks, descriptions, items, markup items and master
+        /// agreement items.
+        /// </summary>
+        internal unsafe GX_Itemlist(void* toolbox)
+            : base(0)
+        {
+            bool allOK = false;
+            try
+            {
+                this.toolbox = toolbox;
+                allOK = true;
+            }
+            finally
+            {
+                if (!allOK)
+                    this.Dispose(true);
+            }
+        }
+
+
+        // GX_Remark Remark
+        public unsafe GX_Remark Remark()
+        {
+            GX_Remark next;
+			
+			// Returns null when the item list has no remark.
+			GXML_Itemlist* native = (GXML_Itemlist*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->Remark == null)
+                next = null;
+            
+            else
+                next = new GX_Remark((void*)(native->Remark));
+
+            return next;
+        }
+
+        // GX_PerfDescr PerfDescr
+        public unsafe GX_PerfDescr PerfDescr()
+        {
+            GX_PerfDescr next;
+			
+			// Returns null when the item list has no performance description.
+			GXML_Itemlist* native = (GXML_Itemlist*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->PerfDescr == null)
+                next = null;
+            
+            else
+                next = new GX_PerfDescr((void*)(native->PerfDescr));
+
+            return next;
+        }
+
+        // GX_Item Item
+        public unsafe GX_Item Item()
+        {
+            GX_Item next;
+			
+			// Only the single Item child pointer is wrapped. It is null when absent.
+			GXML_Itemlist* native = (GXML_Itemlist*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->Item == null)
+                next = null;
+            
+            else
+                next = new GX_Item((void*)(native->Item));
+
+            return next;
+        }
+
+        // GX_MarkupItem MarkupItem
+        public unsafe GX_MarkupItem MarkupItem()
+        {
+            GX_MarkupItem next;
+			
+			// Returns null for a missing markup item.
+			GXML_Itemlist* native = (GXML_Itemlist*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->MarkupItem == null)
+                next = null;
+            
+            else
+                next = new GX_MarkupItem((void*)(native->MarkupItem));
+
+            return next;
+        }
+
+        // GX_MastAgrItems MastAgrItems
+        public unsafe GX_MastAgrItems MastAgrItems()
+        {
+            GX_MastAgrItems next;
+			
+			// Returns null when there are no master agreement items.
+			GXML_Itemlist* native = (GXML_Itemlist*)((GXML_Object*)this.toolbox);
+
+            if(native == null)
+                next = null;
+            
+            else if(native->MastAgrItems == null)
+                next = null;
+            
+            else
+                next = new GX_MastAgrItems((void*)(native->MastAgrItems));
+
+            return next;
+        }
+    }
+}
