@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Reflection.Emit;

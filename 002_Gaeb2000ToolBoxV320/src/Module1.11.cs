@@ -699,13 +699,13 @@ result = ((GAEB_Object*) 0);
 }
  else
 {
-abuw(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
 start = zro(((GAEB_String*) ((byte*) values + 80)));
 // Measures the C string length by hand; the string must be NUL-terminated.
 for (end = start; (*((sbyte*) end) != 0); end += 1){}
 if ((end - start) > 0)
 {
-abuw(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
 }
 result = ((GAEB_Object*) obj);
 }
@@ -725,12 +725,12 @@ result = ((GAEB_Object*) 0);
 }
  else
 {
-abuw(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
 start = zro(((GAEB_String*) ((byte*) values + 80)));
 for (end = start; (*((sbyte*) end) != 0); end += 1){}
 if ((end - start) > 0)
 {
-abuw(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
 }
 result = ((GAEB_Object*) obj);
 }
@@ -755,8 +755,8 @@ result = ((GAEB_Object*) 0);
 }
  else
 {
-abuw(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
-abuw(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 20)), ((GAEB_String*) ((byte*) values + 40)));
+GAEB_AlphaNum__Copy(((alphanum*) ((byte*) obj + 48)), ((GAEB_String*) ((byte*) values + 80)));
 result = ((GAEB_Object*) obj);
 }
 return result;

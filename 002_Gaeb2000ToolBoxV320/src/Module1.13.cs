@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 using System;
 using System.Runtime.InteropServices;
 

@@ -40,7 +40,7 @@ internal unsafe partial class Module1
 	/// so that one shared lookup, agkz, serves every type. Null handling for a or name is left to
 	/// agkz.
 	/// </summary>
-	internal unsafe static GXML_Object* ahpy(GXML_InvoiceInfo* a, sbyte* name)
+	internal unsafe static GXML_Object* ahpy(GXML_InvoiceInfo* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
@@ -49,7 +49,7 @@ internal unsafe partial class Module1
 	/// Attribute value lookup by name through the shared agla routine. The result is a native char
 	/// pointer, so its lifetime is tied to whatever agla returns, not to managed code.
 	/// </summary>
-	internal unsafe static sbyte* ahpz(GXML_InvoiceInfo* a, sbyte* name)
+	internal unsafe static char* ahpz(GXML_InvoiceInfo* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -76,7 +76,7 @@ internal unsafe partial class Module1
 		return (GXML_PriceModificationType*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahqd(GXML_PriceModificationType* a, sbyte* name)
+	internal unsafe static GXML_Object* ahqd(GXML_PriceModificationType* a, char* name)
 	{
 		// Child lookup for this type goes through agll rather than agkz, so the pointer is
 		// reinterpreted as GXML_BT_StringValue. The cast is only valid while
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
 		return agll((GXML_BT_StringValue*)a, name);
 	}
 
-	internal unsafe static sbyte* ahqe(GXML_PriceModificationType* a, sbyte* name)
+	internal unsafe static char* ahqe(GXML_PriceModificationType* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -106,12 +106,12 @@ internal unsafe partial class Module1
 		return (GXML_RefQuotation*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahqh(GXML_RefQuotation* a, sbyte* name)
+	internal unsafe static GXML_Object* ahqh(GXML_RefQuotation* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahqi(GXML_RefQuotation* a, sbyte* name)
+	internal unsafe static char* ahqi(GXML_RefQuotation* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -132,12 +132,12 @@ internal unsafe partial class Module1
 		return (GXML_OrderTotals*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahqm(GXML_OrderTotals* a, sbyte* name)
+	internal unsafe static GXML_Object* ahqm(GXML_OrderTotals* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahqn(GXML_OrderTotals* a, sbyte* name)
+	internal unsafe static char* ahqn(GXML_OrderTotals* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -158,12 +158,12 @@ internal unsafe partial class Module1
 		return (GXML_PriceModification*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahqr(GXML_PriceModification* a, sbyte* name)
+	internal unsafe static GXML_Object* ahqr(GXML_PriceModification* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahqs(GXML_PriceModification* a, sbyte* name)
+	internal unsafe static char* ahqs(GXML_PriceModification* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -184,12 +184,12 @@ internal unsafe partial class Module1
 		return (GXML_WeightPart*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahqw(GXML_WeightPart* a, sbyte* name)
+	internal unsafe static GXML_Object* ahqw(GXML_WeightPart* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahqx(GXML_WeightPart* a, sbyte* name)
+	internal unsafe static char* ahqx(GXML_WeightPart* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -214,12 +214,12 @@ internal unsafe partial class Module1
 		return (GXML_Quotation*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrb(GXML_Quotation* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrb(GXML_Quotation* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahrc(GXML_Quotation* a, sbyte* name)
+	internal unsafe static char* ahrc(GXML_Quotation* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -240,12 +240,12 @@ internal unsafe partial class Module1
 		return (GXML_OrderRefItem*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrg(GXML_OrderRefItem* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrg(GXML_OrderRefItem* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahrh(GXML_OrderRefItem* a, sbyte* name)
+	internal unsafe static char* ahrh(GXML_OrderRefItem* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -266,12 +266,12 @@ internal unsafe partial class Module1
 		return (GXML_UserValue*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrl(GXML_UserValue* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrl(GXML_UserValue* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahrm(GXML_UserValue* a, sbyte* name)
+	internal unsafe static char* ahrm(GXML_UserValue* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -292,12 +292,12 @@ internal unsafe partial class Module1
 		return (GXML_Dimension*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrq(GXML_Dimension* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrq(GXML_Dimension* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahrr(GXML_Dimension* a, sbyte* name)
+	internal unsafe static char* ahrr(GXML_Dimension* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
 		return (GXML_OrderItemKindOfDate*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrv(GXML_OrderItemKindOfDate* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrv(GXML_OrderItemKindOfDate* a, char* name)
 	{
 		// Like the price-modification type, this element routes child lookup through agll with a
 		// GXML_BT_StringValue cast. The cast depends on GXML_OrderItemKindOfDate sharing that
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
 		return agll((GXML_BT_StringValue*)a, name);
 	}
 
-	internal unsafe static sbyte* ahrw(GXML_OrderItemKindOfDate* a, sbyte* name)
+	internal unsafe static char* ahrw(GXML_OrderItemKindOfDate* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -349,7 +349,7 @@ internal unsafe partial class Module1
 		return (GXML_ISO_QU*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahrz(GXML_ISO_QU* a, sbyte* name)
+	internal unsafe static GXML_Object* ahrz(GXML_ISO_QU* a, char* name)
 	{
 		// Both lookups for GXML_ISO_QU reinterpret the pointer as GXML_NormalizedString4, and use
 		// akma and akui instead of agkz and agla. Both methods must keep using the same base type.
@@ -357,10 +357,10 @@ internal unsafe partial class Module1
 		return akma((GXML_NormalizedString4*)a, name);
 	}
 
-	internal unsafe static sbyte* ahsa(GXML_ISO_QU* a, sbyte* name)
+	internal unsafe static char* ahsa(GXML_ISO_QU* a, char* name)
 	{
 		// The attribute lookup uses the GXML_NormalizedString4 route to match ahrz above. The
-		// returned sbyte* is a raw native string, and nothing here copies it or frees it.
+		// returned char* is a raw native string, and nothing here copies it or frees it.
 		return akui((GXML_NormalizedString4*)a, name);
 	}
 
@@ -374,12 +374,12 @@ internal unsafe partial class Module1
 		return (GXML_OrderItem*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahsd(GXML_OrderItem* a, sbyte* name)
+	internal unsafe static GXML_Object* ahsd(GXML_OrderItem* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahse(GXML_OrderItem* a, sbyte* name)
+	internal unsafe static char* ahse(GXML_OrderItem* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -402,12 +402,12 @@ internal unsafe partial class Module1
 		return (GXML_MetalResources*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahsi(GXML_MetalResources* a, sbyte* name)
+	internal unsafe static GXML_Object* ahsi(GXML_MetalResources* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahsj(GXML_MetalResources* a, sbyte* name)
+	internal unsafe static char* ahsj(GXML_MetalResources* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -428,12 +428,12 @@ internal unsafe partial class Module1
 		return (GXML_QtyDetermination*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahsn(GXML_QtyDetermination* a, sbyte* name)
+	internal unsafe static GXML_Object* ahsn(GXML_QtyDetermination* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahso(GXML_QtyDetermination* a, sbyte* name)
+	internal unsafe static char* ahso(GXML_QtyDetermination* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -454,12 +454,12 @@ internal unsafe partial class Module1
 		return (GXML_QtyDetermInfo*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahss(GXML_QtyDetermInfo* a, sbyte* name)
+	internal unsafe static GXML_Object* ahss(GXML_QtyDetermInfo* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahst(GXML_QtyDetermInfo* a, sbyte* name)
+	internal unsafe static char* ahst(GXML_QtyDetermInfo* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -484,12 +484,12 @@ internal unsafe partial class Module1
 		return (GXML_BoQQD*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahsx(GXML_BoQQD* a, sbyte* name)
+	internal unsafe static GXML_Object* ahsx(GXML_BoQQD* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahsy(GXML_BoQQD* a, sbyte* name)
+	internal unsafe static char* ahsy(GXML_BoQQD* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -514,12 +514,12 @@ internal unsafe partial class Module1
 	/// Child lookup for GXML_BoQBodyQD follows the shared agkz pattern, even though the type has no
 	/// duplicate method.
 	/// </summary>
-	internal unsafe static GXML_Object* ahtb(GXML_BoQBodyQD* a, sbyte* name)
+	internal unsafe static GXML_Object* ahtb(GXML_BoQBodyQD* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahtc(GXML_BoQBodyQD* a, sbyte* name)
+	internal unsafe static char* ahtc(GXML_BoQBodyQD* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -540,12 +540,12 @@ internal unsafe partial class Module1
 		return (GXML_BoQCtgyQD*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahtg(GXML_BoQCtgyQD* a, sbyte* name)
+	internal unsafe static GXML_Object* ahtg(GXML_BoQCtgyQD* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahth(GXML_BoQCtgyQD* a, sbyte* name)
+	internal unsafe static char* ahth(GXML_BoQCtgyQD* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -566,12 +566,12 @@ internal unsafe partial class Module1
 		return (GXML_ItemlistQD*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahtl(GXML_ItemlistQD* a, sbyte* name)
+	internal unsafe static GXML_Object* ahtl(GXML_ItemlistQD* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahtm(GXML_ItemlistQD* a, sbyte* name)
+	internal unsafe static char* ahtm(GXML_ItemlistQD* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -592,12 +592,12 @@ internal unsafe partial class Module1
 		return (GXML_ItemQD*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahtq(GXML_ItemQD* a, sbyte* name)
+	internal unsafe static GXML_Object* ahtq(GXML_ItemQD* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahtr(GXML_ItemQD* a, sbyte* name)
+	internal unsafe static char* ahtr(GXML_ItemQD* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -618,12 +618,12 @@ internal unsafe partial class Module1
 		return (GXML_QDetermItem*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahtv(GXML_QDetermItem* a, sbyte* name)
+	internal unsafe static GXML_Object* ahtv(GXML_QDetermItem* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahtw(GXML_QDetermItem* a, sbyte* name)
+	internal unsafe static char* ahtw(GXML_QDetermItem* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -644,12 +644,12 @@ internal unsafe partial class Module1
 		return (GXML_QTakeoff*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahua(GXML_QTakeoff* a, sbyte* name)
+	internal unsafe static GXML_Object* ahua(GXML_QTakeoff* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahub(GXML_QTakeoff* a, sbyte* name)
+	internal unsafe static char* ahub(GXML_QTakeoff* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -674,12 +674,12 @@ internal unsafe partial class Module1
 		return (GXML_SC_Evaluation*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahuf(GXML_SC_Evaluation* a, sbyte* name)
+	internal unsafe static GXML_Object* ahuf(GXML_SC_Evaluation* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahug(GXML_SC_Evaluation* a, sbyte* name)
+	internal unsafe static char* ahug(GXML_SC_Evaluation* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -700,12 +700,12 @@ internal unsafe partial class Module1
 		return (GXML_BidderList*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahuk(GXML_BidderList* a, sbyte* name)
+	internal unsafe static GXML_Object* ahuk(GXML_BidderList* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahul(GXML_BidderList* a, sbyte* name)
+	internal unsafe static char* ahul(GXML_BidderList* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -726,12 +726,12 @@ internal unsafe partial class Module1
 		return (GXML_SpatialHierarchy*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahup(GXML_SpatialHierarchy* a, sbyte* name)
+	internal unsafe static GXML_Object* ahup(GXML_SpatialHierarchy* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahuq(GXML_SpatialHierarchy* a, sbyte* name)
+	internal unsafe static char* ahuq(GXML_SpatialHierarchy* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -752,12 +752,12 @@ internal unsafe partial class Module1
 		return (GXML_SpatialHierarchyInfo*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahuu(GXML_SpatialHierarchyInfo* a, sbyte* name)
+	internal unsafe static GXML_Object* ahuu(GXML_SpatialHierarchyInfo* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahuv(GXML_SpatialHierarchyInfo* a, sbyte* name)
+	internal unsafe static char* ahuv(GXML_SpatialHierarchyInfo* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -778,12 +778,12 @@ internal unsafe partial class Module1
 		return (GXML_Topology*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahuz(GXML_Topology* a, sbyte* name)
+	internal unsafe static GXML_Object* ahuz(GXML_Topology* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahva(GXML_Topology* a, sbyte* name)
+	internal unsafe static char* ahva(GXML_Topology* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -804,12 +804,12 @@ internal unsafe partial class Module1
 		return (GXML_CatalogDescription*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahve(GXML_CatalogDescription* a, sbyte* name)
+	internal unsafe static GXML_Object* ahve(GXML_CatalogDescription* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahvf(GXML_CatalogDescription* a, sbyte* name)
+	internal unsafe static char* ahvf(GXML_CatalogDescription* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -830,12 +830,12 @@ internal unsafe partial class Module1
 		return (GXML_G61_Description*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahvj(GXML_G61_Description* a, sbyte* name)
+	internal unsafe static GXML_Object* ahvj(GXML_G61_Description* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahvk(GXML_G61_Description* a, sbyte* name)
+	internal unsafe static char* ahvk(GXML_G61_Description* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -856,12 +856,12 @@ internal unsafe partial class Module1
 		return (GXML_G61_Body*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahvo(GXML_G61_Body* a, sbyte* name)
+	internal unsafe static GXML_Object* ahvo(GXML_G61_Body* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahvp(GXML_G61_Body* a, sbyte* name)
+	internal unsafe static char* ahvp(GXML_G61_Body* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -882,12 +882,12 @@ internal unsafe partial class Module1
 		return (GXML_TopologyElement*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahvt(GXML_TopologyElement* a, sbyte* name)
+	internal unsafe static GXML_Object* ahvt(GXML_TopologyElement* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahvu(GXML_TopologyElement* a, sbyte* name)
+	internal unsafe static char* ahvu(GXML_TopologyElement* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -908,12 +908,12 @@ internal unsafe partial class Module1
 		return (GXML_BuildingElement*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahvy(GXML_BuildingElement* a, sbyte* name)
+	internal unsafe static GXML_Object* ahvy(GXML_BuildingElement* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahvz(GXML_BuildingElement* a, sbyte* name)
+	internal unsafe static char* ahvz(GXML_BuildingElement* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}
@@ -934,12 +934,12 @@ internal unsafe partial class Module1
 		return (GXML_CatalogRef*)alpu((GXML_Object*)a);
 	}
 
-	internal unsafe static GXML_Object* ahwd(GXML_CatalogRef* a, sbyte* name)
+	internal unsafe static GXML_Object* ahwd(GXML_CatalogRef* a, char* name)
 	{
 		return agkz((GXML_Object*)a, name);
 	}
 
-	internal unsafe static sbyte* ahwe(GXML_CatalogRef* a, sbyte* name)
+	internal unsafe static char* ahwe(GXML_CatalogRef* a, char* name)
 	{
 		return agla((GXML_Object*)a, name);
 	}

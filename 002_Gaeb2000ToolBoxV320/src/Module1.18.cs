@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 internal partial class Module1
 {
 

@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 using System;
 
 internal partial class Module1 {

@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 using System.Runtime.InteropServices;
 
 internal partial class Module1 {

@@ -1,5 +1,3 @@
-namespace GAEBToolV3_2005
-{
 	internal partial class Module1
 	{
 		/// <summary>
@@ -742,4 +740,3 @@ namespace GAEBToolV3_2005
 			return (GAEB_Sonderkosten1c*)abhp((GAEB_Object*)a);
 		}
 	}
-}

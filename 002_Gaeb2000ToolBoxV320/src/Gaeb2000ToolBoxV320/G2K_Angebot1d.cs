@@ -35,7 +35,7 @@ namespace Gaeb2000ToolBoxV320 {
                 result = null;
             }
             else {
-                if ((self->NUKosten1d == 0)) {
+                if ((self->NUKosten1d == null)) {
                     result = null;
                 }
                 else {
@@ -56,7 +56,7 @@ namespace Gaeb2000ToolBoxV320 {
                 result = null;
             }
             else {
-                if ((self->AgbGesSum1d == 0)) {
+                if ((self->AgbGesSum1d == null)) {
                     result = null;
                 }
                 else {

@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->DIN277Eintr == 0)
+        if (self->DIN277Eintr == null)
           result = null;
         else
           result = new G2K_DIN277Eintr(self->DIN277Eintr);
@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->DIN277Gruppe == 0)
+        if (self->DIN277Gruppe == null)
           result = null;
         else
           result = new G2K_DIN277Gruppe(self->DIN277Gruppe);

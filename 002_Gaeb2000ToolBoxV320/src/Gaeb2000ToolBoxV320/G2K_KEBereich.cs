@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEBereich == 0)
+        if (self->KEBereich == null)
           result = null;
         else
           result = new G2K_KEBereich(self->KEBereich);
@@ -45,7 +45,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEElement == 0)
+        if (self->KEElement == null)
           result = null;
         else
           result = new G2K_KEElement(self->KEElement);
@@ -62,7 +62,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Variable == 0)
+        if (self->Variable == null)
           result = null;
         else
           result = new G2K_Variable(self->Variable);

@@ -29,7 +29,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEGlied == 0)
+        if (self->KEGlied == null)
           result = null;
         else
           result = new G2K_KEGlied(self->KEGlied);

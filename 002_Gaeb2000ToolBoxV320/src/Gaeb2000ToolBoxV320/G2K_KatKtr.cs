@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Ktr == 0)
+        if (self->Ktr == null)
           result = null;
         else
           result = new G2K_Ktr(self->Ktr);

@@ -29,7 +29,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatGlied == 0)
+        if (self->KatGlied == null)
           result = null;
         else
           result = new G2K_KatGlied(self->KatGlied);
@@ -47,7 +47,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LBGruppe == 0)
+        if (self->LBGruppe == null)
           result = null;
         else
           result = new G2K_LBGruppe(self->LBGruppe);

@@ -29,7 +29,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatGlied == 0)
+        if (self->KatGlied == null)
           result = null;
         else
           result = new G2K_KatGlied(self->KatGlied);
@@ -47,7 +47,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LktGruppe == 0)
+        if (self->LktGruppe == null)
           result = null;
         else
           result = new G2K_LktGruppe(self->LktGruppe);

@@ -29,7 +29,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->MeEinheit == 0)
+        if (self->MeEinheit == null)
           result = null;
         else
           result = new G2K_MeEinheit(self->MeEinheit);

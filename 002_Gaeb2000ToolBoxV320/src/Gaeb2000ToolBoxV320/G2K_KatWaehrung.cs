@@ -29,7 +29,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Waehrung == 0)
+        if (self->Waehrung == null)
           result = null;
         else
           result = new G2K_Waehrung(self->Waehrung);

@@ -34,7 +34,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatMeEinheit == 0)
+        if (self->KatMeEinheit == null)
           result = null;
         else
           result = new G2K_KatMeEinheit(self->KatMeEinheit);
@@ -51,7 +51,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatWaehrung == 0)
+        if (self->KatWaehrung == null)
           result = null;
         else
           result = new G2K_KatWaehrung(self->KatWaehrung);
@@ -68,7 +68,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatKtr == 0)
+        if (self->KatKtr == null)
           result = null;
         else
           result = new G2K_KatKtr(self->KatKtr);
@@ -85,7 +85,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatLB == 0)
+        if (self->KatLB == null)
           result = null;
         else
           result = new G2K_KatLB(self->KatLB);
@@ -99,7 +99,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatKgr == 0)
+        if (self->KatKgr == null)
           result = null;
         else
           result = new G2K_KatKgr(self->KatKgr);
@@ -116,7 +116,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatLkt == 0)
+        if (self->KatLkt == null)
           result = null;
         else
           result = new G2K_KatLkt(self->KatLkt);
@@ -133,7 +133,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KatDIN277 == 0)
+        if (self->KatDIN277 == null)
           result = null;
         else
           result = new G2K_KatDIN277(self->KatDIN277);

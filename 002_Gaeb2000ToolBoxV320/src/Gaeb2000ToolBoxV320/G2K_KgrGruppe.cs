@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Kgr == 0)
+        if (self->Kgr == null)
           result = null;
         else
           result = new G2K_Kgr(self->Kgr);
@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KgrGruppe == 0)
+        if (self->KgrGruppe == null)
           result = null;
         else
           result = new G2K_KgrGruppe(self->KgrGruppe);

@@ -33,7 +33,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEInfo == 0)
+        if (self->KEInfo == null)
           result = null;
         else
           result = new G2K_KEInfo(self->KEInfo);
@@ -50,7 +50,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEBereich == 0)
+        if (self->KEBereich == null)
           result = null;
         else
           result = new G2K_KEBereich(self->KEBereich);
@@ -67,7 +67,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->KEElement == 0)
+        if (self->KEElement == null)
           result = null;
         else
           result = new G2K_KEElement(self->KEElement);

@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LB == 0)
+        if (self->LB == null)
           result = null;
         else
           result = new G2K_LB(self->LB);
@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LBGruppe == 0)
+        if (self->LBGruppe == null)
           result = null;
         else
           result = new G2K_LBGruppe(self->LBGruppe);

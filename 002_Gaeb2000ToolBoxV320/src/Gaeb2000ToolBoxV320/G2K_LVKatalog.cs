@@ -32,7 +32,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LVKatInfo == 0)
+        if (self->LVKatInfo == null)
           result = null;
         else
           result = new G2K_LVKatInfo(self->LVKatInfo);
@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->ZusText == 0)
+        if (self->ZusText == null)
           result = null;
         else
           result = new G2K_ZusText(self->ZusText);
@@ -63,7 +63,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LV == 0)
+        if (self->LV == null)
           result = null;
         else
           result = new G2K_LV(self->LV);

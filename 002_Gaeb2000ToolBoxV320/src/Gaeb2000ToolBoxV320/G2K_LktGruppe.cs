@@ -28,7 +28,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Lkt == 0)
+        if (self->Lkt == null)
           result = null;
         else
           result = new G2K_Lkt(self->Lkt);
@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LktGruppe == 0)
+        if (self->LktGruppe == null)
           result = null;
         else
           result = new G2K_LktGruppe(self->LktGruppe);

@@ -35,7 +35,7 @@ namespace Gaeb2000ToolBoxV320 {
                 result = null;
             }
             else {
-                if ((self->InstHaltInfo == 0)) {
+                if ((self->InstHaltInfo == null)) {
                     result = null;
                 }
                 else {
@@ -56,7 +56,7 @@ namespace Gaeb2000ToolBoxV320 {
                 result = null;
             }
             else {
-                if ((self->ReAnteil == 0)) {
+                if ((self->ReAnteil == null)) {
                     result = null;
                 }
                 else {
@@ -77,7 +77,7 @@ namespace Gaeb2000ToolBoxV320 {
                 result = null;
             }
             else {
-                if ((self->Zahlung == 0)) {
+                if ((self->Zahlung == null)) {
                     result = null;
                 }
                 else {

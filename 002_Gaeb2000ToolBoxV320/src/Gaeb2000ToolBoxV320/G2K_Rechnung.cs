@@ -34,7 +34,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->ReInfo == 0)
+        if (self->ReInfo == null)
           result = null;
         else
           result = new G2K_ReInfo(self->ReInfo);
@@ -51,7 +51,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->AG == 0)
+        if (self->AG == null)
           result = null;
         else
           result = new G2K_AG(self->AG);
@@ -69,7 +69,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->Bedarfstraeger == 0)
+        if (self->Bedarfstraeger == null)
           result = null;
         else
           result = new G2K_Bedarfstraeger(self->Bedarfstraeger);
@@ -86,7 +86,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->AN == 0)
+        if (self->AN == null)
           result = null;
         else
           result = new G2K_AN(self->AN);
@@ -103,7 +103,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->ZusText == 0)
+        if (self->ZusText == null)
           result = null;
         else
           result = new G2K_ZusText(self->ZusText);
@@ -121,7 +121,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LV == 0)
+        if (self->LV == null)
           result = null;
         else
           result = new G2K_LV(self->LV);
@@ -138,7 +138,7 @@ namespace Gaeb2000ToolBoxV320
       if (self == null)
         result = null;
       else
-        if (self->LohnAend == 0)
+        if (self->LohnAend == null)
           result = null;
         else
           result = new G2K_LohnAend(self->LohnAend);

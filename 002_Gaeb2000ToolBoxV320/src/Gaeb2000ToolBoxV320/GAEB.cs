@@ -10,14 +10,28 @@ namespace Gaeb2000ToolBoxV320
 	public class G2K_GAEB : G_Object
 	{
 		/// <summary>
-		/// Deletes the native root object. Child wrappers returned by the accessors hold pointers
+		/// Creates an empty GAEB 2000 document: a new native root owned by this object (freed by
+		/// Dispose).
+		/// </summary>
+		public unsafe G2K_GAEB() : base(Module1.GAEB_NewObject(GAEB_ClassID.GAEB, sizeof(GAEB_GAEB)))
+		{
+		}
+
+		/// <summary>
+		/// Deletes the native root object and its tree, once: toolbox is nulled first, so the
+		/// accessors then return null. Child wrappers returned by the accessors hold pointers
 		/// into this tree and must not be used after this runs.
 		/// </summary>
 		private void DeleteToolbox()
 		{
 			unsafe
 			{
-				Module1.delete(toolbox);
+				void* root = toolbox;
+				toolbox = null;
+				if(root == null)
+					return;
+				Module1.abgx((GAEB_ObjectBase*)root);
+				Module1.delete(root);
 			}
 		}
 
@@ -103,7 +117,7 @@ namespace Gaeb2000ToolBoxV320
 				GAEB_GAEB* GAEBClass = (GAEB_GAEB*)toolbox;
 				if(GAEBClass == null)
 					return;
-				Module1.zea((GAEB_GAEB_Root*)GAEBClass, Module1.StringToChars(Number));
+				Module1.DoGAEB_GAEB_RootSetSerialNumber((GAEB_GAEB_Root*)GAEBClass, Module1.StringToChars(Number));
 			}
 		}
 

@@ -11,6 +11,14 @@ namespace Gaeb2000ToolBoxV320 {
   internal unsafe void* error;
 
   /// <summary>
+  /// Starts the cursor at the given native error entry (as G_Object.gGetError passes it).
+  /// </summary>
+  internal unsafe G_GAEBError(void* toolbox)
+  {
+    error = toolbox;
+  }
+
+  /// <summary>
   /// Moves to the next entry and returns false once the list is exhausted. After that every getter
   /// returns 0 or null, so stop iterating when this returns false.
   /// </summary>
@@ -64,17 +72,17 @@ namespace Gaeb2000ToolBoxV320 {
   public G_ErrorType gErrorType()
   {
     // Converts the raw type number to the enum; with no current entry the input is 0.
-    return Module1.zeo(gType());
+    return Module1.CheckErrorType(gType());
   }
   public G_ErrorCode gErrorCode()
   {
     // Converts the raw code to the enum; with no current entry the input is 0.
-    return Module1.zep(gCode());
+    return Module1.CheckErrorCode(gCode());
   }
   public G_MessageCode gMessageErrorCode()
   {
     // Converts gMessageCode, not gCode, to the message enum.
-    return Module1.zeq(gMessageCode());
+    return Module1.ToMessageCode(gMessageCode());
   }
 
   /// <summary>

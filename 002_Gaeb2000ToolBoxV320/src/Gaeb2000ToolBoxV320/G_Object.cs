@@ -18,6 +18,26 @@ public class G_Object : Gaeb2000ToolBoxV320.G_ToolboxObject, System.IDisposable
 		this.toolbox = toolbox;
 	}
 
+	/// <summary>
+	/// For wrappers that set toolbox themselves (the `: base(0)` constructors) and for G2K_GAEB.
+	/// </summary>
+	protected G_Object()
+	{
+	}
+
+	internal unsafe G_Object(int toolbox)
+	{
+		this.toolbox = (void*)toolbox;
+	}
+
+	/// <summary>
+	/// The native class id (the int at +0 of the object), 0 without an object.
+	/// </summary>
+	unsafe public int gGetClassID()
+	{
+		return toolbox == null ? 0 : *(int*)toolbox;
+	}
+
 
 #region Object functions
 
@@ -45,9 +65,9 @@ unsafe public int gGetObjectKey()
 public G_ClassID gClassID()
 {
 	G_ClassID ret;
-	// The engine's own class id is converted by gaeb_ConvertClassID before it is returned, so the
+	// The engine's own class id is converted by GetClassID(int) before it is returned, so the
 	// result is the managed G_ClassID and not the raw engine number.
-	ret = Module1.gaeb_ConvertClassID(gGetClassID());
+	ret = Module1.GetClassID(gGetClassID());
 	return ret;
 }
 
@@ -3631,6 +3651,23 @@ public void Dispose() {
 		public static int ClassID_G2K_UnknownElement = 10000;
 #endregion
 
+}
+
+/// <summary>
+/// The GAEB 2000 counterpart of GaebToolBoxV320.G_ObjectList, made by G_Object.gGetObjectList:
+/// the inherited toolbox pointer as a single GAEB_Object entry.
+/// </summary>
+public class G_ObjectList : Gaeb2000ToolBoxV320.G_ToolboxObject
+{
+	internal unsafe G_ObjectList(void *toolbox)
+	{
+		this.toolbox = toolbox;
+	}
+
+	unsafe public G_Object gObject()
+	{
+		return new G_Object(toolbox);
+	}
 }
 
 }

@@ -1,3 +1,4 @@
+using GaebToolBoxV320;
 using Gaeb2000ToolBoxV320;
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,6 @@
 namespace GaebToolBoxV320;
 
-using static GaebToolBoxV320.Module1;
+using static Module1;
 
 public class GX_SpatialHierarchy : G_Object
 {

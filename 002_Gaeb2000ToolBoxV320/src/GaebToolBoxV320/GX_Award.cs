@@ -84,5 +84,27 @@ namespace GaebToolBoxV320
 		GXML_Award* ptr = (GXML_Award*)(void*)toolbox;
 		return (ptr != null) ? ((*(void**)((byte*)ptr + 116) != null) ? new GX_WgChange(*(void**)((byte*)ptr + 116)) : null) : null;
 	}
+
+	public unsafe GX_AwardInfo create_AwardInfo()
+	{
+		// The new child goes into the slot AwardInfo() reads (offset 80), when that slot is empty.
+		GXML_Object* child = Module1.GXML_CreateChild(toolbox, GAEB_ClassID.GXML_AwardInfo, sizeof(GXML_AwardInfo), "AwardInfo", (void**)((byte*)toolbox + 80));
+		return (child != null) ? new GX_AwardInfo(child) : null;
+	}
+
+	public unsafe GX_BoQ create_BoQ()
+	{
+		GXML_Object* child = Module1.GXML_CreateChild(toolbox, GAEB_ClassID.GXML_BoQ, sizeof(GXML_BoQ), "BoQ", (void**)((byte*)toolbox + 112));
+		return (child != null) ? new GX_BoQ(child) : null;
+	}
+
+	/// <summary>
+	/// DP element (data exchange phase, e.g. "83"); "" when absent.
+	/// </summary>
+	public unsafe string DP
+	{
+		get { return Module1.GXML_GetString(toolbox, "DP"); }
+		set { Module1.GXML_SetValue(toolbox, "DP", value); }
+	}
     }
 }

@@ -114,5 +114,24 @@ namespace GaebToolBoxV320
                     Module1.SetVar_ID(native, Module1.StringToChars(value));
             }
         }
+
+        // GX_BoQInfo create_BoQInfo: the new child fills the BoQInfo slot when it is empty.
+        public unsafe GX_BoQInfo create_BoQInfo()
+        {
+            GXML_BoQ* native = (GXML_BoQ*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_BoQInfo, sizeof(GXML_BoQInfo), "BoQInfo", (void**)&native->BoQInfo);
+            return (child != null) ? new GX_BoQInfo(child) : null;
+        }
+
+        public unsafe GX_BoQBody create_BoQBody()
+        {
+            GXML_BoQ* native = (GXML_BoQ*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_BoQBody, sizeof(GXML_BoQBody), "BoQBody", (void**)&native->BoQBody);
+            return (child != null) ? new GX_BoQBody(child) : null;
+        }
     }
 }

@@ -147,5 +147,36 @@ namespace GaebToolBoxV320
 				}
 			}
 		}
+
+		// create_X: the new child fills the slot X() reads when that slot is empty.
+		public unsafe GX_BoQBody create_BoQBody()
+		{
+			GXML_BoQCtgy* pToolbox = (GXML_BoQCtgy*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_BoQBody, sizeof(GXML_BoQBody), "BoQBody", (void**)&pToolbox->m_BoQBody);
+			return (child != null) ? new GX_BoQBody(child) : null;
+		}
+
+		public unsafe GX_MLText create_LblTx()
+		{
+			GXML_BoQCtgy* pToolbox = (GXML_BoQCtgy*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_MLText, sizeof(GXML_MLText), "LblTx", (void**)&pToolbox->m_LblTx);
+			return (child != null) ? new GX_MLText(child) : null;
+		}
+
+		public unsafe GX_Totals create_Totals()
+		{
+			GXML_BoQCtgy* pToolbox = (GXML_BoQCtgy*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_Totals, sizeof(GXML_Totals), "Totals", (void**)&pToolbox->m_Totals);
+			return (child != null) ? new GX_Totals(child) : null;
+		}
 	}
 }

@@ -235,5 +235,130 @@ namespace GaebToolBoxV320
 			}
 			return returnValue;
 		}
+
+		/// <summary>
+		/// create_X: the new child fills the slot X() reads when that slot is empty.
+		/// </summary>
+		public unsafe GX_BoQBkdn create_BoQBkdn()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_BoQBkdn, sizeof(GXML_BoQBkdn), "BoQBkdn", (void**)&pToolbox->m_BoQBkdn);
+			return (child != null) ? new GX_BoQBkdn(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp1()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp1", (void**)&pToolbox->m_LblUPComp1);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp2()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp2", (void**)&pToolbox->m_LblUPComp2);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp3()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp3", (void**)&pToolbox->m_LblUPComp3);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp4()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp4", (void**)&pToolbox->m_LblUPComp4);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp5()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp5", (void**)&pToolbox->m_LblUPComp5);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_LblUpComp create_LblUPComp6()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_LblUpComp, sizeof(GXML_LblUpComp), "LblUPComp6", (void**)&pToolbox->m_LblUPComp6);
+			return (child != null) ? new GX_LblUpComp(child) : null;
+		}
+
+		public unsafe GX_Totals create_Totals()
+		{
+			GXML_BoQInfo* pToolbox = (GXML_BoQInfo*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_Totals, sizeof(GXML_Totals), "Totals", (void**)&pToolbox->m_Totals);
+			return (child != null) ? new GX_Totals(child) : null;
+		}
+
+		// Value elements: text as stored, "" when absent.
+		public unsafe string Name
+		{
+			get { return Module1.GXML_GetString(toolbox, "Name"); }
+			set { Module1.GXML_SetValue(toolbox, "Name", value); }
+		}
+
+		public unsafe string LblBoQ
+		{
+			get { return Module1.GXML_GetString(toolbox, "LblBoQ"); }
+			set { Module1.GXML_SetValue(toolbox, "LblBoQ", value); }
+		}
+
+		public unsafe string Date
+		{
+			get { return Module1.GXML_GetString(toolbox, "Date"); }
+			set { Module1.GXML_SetValue(toolbox, "Date", value, GAEB_ClassID.GXML_Date, sizeof(GXML_Date)); }
+		}
+
+		public unsafe string OutlCompl
+		{
+			get { return Module1.GXML_GetString(toolbox, "OutlCompl"); }
+			set { Module1.GXML_SetValue(toolbox, "OutlCompl", value); }
+		}
+
+		/// <summary>
+		/// Number of unit price components as text; null when the element is absent.
+		/// </summary>
+		public unsafe string NoUPComps
+		{
+			get { return Module1.GXML_GetValue(toolbox, "NoUPComps"); }
+			set { Module1.GXML_SetValue(toolbox, "NoUPComps", value); }
+		}
+
+		public unsafe string LblTime
+		{
+			get { return Module1.GXML_GetString(toolbox, "LblTime"); }
+			set { Module1.GXML_SetValue(toolbox, "LblTime", value); }
+		}
+
+		public unsafe bool LblTime_isEmpty() { return Module1.GXML_ValueIsEmpty(toolbox, "LblTime"); }
 	}
 }

@@ -50,5 +50,12 @@ namespace GaebToolBoxV320
 			}
 			return returnValue;
 		}
+
+		// ComplTSB element (text complements to be filled by the bidder, "Yes"); "" when absent.
+		public unsafe string ComplTSB
+		{
+			get { return Module1.GXML_GetString(toolbox, "ComplTSB"); }
+			set { Module1.GXML_SetValue(toolbox, "ComplTSB", value); }
+		}
 	}
 }

@@ -9,6 +9,30 @@ namespace GaebToolBoxV320
     public class GX_GAEB : G_Object
     {
         /// <summary>
+        /// Creates an empty document: a new native GAEB root owned by this object (freed by Dispose).
+        /// </summary>
+        public unsafe GX_GAEB() : base(0)
+        {
+            GXML_Object* root = Module1.GXML_NewObject(GAEB_ClassID.GXML_GAEB, sizeof(GXML_GAEB));
+            if (root != null)
+            {
+                fixed (char* name = "GAEB") Module1.SetUsedObjectName((GAEB_ObjectBase*)root, name);
+            }
+            toolbox = root;
+            ownsRoot = true;
+        }
+
+        /// <summary>
+        /// Borrowing wrapper (wrapper factory): Dispose does not free the tree.
+        /// </summary>
+        internal unsafe GX_GAEB(void* toolbox) : base(0)
+        {
+            this.toolbox = toolbox;
+        }
+
+        private bool ownsRoot;
+
+        /// <summary>
         /// Releases the native toolbox only on an explicit dispose; a finalizer pass skips
         /// DeleteToolbox and goes straight to the base class.
         /// </summary>
@@ -34,12 +58,18 @@ namespace GaebToolBoxV320
 
 	private unsafe void DeleteToolbox()
 	{
-		// The native object is cleaned up through zsc before it is deleted, and the pointer is
-		// then nulled so the members below see a null toolbox and return empty results.
+		// toolbox is nulled first, so the tree is freed once and the members below then return
+		// empty results. Only the owner frees: error chain (alrc), subtree (zsc), then the root.
 		GXML_Object* ptr = (GXML_Object*)toolbox;
+		toolbox = null;
+		if (ptr == null || !ownsRoot)
+		{
+			return;
+		}
+		ownsRoot = false;
+		Module1.alrc((GXML_Root*)ptr);
 		Module1.zsc(ptr);
 		Module1.delete(ptr);
-		toolbox = null;
 	}
 
 	/// <summary>
@@ -161,7 +191,7 @@ namespace GaebToolBoxV320
 		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
 		if (ptr != null)
 		{
-			Module1.zsa((GXML_Root*)(void*)ptr, Module1.StringToChars(Number));
+			Module1.GXML_Root_SetSerialNumber((GXML_Root*)(void*)ptr, Module1.StringToChars(Number));
 		}
 	}
 
@@ -224,6 +254,25 @@ namespace GaebToolBoxV320
 	{
 		GXML_GAEB* ptr = (GXML_GAEB*)(void*)toolbox;
 		return (ptr != null) ? ((*(void**)((byte*)ptr + 7296) != null) ? new GX_AddText(*(void**)((byte*)ptr + 7296)) : null) : null;
+	}
+
+	public unsafe GX_GAEBInfo create_GAEBInfo()
+	{
+		// The new child goes into the same slot GAEBInfo() reads, when that slot is empty.
+		GXML_Object* child = Module1.GXML_CreateChild(toolbox, GAEB_ClassID.GXML_GAEBInfo, sizeof(GXML_GAEBInfo), "GAEBInfo", (void**)((byte*)toolbox + 7264));
+		return (child != null) ? new GX_GAEBInfo(child) : null;
+	}
+
+	public unsafe GX_PrjInfo create_PrjInfo()
+	{
+		GXML_Object* child = Module1.GXML_CreateChild(toolbox, GAEB_ClassID.GXML_PrjInfo, sizeof(GXML_PrjInfo), "PrjInfo", (void**)((byte*)toolbox + 7268));
+		return (child != null) ? new GX_PrjInfo(child) : null;
+	}
+
+	public unsafe GX_Award create_Award()
+	{
+		GXML_Object* child = Module1.GXML_CreateChild(toolbox, GAEB_ClassID.GXML_Award, sizeof(GXML_Award), "Award", (void**)((byte*)toolbox + 7272));
+		return (child != null) ? new GX_Award(child) : null;
 	}
     }
 }

@@ -44,7 +44,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_Description(((int*)((byte*)ptr + 100))[0]);
+                returnValue = new GX_Description((void*)((int*)((byte*)ptr + 100))[0]);
             }
             return returnValue;
         }

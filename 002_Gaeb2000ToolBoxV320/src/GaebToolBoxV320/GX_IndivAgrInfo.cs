@@ -48,7 +48,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_MLText(((int*)((byte*)ptr + 84))[0]);
+                returnValue = new GX_MLText((void*)((int*)((byte*)ptr + 84))[0]);
             }
             return returnValue;
         }

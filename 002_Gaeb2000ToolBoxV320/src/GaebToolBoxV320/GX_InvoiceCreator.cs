@@ -46,7 +46,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_Address(((int*)((byte*)ptr + 76))[0]);
+                returnValue = new GX_Address((void*)((int*)((byte*)ptr + 76))[0]);
             }
             return returnValue;
         }

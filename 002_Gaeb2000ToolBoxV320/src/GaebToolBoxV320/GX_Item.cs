@@ -316,5 +316,152 @@ namespace GaebToolBoxV320
 				}
 			}
 		}
+
+		// The new Description fills the slot Description() reads when that slot is empty.
+		public unsafe GX_Description create_Description()
+		{
+			GXML_Item* pToolbox = (GXML_Item*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_Description, sizeof(GXML_Description), "Description", (void**)&pToolbox->m_Description);
+			return (child != null) ? new GX_Description(child) : null;
+		}
+
+		// Value elements. Numbers: absent or empty reads 0, written in GAEB XML form ('.' decimal
+		// point). Strings ("Yes", "1", ...): as stored, "" when absent.
+		public unsafe double Qty
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "Qty", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "Qty", value); }
+		}
+
+		public unsafe bool Qty_isEmpty() { return Module1.GXML_ValueIsEmpty(toolbox, "Qty"); }
+
+		public unsafe string QtyTBD
+		{
+			get { return Module1.GXML_GetString(toolbox, "QtyTBD"); }
+			set { Module1.GXML_SetValue(toolbox, "QtyTBD", value); }
+		}
+
+		public unsafe string QU
+		{
+			get { return Module1.GXML_GetString(toolbox, "QU"); }
+			set { Module1.GXML_SetValue(toolbox, "QU", value); }
+		}
+
+		public unsafe double UP
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UP", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UP", value); }
+		}
+
+		public unsafe double UPComp1
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp1", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp1", value); }
+		}
+
+		public unsafe double UPComp2
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp2", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp2", value); }
+		}
+
+		public unsafe double UPComp3
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp3", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp3", value); }
+		}
+
+		public unsafe double UPComp4
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp4", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp4", value); }
+		}
+
+		public unsafe double UPComp5
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp5", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp5", value); }
+		}
+
+		public unsafe double UPComp6
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "UPComp6", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "UPComp6", value); }
+		}
+
+		public unsafe string UPBkdn
+		{
+			get { return Module1.GXML_GetString(toolbox, "UPBkdn"); }
+			set { Module1.GXML_SetValue(toolbox, "UPBkdn", value); }
+		}
+
+		public unsafe double IT
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "IT", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "IT", value); }
+		}
+
+		public unsafe double TimeQu
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "TimeQu", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "TimeQu", value); }
+		}
+
+		public unsafe string Provis
+		{
+			get { return Module1.GXML_GetString(toolbox, "Provis"); }
+			set { Module1.GXML_SetValue(toolbox, "Provis", value, GAEB_ClassID.XML_Provis, sizeof(GXML_Provis)); }
+		}
+
+		public unsafe string NotAppl
+		{
+			get { return Module1.GXML_GetString(toolbox, "NotAppl"); }
+			set { Module1.GXML_SetValue(toolbox, "NotAppl", value, GAEB_ClassID.XML_NotAppl, sizeof(GXML_NotAppl)); }
+		}
+
+		public unsafe string KeyIt
+		{
+			get { return Module1.GXML_GetString(toolbox, "KeyIt"); }
+			set { Module1.GXML_SetValue(toolbox, "KeyIt", value, GAEB_ClassID.XML_KeyIt, sizeof(GXML_KeyIt)); }
+		}
+
+		public unsafe string HourIt
+		{
+			get { return Module1.GXML_GetString(toolbox, "HourIt"); }
+			set { Module1.GXML_SetValue(toolbox, "HourIt", value, GAEB_ClassID.XML_HourIt, sizeof(GXML_HourIt)); }
+		}
+
+		public unsafe string MarkupIt
+		{
+			get { return Module1.GXML_GetString(toolbox, "MarkupIt"); }
+			set { Module1.GXML_SetValue(toolbox, "MarkupIt", value); }
+		}
+
+		public unsafe string LumpSumItem
+		{
+			get { return Module1.GXML_GetString(toolbox, "LumpSumItem"); }
+			set { Module1.GXML_SetValue(toolbox, "LumpSumItem", value); }
+		}
+
+		public unsafe string SumDescr
+		{
+			get { return Module1.GXML_GetString(toolbox, "SumDescr"); }
+			set { Module1.GXML_SetValue(toolbox, "SumDescr", value); }
+		}
+
+		public unsafe ushort ALNGroupNo
+		{
+			get { return Module1.GXML_GetUShort(toolbox, "ALNGroupNo"); }
+			set { Module1.GXML_SetUShort(toolbox, "ALNGroupNo", value, GAEB_ClassID.XML_ALNGroupNo, sizeof(GXML_ALNGroupNo)); }
+		}
+
+		public unsafe ushort ALNSerNo
+		{
+			get { return Module1.GXML_GetUShort(toolbox, "ALNSerNo"); }
+			set { Module1.GXML_SetUShort(toolbox, "ALNSerNo", value, GAEB_ClassID.XML_ALNSerNo, sizeof(GXML_ALNSerNo)); }
+		}
 	}
 }

@@ -44,7 +44,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_RefItem(((int*)((byte*)ptr + 76))[0]);
+                returnValue = new GX_RefItem((void*)((int*)((byte*)ptr + 76))[0]);
             }
             return returnValue;
         }
@@ -67,7 +67,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_Description(((int*)((byte*)ptr + 84))[0]);
+                returnValue = new GX_Description((void*)((int*)((byte*)ptr + 84))[0]);
             }
             return returnValue;
         }
@@ -90,7 +90,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_CtlgAssign(((int*)((byte*)ptr + 88))[0]);
+                returnValue = new GX_CtlgAssign((void*)((int*)((byte*)ptr + 88))[0]);
             }
             return returnValue;
         }

@@ -44,7 +44,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_HourItem(((int*)((byte*)ptr + 76))[0]);
+                returnValue = new GX_HourItem((void*)((int*)((byte*)ptr + 76))[0]);
             }
             return returnValue;
         }
@@ -64,7 +64,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_MaterialItem(((int*)((byte*)ptr + 80))[0]);
+                returnValue = new GX_MaterialItem((void*)((int*)((byte*)ptr + 80))[0]);
             }
             return returnValue;
         }
@@ -84,7 +84,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_MarkupItemOWN(((int*)((byte*)ptr + 84))[0]);
+                returnValue = new GX_MarkupItemOWN((void*)((int*)((byte*)ptr + 84))[0]);
             }
             return returnValue;
         }
@@ -104,7 +104,7 @@ namespace GaebToolBoxV320
             }
             else
             {
-                returnValue = new GX_MarkupItemCTR(((int*)((byte*)ptr + 88))[0]);
+                returnValue = new GX_MarkupItemCTR((void*)((int*)((byte*)ptr + 88))[0]);
             }
             return returnValue;
         }

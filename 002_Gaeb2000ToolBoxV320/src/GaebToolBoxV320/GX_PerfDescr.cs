@@ -55,5 +55,20 @@ namespace GaebToolBoxV320
 				}
 			}
 		}
+
+		// Value elements: text as stored, "" when absent.
+		public unsafe string PerfNo
+		{
+			get { return Module1.GXML_GetString(toolbox, "PerfNo"); }
+			set { Module1.GXML_SetValue(toolbox, "PerfNo", value); }
+		}
+
+		public unsafe bool PerfNo_isEmpty() { return Module1.GXML_ValueIsEmpty(toolbox, "PerfNo"); }
+
+		public unsafe string PerfLbl
+		{
+			get { return Module1.GXML_GetString(toolbox, "PerfLbl"); }
+			set { Module1.GXML_SetValue(toolbox, "PerfLbl", value); }
+		}
 	}
 }

@@ -41,5 +41,17 @@ namespace GaebToolBoxV320
 		GXML_PrjInfo* ptr = (GXML_PrjInfo*)(void*)toolbox;
 		return (ptr != null) ? ((*(void**)((byte*)ptr + 108) != null) ? new GX_AddText(*(void**)((byte*)ptr + 108)) : null) : null;
 	}
+
+	public unsafe string Cur
+	{
+		get { return Module1.GXML_GetString(toolbox, "Cur"); }
+		set { Module1.GXML_SetValue(toolbox, "Cur", value, GAEB_ClassID.GXML_Cur, sizeof(GXML_Cur)); }
+	}
+
+	public unsafe string CurLbl
+	{
+		get { return Module1.GXML_GetString(toolbox, "CurLbl"); }
+		set { Module1.GXML_SetValue(toolbox, "CurLbl", value, GAEB_ClassID.GXML_CurLbl, sizeof(GXML_CurLbl)); }
+	}
     }
 }

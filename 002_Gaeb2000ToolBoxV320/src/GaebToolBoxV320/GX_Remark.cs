@@ -55,5 +55,17 @@ namespace GaebToolBoxV320
 				}
 			}
 		}
+
+		// Inserted before `before` when that object is a child of this remark, else appended;
+		// fills the slot Description() reads.
+		public unsafe GX_Description create_Description_befor(G_Object before)
+		{
+			GXML_Remark* pToolbox = (GXML_Remark*)this.toolbox;
+			if (pToolbox == null) {
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(pToolbox, GAEB_ClassID.GXML_Description, sizeof(GXML_Description), "Description", (void**)&pToolbox->m_Description, (before != null) ? before.toolbox : null);
+			return (child != null) ? new GX_Description(child) : null;
+		}
 	}
 }

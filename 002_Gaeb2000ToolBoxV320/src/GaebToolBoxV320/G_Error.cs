@@ -361,7 +361,7 @@ namespace GaebToolBoxV320
         /// gType returns 0 first.
         /// </summary>
         public G_ErrorType gErrorType()
-        {   G_ErrorType err = Module1.zsx(gType());
+        {   G_ErrorType err = Module1.GetErrorType(gType());
             return err;
         }
 
@@ -370,14 +370,14 @@ namespace GaebToolBoxV320
         /// line up with the G_ErrorCode values.
         /// </summary>
         public G_ErrorCode gErrorCode()
-        {   G_ErrorCode err = Module1.zsy(gCode());
+        {   G_ErrorCode err = (G_ErrorCode)Module1.CheckErrorCode(gCode());
             return err;
         }
         /// <summary>
         /// The raw message code goes through Module1.zsz to get the G_MessageCode value.
         /// </summary>
         public G_MessageCode gMessageErrorCode()
-        {   G_MessageCode err = Module1.zsz(gMessageCode());
+        {   G_MessageCode err = (G_MessageCode)Module1.ToMessageCode(gMessageCode());
             return err;
         }
 

@@ -263,6 +263,13 @@ namespace GaebToolBoxV320
         {
         }
         /// <summary>
+        /// Starts the cursor at the given native error entry, as G_Error(void*) does.
+        /// </summary>
+        internal unsafe G_GAEBError(void* toolbox)
+        {
+            error = toolbox;
+        }
+        /// <summary>
         /// The bool is marshalled as a single byte for the C++/CLI boundary.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
@@ -411,7 +418,7 @@ namespace GaebToolBoxV320
         public G_ErrorType gErrorType()
         {
             G_ErrorType result = default(G_ErrorType);
-            result = Module1.zsx(gType());
+            result = Module1.GetErrorType(gType());
             return result;
         }
         /// <summary>
@@ -421,7 +428,7 @@ namespace GaebToolBoxV320
         public G_ErrorCode gErrorCode()
         {
             G_ErrorCode result = default(G_ErrorCode);
-            result = Module1.zsy(gCode());
+            result = (G_ErrorCode)Module1.CheckErrorCode(gCode());
             return result;
         }
         /// <summary>
@@ -431,7 +438,7 @@ namespace GaebToolBoxV320
         public G_MessageCode gMessageErrorCode()
         {
             G_MessageCode result = default(G_MessageCode);
-            result = Module1.zsz(gMessageCode());
+            result = (G_MessageCode)Module1.ToMessageCode(gMessageCode());
             return result;
         }
     }

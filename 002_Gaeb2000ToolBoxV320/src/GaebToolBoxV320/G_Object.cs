@@ -171,6 +171,26 @@ namespace GaebToolBoxV320
             this.toolbox = toolbox;
         }
 
+        /// <summary>
+        /// For wrappers that set toolbox themselves (the `: base(0)` constructors) and for GX_GAEB.
+        /// </summary>
+        protected G_Object()
+        {
+        }
+
+        internal unsafe G_Object(int toolbox)
+        {
+            this.toolbox = (void*)toolbox;
+        }
+
+        /// <summary>
+        /// The native class id (the int at +0 of the object), 0 without an object.
+        /// </summary>
+        public unsafe int gGetClassID()
+        {
+            return toolbox == null ? 0 : *(int*)toolbox;
+        }
+
         // Summary:
         //     Called by the IDisposable.Dispose method, only to clean up unmanaged resource!
         private unsafe void ReleaseNative()
@@ -268,9 +288,9 @@ namespace GaebToolBoxV320
         /// <returns>G_ClassID</returns>
         public G_ClassID gClassID()
         {
-           // gGetClassID returns a plain number, and zta turns it into the enum. Numbers from
+           // gGetClassID returns a plain number, and ClassIdFromCode turns it into the enum. Numbers from
            // 20005 upward match the ClassID_* constants of this class.
-           G_ClassID classId = Module1.zta(this.gGetClassID());
+           G_ClassID classId = Module1.ClassIdFromCode(this.gGetClassID());
            return classId;
         }
 

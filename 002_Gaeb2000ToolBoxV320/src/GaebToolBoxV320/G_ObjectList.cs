@@ -8,6 +8,11 @@ namespace GaebToolBoxV320
     public class G_ObjectList : G_ToolboxObject
     {
 
+        internal unsafe G_ObjectList(void* toolbox)
+        {
+            this.toolbox = toolbox;
+        }
+
         /*** Begin Own Methods ***/
         unsafe public G_Object gObject()
         {	GXML_Object *obj = (GXML_Object *)toolbox;
@@ -18,9 +23,9 @@ namespace GaebToolBoxV320
 
         unsafe public int gElementID()
         {	GXML_Object* pObj = (GXML_Object*)toolbox;
-            // When there is no native object, 0 is returned instead of calling Module1.zrt.
+            // When there is no native object, 0 is returned instead of reading the element id.
             if (pObj != null)
-            {   return (int)Module1.zrt(pObj); }
+            {   return (int)Module1.GXML_Object_GetElementID(pObj); }
             else { return 0; }
         }
 

@@ -127,6 +127,15 @@ namespace GaebToolBoxV320
             }
             return result;
         }
+
+		// Value element: text as stored, "" when absent.
+		public unsafe string SubDNo
+		{
+			get { return Module1.GXML_GetString(toolbox, "SubDNo"); }
+			set { Module1.GXML_SetValue(toolbox, "SubDNo", value); }
+		}
+
+		public unsafe bool SubDNo_isEmpty() { return Module1.GXML_ValueIsEmpty(toolbox, "SubDNo"); }
     }/* SubDescr */
 
     /// <summary>
@@ -315,7 +324,7 @@ namespace GaebToolBoxV320
                 {
                     // new string copies the native characters into a managed string up to the
                     // terminator. Later native changes do not show up in a string already read.
-                    result = new string(GaebNative.CostApproach_GetKey(ptr));
+                    result = new string(Module1.CostApproach_GetKey(ptr));
                 }
                 else
                 {
@@ -333,7 +342,7 @@ namespace GaebToolBoxV320
                     // The managed value is converted to native characters before the call. The
                     // setter does no check of its own on value, so what happens with null is
                     // decided by StringToChars.
-                    GaebNative.CostApproach_SetKey(ptr, GaebNative.StringToChars(value));
+                    Module1.CostApproach_SetKey(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -535,7 +544,7 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.MarkupItem_GetID(ptr));
+                    result = new string(Module1.MarkupItem_GetID(ptr));
                 }
                 else
                 {
@@ -549,7 +558,7 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.MarkupItem_SetID(ptr, GaebNative.StringToChars(value));
+                    Module1.MarkupItem_SetID(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -563,7 +572,7 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.MarkupItem_GetRNoPart(ptr));
+                    result = new string(Module1.MarkupItem_GetRNoPart(ptr));
                 }
                 else
                 {
@@ -577,7 +586,7 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.MarkupItem_SetRNoPart(ptr, GaebNative.StringToChars(value));
+                    Module1.MarkupItem_SetRNoPart(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -591,7 +600,7 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.MarkupItem_GetRNoIndex(ptr));
+                    result = new string(Module1.MarkupItem_GetRNoIndex(ptr));
                 }
                 else
                 {
@@ -605,10 +614,35 @@ namespace GaebToolBoxV320
                 GXML_MarkupItem* ptr = (GXML_MarkupItem*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.MarkupItem_SetRNoIndex(ptr, GaebNative.StringToChars(value));
+                    Module1.MarkupItem_SetRNoIndex(ptr, Module1.StringToChars(value));
                 }
             }
         }
+
+		// Value elements: numbers read 0 when absent, MarkupType "" when absent.
+		public unsafe double IT
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "IT", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "IT", value); }
+		}
+
+		public unsafe double ITMarkup
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "ITMarkup", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "ITMarkup", value); }
+		}
+
+		public unsafe double Markup
+		{
+			get { return Module1.GXML_GetDouble(toolbox, "Markup", 0.0); }
+			set { Module1.GXML_SetDouble(toolbox, "Markup", value); }
+		}
+
+		public unsafe string MarkupType
+		{
+			get { return Module1.GXML_GetString(toolbox, "MarkupType"); }
+			set { Module1.GXML_SetValue(toolbox, "MarkupType", value); }
+		}
     }/* MarkupItem */
 
     public class GX_MarkupSubQty : G_Object
@@ -724,7 +758,7 @@ namespace GaebToolBoxV320
                 GXML_LotGrp* ptr = (GXML_LotGrp*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.LotGrp_GetID(ptr));
+                    result = new string(Module1.LotGrp_GetID(ptr));
                 }
                 else
                 {
@@ -737,7 +771,7 @@ namespace GaebToolBoxV320
                 GXML_LotGrp* ptr = (GXML_LotGrp*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.LotGrp_SetID(ptr, GaebNative.StringToChars(value));
+                    Module1.LotGrp_SetID(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -939,7 +973,7 @@ namespace GaebToolBoxV320
                 GXML_BoQText* ptr = (GXML_BoQText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.BoQText_GetStyle(ptr));
+                    result = new string(Module1.BoQText_GetStyle(ptr));
                 }
                 else
                 {
@@ -952,7 +986,7 @@ namespace GaebToolBoxV320
                 GXML_BoQText* ptr = (GXML_BoQText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.BoQText_SetStyle(ptr, GaebNative.StringToChars(value));
+                    Module1.BoQText_SetStyle(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1093,7 +1127,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.TextComplement_GetID(ptr));
+                    result = new string(Module1.TextComplement_GetID(ptr));
                 }
                 else
                 {
@@ -1106,7 +1140,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.TextComplement_SetID(ptr, GaebNative.StringToChars(value));
+                    Module1.TextComplement_SetID(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1119,7 +1153,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.TextComplement_GetMarkLbl(ptr));
+                    result = new string(Module1.TextComplement_GetMarkLbl(ptr));
                 }
                 else
                 {
@@ -1132,7 +1166,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.TextComplement_SetMarkLbl(ptr, GaebNative.StringToChars(value));
+                    Module1.TextComplement_SetMarkLbl(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1145,7 +1179,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.TextComplement_GetKind(ptr));
+                    result = new string(Module1.TextComplement_GetKind(ptr));
                 }
                 else
                 {
@@ -1158,7 +1192,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.TextComplement_SetKind(ptr, GaebNative.StringToChars(value));
+                    Module1.TextComplement_SetKind(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1175,7 +1209,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.TextComplement_GetEmpty(ptr));
+                    result = new string(Module1.TextComplement_GetEmpty(ptr));
                 }
                 else
                 {
@@ -1188,7 +1222,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.TextComplement_SetEmpty(ptr, GaebNative.StringToChars(value));
+                    Module1.TextComplement_SetEmpty(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1204,7 +1238,7 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.TextComplement_GetArtChrIdent(ptr));
+                    result = new string(Module1.TextComplement_GetArtChrIdent(ptr));
                 }
                 else
                 {
@@ -1217,10 +1251,24 @@ namespace GaebToolBoxV320
                 GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.TextComplement_SetArtChrIdent(ptr, GaebNative.StringToChars(value));
+                    Module1.TextComplement_SetArtChrIdent(ptr, Module1.StringToChars(value));
                 }
             }
         }
+
+		/// <summary>
+		/// Creates a ComplBody (MLText) child; it fills the slot ComplBody() reads when that is empty.
+		/// </summary>
+		public unsafe GX_MLText create_ComplBody()
+		{
+			GXML_TextComplement* ptr = (GXML_TextComplement*)this.toolbox;
+			if (ptr == null)
+			{
+				return null;
+			}
+			GXML_Object* child = Module1.GXML_CreateChild(ptr, GAEB_ClassID.GXML_MLText, sizeof(GXML_MLText), "ComplBody", (void**)&ptr->ComplBody);
+			return (child != null) ? new GX_MLText(child) : null;
+		}
     }/* TextComplement */
 
     public class GX_Style : G_Object
@@ -1254,7 +1302,7 @@ namespace GaebToolBoxV320
                 GXML_Style* ptr = (GXML_Style*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.Style_GetStyleType(ptr));
+                    result = new string(Module1.Style_GetStyleType(ptr));
                 }
                 else
                 {
@@ -1268,7 +1316,7 @@ namespace GaebToolBoxV320
                 GXML_Style* ptr = (GXML_Style*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.Style_SetStyleType(ptr, GaebNative.StringToChars(value));
+                    Module1.Style_SetStyleType(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1392,7 +1440,7 @@ namespace GaebToolBoxV320
                 GXML_MLText* ptr = (GXML_MLText*)this.toolbox;
                 if (ptr != null)
                 {
-                    result = new string(GaebNative.MLText_GetStyle(ptr));
+                    result = new string(Module1.MLText_GetStyle(ptr));
                 }
                 else
                 {
@@ -1405,7 +1453,7 @@ namespace GaebToolBoxV320
                 GXML_MLText* ptr = (GXML_MLText*)this.toolbox;
                 if (ptr != null)
                 {
-                    GaebNative.MLText_SetStyle(ptr, GaebNative.StringToChars(value));
+                    Module1.MLText_SetStyle(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1421,7 +1469,7 @@ namespace GaebToolBoxV320
                 GXML_MLText* ptr = (GXML_MLText*)this.toolbox;
                 if (ptr != null)
                 {
-                    result = new string(GaebNative.MLText_GetTextWidth(ptr));
+                    result = new string(Module1.MLText_GetTextWidth(ptr));
                 }
                 else
                 {
@@ -1434,7 +1482,7 @@ namespace GaebToolBoxV320
                 GXML_MLText* ptr = (GXML_MLText*)this.toolbox;
                 if (ptr != null)
                 {
-                    GaebNative.MLText_SetTextWidth(ptr, GaebNative.StringToChars(value));
+                    Module1.MLText_SetTextWidth(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1514,7 +1562,7 @@ namespace GaebToolBoxV320
                 GXML_pMLText* ptr = (GXML_pMLText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.pMLText_GetClass(ptr));
+                    result = new string(Module1.pMLText_GetClass(ptr));
                 }
                 else
                 {
@@ -1527,7 +1575,7 @@ namespace GaebToolBoxV320
                 GXML_pMLText* ptr = (GXML_pMLText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.pMLText_SetClass(ptr, GaebNative.StringToChars(value));
+                    Module1.pMLText_SetClass(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1540,7 +1588,7 @@ namespace GaebToolBoxV320
                 GXML_pMLText* ptr = (GXML_pMLText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.pMLText_GetStyle(ptr));
+                    result = new string(Module1.pMLText_GetStyle(ptr));
                 }
                 else
                 {
@@ -1553,7 +1601,7 @@ namespace GaebToolBoxV320
                 GXML_pMLText* ptr = (GXML_pMLText*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.pMLText_SetStyle(ptr, GaebNative.StringToChars(value));
+                    Module1.pMLText_SetStyle(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1654,7 +1702,7 @@ namespace GaebToolBoxV320
                 GXML_p* ptr = (GXML_p*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.p_GetClass(ptr));
+                    result = new string(Module1.p_GetClass(ptr));
                 }
                 else
                 {
@@ -1667,7 +1715,7 @@ namespace GaebToolBoxV320
                 GXML_p* ptr = (GXML_p*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.p_SetClass(ptr, GaebNative.StringToChars(value));
+                    Module1.p_SetClass(ptr, Module1.StringToChars(value));
                 }
             }
         }
@@ -1683,7 +1731,7 @@ namespace GaebToolBoxV320
                 GXML_p* ptr = (GXML_p*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    result = new string(GaebNative.p_GetStyle(ptr));
+                    result = new string(Module1.p_GetStyle(ptr));
                 }
                 else
                 {
@@ -1696,7 +1744,7 @@ namespace GaebToolBoxV320
                 GXML_p* ptr = (GXML_p*)this.toolbox;
                 if (ptr != ((void*)0))
                 {
-                    GaebNative.p_SetStyle(ptr, GaebNative.StringToChars(value));
+                    Module1.p_SetStyle(ptr, Module1.StringToChars(value));
                 }
             }
         }

@@ -1,5 +1,3 @@
-namespace GaebToolBoxV320
-{
     internal partial class Module1
     {
         /// <summary>
@@ -1071,4 +1069,3 @@ namespace GaebToolBoxV320
             return GAEB_ClassID.Kgr;
         }
     }
-}

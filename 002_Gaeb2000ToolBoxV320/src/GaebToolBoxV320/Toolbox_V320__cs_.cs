@@ -32,7 +32,7 @@ public unsafe GX_pTC p()
 	// GX_pTC over the same native child, so two calls never return the same managed instance.
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->p == 0?
+			t->p == null?
 			null:
 			new GX_pTC(t->p);
 }
@@ -42,7 +42,7 @@ public unsafe GX_divTC div()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->div == 0?
+			t->div == null?
 			null:
 			new GX_divTC(t->div);
 }
@@ -52,7 +52,7 @@ public unsafe GX_span span()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->span == 0?
+			t->span == null?
 			null:
 			new GX_span(t->span);
 }
@@ -62,7 +62,7 @@ public unsafe GX_br br()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->br == 0?
+			t->br == null?
 			null:
 			new GX_br(t->br);
 }
@@ -72,7 +72,7 @@ public unsafe GX_tableTC table()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->table == 0?
+			t->table == null?
 			null:
 			new GX_tableTC(t->table);
 }
@@ -82,7 +82,7 @@ public unsafe GX_ulTC ul()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->ul == 0?
+			t->ul == null?
 			null:
 			new GX_ulTC(t->ul);
 }
@@ -92,7 +92,7 @@ public unsafe GX_olTC ol()
 {
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->ol == 0?
+			t->ol == null?
 			null:
 			new GX_olTC(t->ol);
 }
@@ -104,7 +104,7 @@ public unsafe GX_TextComplement TextComplement()
 	// GX_TextComplement even though the source comment maps it to a span element.
 	GXML_tdTC* t = (GXML_tdTC*)toolbox;
 	return null == t? null: 
-			t->TextComplement == 0?
+			t->TextComplement == null?
 			null:
 			new GX_TextComplement(t->TextComplement);
 }
@@ -117,11 +117,11 @@ public unsafe string att_class
 		// A wrapper with no native node reads as an empty string. A caller cannot tell that case
 		// from an attribute that is present but empty.
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmf(p)): "";
+		return p != null? new string(Module1.zmf(p)): "";
 	}
 	// Writes are dropped without any error when there is no native node. The text goes to the
 	// native side through StringToChars and is not checked against the listed CSS syntax.
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zme(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zme(p, Module1.StringToChars(value)); }
 }
 
 // style, syntax-: css-values;
@@ -130,9 +130,9 @@ public unsafe string att_style
 	get
 	{
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmh(p)): "";
+		return p != null? new string(Module1.zmh(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmg(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zmg(p, Module1.StringToChars(value)); }
 }
 
 // align, syntax-: left|center|right|justify|char;
@@ -141,9 +141,9 @@ public unsafe string att_align
 	get
 	{
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmj(p)): "";
+		return p != null? new string(Module1.zmj(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmi(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zmi(p, Module1.StringToChars(value)); }
 }
 
 // colspan, 
@@ -154,9 +154,9 @@ public unsafe string att_colspan
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
 		// colspan is kept and returned as text, not as a number. The wrapper does no parsing or
 		// range check, so a value such as "2" or any other string passes straight through.
-		return p != null? new string(GaebToolBoxV320.Module1.zml(p)): "";
+		return p != null? new string(Module1.zml(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmk(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zmk(p, Module1.StringToChars(value)); }
 }
 
 // rowspan, 
@@ -166,9 +166,9 @@ public unsafe string att_rowspan
 	{
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
 		// rowspan works like colspan: it is text only, and validating it is left to the caller.
-		return p != null? new string(GaebToolBoxV320.Module1.zmn(p)): "";
+		return p != null? new string(Module1.zmn(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmm(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zmm(p, Module1.StringToChars(value)); }
 }
 
 // valign, syntax-: top|bottom|middle|baseline;
@@ -179,9 +179,9 @@ public unsafe string att_valign
 		GXML_tdTC* p = (GXML_tdTC*)toolbox;
 		// The allowed values listed above (top, bottom, middle, baseline) are not enforced by this
 		// getter or its setter.
-		return p != null? new string(GaebToolBoxV320.Module1.zmp(p)): "";
+		return p != null? new string(Module1.zmp(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmo(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_tdTC* p = (GXML_tdTC*)toolbox; if(p!=null) Module1.zmo(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -216,9 +216,9 @@ public unsafe string att_align
 		GXML_Image* p = (GXML_Image*)toolbox;
 		// Every image attribute, including width and the spacing values, is exposed as a string.
 		// Numbers are not converted in either direction.
-		return p != null? new string(GaebToolBoxV320.Module1.zmr(p)): "";
+		return p != null? new string(Module1.zmr(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmq(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zmq(p, Module1.StringToChars(value)); }
 }
 
 // border, 
@@ -227,9 +227,9 @@ public unsafe string att_border
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmt(p)): "";
+		return p != null? new string(Module1.zmt(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zms(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zms(p, Module1.StringToChars(value)); }
 }
 
 // hspace, 
@@ -238,9 +238,9 @@ public unsafe string att_hspace
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmv(p)): "";
+		return p != null? new string(Module1.zmv(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmu(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zmu(p, Module1.StringToChars(value)); }
 }
 
 // vspace, 
@@ -249,9 +249,9 @@ public unsafe string att_vspace
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmx(p)): "";
+		return p != null? new string(Module1.zmx(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmw(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zmw(p, Module1.StringToChars(value)); }
 }
 
 // width, 
@@ -260,9 +260,9 @@ public unsafe string att_width
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.zmz(p)): "";
+		return p != null? new string(Module1.zmz(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zmy(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zmy(p, Module1.StringToChars(value)); }
 }
 
 // Type, 
@@ -271,9 +271,9 @@ public unsafe string att_Type
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.znb(p)): "";
+		return p != null? new string(Module1.znb(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zna(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zna(p, Module1.StringToChars(value)); }
 }
 
 // Name, 
@@ -282,9 +282,9 @@ public unsafe string att_Name
 	get
 	{
 		GXML_Image* p = (GXML_Image*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.znd(p)): "";
+		return p != null? new string(Module1.znd(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znc(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.znc(p, Module1.StringToChars(value)); }
 }
 
 // Encoding, 
@@ -295,9 +295,9 @@ public unsafe string att_Encoding
 		GXML_Image* p = (GXML_Image*)toolbox;
 		// Encoding is only an attribute string here. The wrapper does not interpret or apply it to
 		// any image data.
-		return p != null? new string(GaebToolBoxV320.Module1.znf(p)): "";
+		return p != null? new string(Module1.znf(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zne(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Image* p = (GXML_Image*)toolbox; if(p!=null) Module1.zne(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -331,9 +331,9 @@ public unsafe string att_IDRef
 		GXML_RefBoQCtgy* p = (GXML_RefBoQCtgy*)toolbox;
 		// IDRef is returned as stored. The wrapper does not check that it names an existing
 		// category.
-		return p != null? new string(GaebToolBoxV320.Module1.znh(p)): "";
+		return p != null? new string(Module1.znh(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_RefBoQCtgy* p = (GXML_RefBoQCtgy*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zng(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_RefBoQCtgy* p = (GXML_RefBoQCtgy*)toolbox; if(p!=null) Module1.zng(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -361,9 +361,9 @@ public unsafe string att_IDRef
 	get
 	{
 		GXML_RefLotGrp* p = (GXML_RefLotGrp*)toolbox;
-		return p != null? new string(GaebToolBoxV320.Module1.znj(p)): "";
+		return p != null? new string(Module1.znj(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_RefLotGrp* p = (GXML_RefLotGrp*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zni(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_RefLotGrp* p = (GXML_RefLotGrp*)toolbox; if(p!=null) Module1.zni(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -393,9 +393,9 @@ public unsafe string att_IDRef
 		GXML_RefBoQ* p = (GXML_RefBoQ*)toolbox;
 		// The listed syntax allows several GraphNodeID forms. The value is passed through
 		// unchanged, with no check that it resolves.
-		return p != null? new string(GaebToolBoxV320.Module1.znl(p)): "";
+		return p != null? new string(Module1.znl(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_RefBoQ* p = (GXML_RefBoQ*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znk(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_RefBoQ* p = (GXML_RefBoQ*)toolbox; if(p!=null) Module1.znk(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -424,7 +424,7 @@ public unsafe GX_OutlTxt OutlTxt()
 	// built on every call.
 	GXML_OutlineText* t = (GXML_OutlineText*)toolbox;
 	return null == t? null: 
-			t->OutlTxt == 0?
+			t->OutlTxt == null?
 			null:
 			new GX_OutlTxt(t->OutlTxt);
 }
@@ -479,9 +479,9 @@ public unsafe string att_TypeOfDays
 	{
 		GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox;
 		// TypeOfDays is a code value from the tables named above. It is not validated here.
-		return p != null? new string(GaebToolBoxV320.Module1.znn(p)): "";
+		return p != null? new string(Module1.znn(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znm(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox; if(p!=null) Module1.znm(p, Module1.StringToChars(value)); }
 }
 
 // Days, Value
@@ -492,9 +492,9 @@ public unsafe string att_Days
 		GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox;
 		// Days is a string. Any arithmetic on the number of days needs the caller to parse it, and
 		// the result may be empty.
-		return p != null? new string(GaebToolBoxV320.Module1.znp(p)): "";
+		return p != null? new string(Module1.znp(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zno(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_CashDiscDays* p = (GXML_CashDiscDays*)toolbox; if(p!=null) Module1.zno(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -522,11 +522,27 @@ public unsafe GX_CashDiscDays CashDiscDays()
 	// A discount without a CashDiscDays child gives null, not an empty wrapper.
 	GXML_CashDiscount* t = (GXML_CashDiscount*)toolbox;
 	return null == t? null: 
-			t->CashDiscDays == 0?
+			t->CashDiscDays == null?
 			null:
 			new GX_CashDiscDays(t->CashDiscDays);
 }
 
+
+// create_CashDiscDays: the new child fills the slot CashDiscDays() reads when that is empty.
+public unsafe GX_CashDiscDays create_CashDiscDays()
+{
+	GXML_CashDiscount* t = (GXML_CashDiscount*)toolbox;
+	if (t == null) return null;
+	GXML_Object* child = Module1.GXML_CreateChild(t, GAEB_ClassID.GXML_CashDiscDays, sizeof(GXML_CashDiscDays), "CashDiscDays", (void**)&t->CashDiscDays);
+	return child != null ? new GX_CashDiscDays(child) : null;
+}
+
+// DiscountPcnt element: 0 when absent, written in GAEB XML form.
+public unsafe double DiscountPcnt
+{
+	get { return Module1.GXML_GetDouble(toolbox, "DiscountPcnt", 0.0); }
+	set { Module1.GXML_SetDouble(toolbox, "DiscountPcnt", value); }
+}
 }
 
 
@@ -553,9 +569,9 @@ public unsafe string att_IDRef
 	{
 		GXML_RefItem* p = (GXML_RefItem*)toolbox;
 		// The referenced item is not looked up. Only the raw IDRef text is returned.
-		return p != null? new string(GaebToolBoxV320.Module1.znr(p)): "";
+		return p != null? new string(Module1.znr(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_RefItem* p = (GXML_RefItem*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znq(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_RefItem* p = (GXML_RefItem*)toolbox; if(p!=null) Module1.znq(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -585,9 +601,9 @@ public unsafe string att_Value
 		GXML_ComplBodyDec* p = (GXML_ComplBodyDec*)toolbox;
 		// The decimal value is exchanged as text. No culture-specific parsing or formatting
 		// happens in this wrapper.
-		return p != null? new string(GaebToolBoxV320.Module1.znt(p)): "";
+		return p != null? new string(Module1.znt(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_ComplBodyDec* p = (GXML_ComplBodyDec*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zns(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_ComplBodyDec* p = (GXML_ComplBodyDec*)toolbox; if(p!=null) Module1.zns(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -617,9 +633,9 @@ public unsafe string att_Value
 		GXML_ComplBodyInt* p = (GXML_ComplBodyInt*)toolbox;
 		// This int value is also text. An out-of-range or non-numeric string would pass through
 		// unchanged.
-		return p != null? new string(GaebToolBoxV320.Module1.znv(p)): "";
+		return p != null? new string(Module1.znv(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_ComplBodyInt* p = (GXML_ComplBodyInt*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znu(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_ComplBodyInt* p = (GXML_ComplBodyInt*)toolbox; if(p!=null) Module1.znu(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -649,7 +665,7 @@ public unsafe GX_OrderInfo OrderInfo()
 	// child field is 0, otherwise a new wrapper.
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->OrderInfo == 0?
+			t->OrderInfo == null?
 			null:
 			new GX_OrderInfo(t->OrderInfo);
 }
@@ -661,7 +677,7 @@ public unsafe GX_SupplierInfo SupplierInfo()
 	// SupplierInfo, CustomerInfo, DeliveryPlaceInfo and PlannerInfo each lead to a GX_Address
 	// through their own Address() call. The four addresses are separate native children.
 	return null == t? null: 
-			t->SupplierInfo == 0?
+			t->SupplierInfo == null?
 			null:
 			new GX_SupplierInfo(t->SupplierInfo);
 }
@@ -671,7 +687,7 @@ public unsafe GX_CustomerInfo CustomerInfo()
 {
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->CustomerInfo == 0?
+			t->CustomerInfo == null?
 			null:
 			new GX_CustomerInfo(t->CustomerInfo);
 }
@@ -681,7 +697,7 @@ public unsafe GX_DeliveryPlaceInfo DeliveryPlaceInfo()
 {
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->DeliveryPlaceInfo == 0?
+			t->DeliveryPlaceInfo == null?
 			null:
 			new GX_DeliveryPlaceInfo(t->DeliveryPlaceInfo);
 }
@@ -691,7 +707,7 @@ public unsafe GX_PlannerInfo PlannerInfo()
 {
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->PlannerInfo == 0?
+			t->PlannerInfo == null?
 			null:
 			new GX_PlannerInfo(t->PlannerInfo);
 }
@@ -701,7 +717,7 @@ public unsafe GX_InvoiceInfo InvoiceInfo()
 {
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->InvoiceInfo == 0?
+			t->InvoiceInfo == null?
 			null:
 			new GX_InvoiceInfo(t->InvoiceInfo);
 }
@@ -711,7 +727,7 @@ public unsafe GX_OrderItem OrderItem()
 {
 	GXML_Order* t = (GXML_Order*)toolbox;
 	return null == t? null: 
-			t->OrderItem == 0?
+			t->OrderItem == null?
 			null:
 			new GX_OrderItem(t->OrderItem);
 }
@@ -742,7 +758,7 @@ public unsafe GX_ISOCur Cur()
 	// a currency is always present.
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->Cur == 0?
+			t->Cur == null?
 			null:
 			new GX_ISOCur(t->Cur);
 }
@@ -752,7 +768,7 @@ public unsafe GX_AddText AddText()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->AddText == 0?
+			t->AddText == null?
 			null:
 			new GX_AddText(t->AddText);
 }
@@ -764,7 +780,7 @@ public unsafe GX_BoQBkdn CustomerBoQBkdn()
 	// swapping the calls swaps the two parties' breakdowns.
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->CustomerBoQBkdn == 0?
+			t->CustomerBoQBkdn == null?
 			null:
 			new GX_BoQBkdn(t->CustomerBoQBkdn);
 }
@@ -774,7 +790,7 @@ public unsafe GX_BoQBkdn SupplierBoQBkdn()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->SupplierBoQBkdn == 0?
+			t->SupplierBoQBkdn == null?
 			null:
 			new GX_BoQBkdn(t->SupplierBoQBkdn);
 }
@@ -784,7 +800,7 @@ public unsafe GX_PriceModification PriceModification()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->PriceModification == 0?
+			t->PriceModification == null?
 			null:
 			new GX_PriceModification(t->PriceModification);
 }
@@ -794,7 +810,7 @@ public unsafe GX_CashDiscount CashDiscount()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->CashDiscount == 0?
+			t->CashDiscount == null?
 			null:
 			new GX_CashDiscount(t->CashDiscount);
 }
@@ -804,7 +820,7 @@ public unsafe GX_Quotation Quotation()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->Quotation == 0?
+			t->Quotation == null?
 			null:
 			new GX_Quotation(t->Quotation);
 }
@@ -814,7 +830,7 @@ public unsafe GX_Ctlg Ctlg()
 {
 	GXML_OrderInfo* t = (GXML_OrderInfo*)toolbox;
 	return null == t? null: 
-			t->Ctlg == 0?
+			t->Ctlg == null?
 			null:
 			new GX_Ctlg(t->Ctlg);
 }
@@ -845,9 +861,9 @@ public unsafe string att_ISO
 	{
 		GXML_ISOCur* p = (GXML_ISOCur*)toolbox;
 		// The ISO code is returned as stored, with no check against a currency list.
-		return p != null? new string(GaebToolBoxV320.Module1.znx(p)): "";
+		return p != null? new string(Module1.znx(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_ISOCur* p = (GXML_ISOCur*)toolbox; if(p!=null) GaebToolBoxV320.Module1.znw(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_ISOCur* p = (GXML_ISOCur*)toolbox; if(p!=null) Module1.znw(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -876,9 +892,9 @@ public unsafe string att_ID
 	{
 		GXML_Kind* p = (GXML_Kind*)toolbox;
 		// The ID is returned as text, and the code list it refers to is not applied here.
-		return p != null? new string(GaebToolBoxV320.Module1.znz(p)): "";
+		return p != null? new string(Module1.znz(p)): "";
 	}
-	set { GaebToolBoxV320.GXML_Kind* p = (GXML_Kind*)toolbox; if(p!=null) GaebToolBoxV320.Module1.zny(p, GaebToolBoxV320.Module1.StringToChars(value)); }
+	set { GaebToolBoxV320.GXML_Kind* p = (GXML_Kind*)toolbox; if(p!=null) Module1.zny(p, Module1.StringToChars(value)); }
 }
 
 }
@@ -906,7 +922,7 @@ public unsafe GX_Address Address()
 	// This returns null when the supplier has no address node.
 	GXML_SupplierInfo* t = (GXML_SupplierInfo*)toolbox;
 	return null == t? null: 
-			t->Address == 0?
+			t->Address == null?
 			null:
 			new GX_Address(t->Address);
 }
@@ -935,7 +951,7 @@ public unsafe GX_Address Address()
 {
 	GXML_CustomerInfo* t = (GXML_CustomerInfo*)toolbox;
 	return null == t? null: 
-			t->Address == 0?
+			t->Address == null?
 			null:
 			new GX_Address(t->Address);
 }
@@ -964,7 +980,7 @@ public unsafe GX_Address Address()
 {
 	GXML_DeliveryPlaceInfo* t = (GXML_DeliveryPlaceInfo*)toolbox;
 	return null == t? null: 
-			t->Address == 0?
+			t->Address == null?
 			null:
 			new GX_Address(t->Address);
 }
@@ -993,7 +1009,7 @@ public unsafe GX_Address Address()
 {
 	GXML_PlannerInfo* t = (GXML_PlannerInfo*)toolbox;
 	return null == t? null: 
-			t->Address == 0?
+			t->Address == null?
 			null:
 			new GX_Address(t->Address);
 }

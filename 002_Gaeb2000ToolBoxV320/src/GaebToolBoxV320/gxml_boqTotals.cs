@@ -65,6 +65,50 @@ namespace GaebToolBoxV320
 
             return next;
         }
+
+        // Value elements (amounts, percentages): double.NaN when absent or empty. Written in GAEB
+        // XML form ('.' decimal point); NaN writes an empty value.
+        public unsafe double Total
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "Total", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "Total", value); }
+        }
+
+        public unsafe double VAT
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "VAT", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "VAT", value); }
+        }
+
+        public unsafe double DiscountPcnt
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "DiscountPcnt", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "DiscountPcnt", value); }
+        }
+
+        public unsafe double DiscountAmt
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "DiscountAmt", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "DiscountAmt", value); }
+        }
+
+        public unsafe double TotAfterDisc
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "TotAfterDisc", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "TotAfterDisc", value); }
+        }
+
+        public unsafe double TotalGross
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "TotalGross", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "TotalGross", value); }
+        }
+
+        public unsafe double TotalLSUM
+        {
+        	get { return Module1.GXML_GetDouble(toolbox, "TotalLSUM", double.NaN); }
+        	set { Module1.GXML_SetDouble(toolbox, "TotalLSUM", value); }
+        }
     }
 
 

@@ -104,6 +104,35 @@ namespace GaebToolBoxV320
 
             return next;
         }
+
+        // create_X: the new child fills the slot X() reads when that slot is empty. The _befor
+        // forms insert it before `before` when that object is a child here, else append it.
+        public unsafe GX_BoQCtgy create_BoQCtgy()
+        {
+            GXML_BoQBody* native = (GXML_BoQBody*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_BoQCtgy, sizeof(GXML_BoQCtgy), "BoQCtgy", (void**)&native->BoQCtgy);
+            return (child != null) ? new GX_BoQCtgy(child) : null;
+        }
+
+        public unsafe GX_Itemlist create_Itemlist()
+        {
+            GXML_BoQBody* native = (GXML_BoQBody*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_Itemlist, sizeof(GXML_Itemlist), "Itemlist", (void**)&native->Itemlist);
+            return (child != null) ? new GX_Itemlist(child) : null;
+        }
+
+        public unsafe GX_Remark create_Remark_befor(G_Object before)
+        {
+            GXML_BoQBody* native = (GXML_BoQBody*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_Remark, sizeof(GXML_Remark), "Remark", (void**)&native->Remark, (before != null) ? before.toolbox : null);
+            return (child != null) ? new GX_Remark(child) : null;
+        }
     }
 
 
@@ -231,6 +260,25 @@ namespace GaebToolBoxV320
                 next = new GX_MastAgrItems((void*)(native->MastAgrItems));
 
             return next;
+        }
+
+        // create_X as in GX_BoQBody.
+        public unsafe GX_Item create_Item()
+        {
+            GXML_Itemlist* native = (GXML_Itemlist*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_Item, sizeof(GXML_Item), "Item", (void**)&native->Item);
+            return (child != null) ? new GX_Item(child) : null;
+        }
+
+        public unsafe GX_Remark create_Remark_befor(G_Object before)
+        {
+            GXML_Itemlist* native = (GXML_Itemlist*)this.toolbox;
+            if (native == null)
+                return null;
+            GXML_Object* child = Module1.GXML_CreateChild(native, GAEB_ClassID.GXML_Remark, sizeof(GXML_Remark), "Remark", (void**)&native->Remark, (before != null) ? before.toolbox : null);
+            return (child != null) ? new GX_Remark(child) : null;
         }
     }
 }
