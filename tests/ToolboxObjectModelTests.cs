@@ -97,6 +97,7 @@ namespace GaebOnline.Tests
             {
                 Assert.NotNull(doc.create_GAEBInfo());
                 Assert.NotNull(doc.create_Vergabe());
+                Assert.NotNull(doc.GAEBInfo());
                 Assert.Equal(2, doc.gGetObjectCount());
                 Assert.True(doc.gSeekIndex(1));
                 Assert.Equal(G2K.G_ClassID.Vergabe, doc.gClassID());

@@ -11,7 +11,10 @@ internal partial class Module1
     {
         GAEB_Object* child = GAEB_NewObject(id, size);
         if (child != null && parent != null)
+        {
             abhl((GAEB_ObjectBase*)parent, (GAEB_ObjectBase*)child, -1);
+            GAEB_FillSlot((GAEB_ObjectBase*)parent, (GAEB_ObjectBase*)child);
+        }
         return child;
     }
 

@@ -591,4 +591,79 @@ internal partial class Module1
         Func<IntPtr, GaebToolBoxV320.G_Object> make;
         return s_coreWrappers.TryGetValue(*(int*)o, out make) ? make((IntPtr)o) : new GaebToolBoxV320.G_Object(o);
     }
+
+    // ---- typed first-child slots ----
+
+    // Per struct type, its child slots: (offset, element name, child class id or 0), in field order.
+    private static Dictionary<int, List<KeyValuePair<int, KeyValuePair<string, int>>>> s_coreSlots;
+
+    private static string CoreSlotName(string field)
+    {
+        if (field.StartsWith("m_", StringComparison.Ordinal) || field.StartsWith("C_", StringComparison.Ordinal)) field = field.Substring(2);
+        if (field.StartsWith("Create", StringComparison.Ordinal) && field.EndsWith("Pointer", StringComparison.Ordinal)) field = field.Substring(6, field.Length - 13);
+        return field;
+    }
+
+    private static List<KeyValuePair<int, KeyValuePair<string, int>>> CoreSlots(int classId)
+    {
+        if (s_coreSlots == null)
+        {
+            var byName = new Dictionary<string, Type>();
+            foreach (Type t in typeof(Module1).Assembly.GetTypes())
+                if (t.IsValueType && (t.Name.StartsWith("GXML_", StringComparison.Ordinal) || t.Name.StartsWith("GAEB_", StringComparison.Ordinal)))
+                    byName[t.Name] = t;
+            var idOf = new Dictionary<Type, int>();
+            var table = new Dictionary<int, List<KeyValuePair<int, KeyValuePair<string, int>>>>();
+            foreach (GAEB_ClassID id in Enum.GetValues(typeof(GAEB_ClassID)))
+            {
+                string n = id.ToString();
+                Type t;
+                if ((byName.TryGetValue(n, out t) || byName.TryGetValue("GAEB_" + n, out t)) && !idOf.ContainsKey(t)) idOf[t] = (int)id;
+            }
+            foreach (KeyValuePair<Type, int> e in idOf)
+            {
+                var slots = new List<KeyValuePair<int, KeyValuePair<string, int>>>();
+                int first = e.Value >= CoreFirstXmlClass ? 76 : 20;
+                foreach (FieldInfo f in e.Key.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                {
+                    var at = (FieldOffsetAttribute)Attribute.GetCustomAttribute(f, typeof(FieldOffsetAttribute));
+                    if (at == null || at.Value < first || !(f.FieldType.IsPointer || f.FieldType == typeof(int))) continue;
+                    int child = 0;
+                    if (f.FieldType.IsPointer) idOf.TryGetValue(f.FieldType.GetElementType(), out child);
+                    slots.Add(new KeyValuePair<int, KeyValuePair<string, int>>(at.Value, new KeyValuePair<string, int>(CoreSlotName(f.Name), child)));
+                }
+                table[e.Value] = slots;
+            }
+            s_coreSlots = table;
+        }
+        List<KeyValuePair<int, KeyValuePair<string, int>>> r;
+        return s_coreSlots.TryGetValue(classId, out r) ? r : null;
+    }
+
+    /// <summary>
+    /// Stores child in the parent's typed first-child field that fits it, if that field is still
+    /// empty: the field named as the child's element name, else the field typed as its class,
+    /// else the int field named as its class.
+    /// </summary>
+    internal static unsafe void GAEB_FillSlot(GAEB_ObjectBase* parent, GAEB_ObjectBase* child)
+    {
+        if (parent == null || child == null) return;
+        var slots = CoreSlots(*(int*)parent);
+        if (slots == null) return;
+        GAEB_UsedObjectInfo* info = *(GAEB_UsedObjectInfo**)((byte*)child + 4);
+        string name = info == null ? null : new string(zdq((GAEB_String*)((byte*)info + 8)));
+        string cls = ((GAEB_ClassID)(*(int*)child)).ToString();
+        if (cls.StartsWith("GXML_", StringComparison.Ordinal)) cls = cls.Substring(5);
+        int slot = -1;
+        for (int pass = 0; pass < 3 && slot < 0; pass++)
+            foreach (var s in slots)
+            {
+                bool fits = pass == 0 ? !string.IsNullOrEmpty(name) && string.Equals(s.Value.Key, name, StringComparison.OrdinalIgnoreCase)
+                          : pass == 1 ? s.Value.Value == *(int*)child
+                          : s.Value.Value == 0 && string.Equals(s.Value.Key, cls, StringComparison.OrdinalIgnoreCase);
+                if (fits) { slot = s.Key; break; }
+            }
+        if (slot >= 0 && *(void**)((byte*)parent + slot) == null)
+            *(void**)((byte*)parent + slot) = child;
+    }
 }
