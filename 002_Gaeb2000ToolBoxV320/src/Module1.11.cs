@@ -531,10 +531,10 @@ text = ((GAEB_String*) ((byte*) messages + id * 40));
 }
 return text;
 }
-internal static unsafe GAEB_UnknownElement* UnknownElement_GetPrevious(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhp(((GAEB_Object*) element)));
+internal static unsafe GAEB_UnknownElement* UnknownElement_GetPrevious(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhn(((GAEB_Object*) element)));
 return result;
 }
-internal static unsafe GAEB_UnknownElement* UnknownElement_GetNext(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhn(((GAEB_Object*) element)));
+internal static unsafe GAEB_UnknownElement* UnknownElement_GetNext(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhp(((GAEB_Object*) element)));
 return result;
 }
 internal static unsafe void ReadBuffer_Attach(GAEB__ReadBuffer* reader, GAEB_GAEB* gaeb, _iobuf* fr){(*((GAEB_GAEB**) ((byte*) reader + 1052))) = gaeb;
