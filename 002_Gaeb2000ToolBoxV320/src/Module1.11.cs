@@ -676,7 +676,7 @@ anchor = bigBrother;
 }
 return anchor;
 }
-internal static unsafe void UnknownElement_ResetText(GAEB_UnknownElement* element){abtp(((GAEB_Text*) element));
+internal static unsafe void UnknownElement_ResetText(GAEB_UnknownElement* element){AlphanumFreeString(((alphanum*) element));
 }
 /// <summary>
 /// The kind and values overload for this type also always returns null, as do the ReadChild

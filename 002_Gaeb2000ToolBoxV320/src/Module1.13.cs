@@ -676,12 +676,14 @@ return result;
 }
 internal static GXML_Object* agkz(GXML_Object* obj, char* name)
 {
-GXML_Object* result=null;
+// The shared create-child-by-name of the classes with child elements (Reader.cs).
+GXML_Object* result=GXML_CreateChildByName(obj,name);
 return result;
 }
 internal static char* agla(GXML_Object* obj, char* name)
 {
-char* result=null;
+// The shared attribute-by-name: the value, null when the attribute is absent (Reader.cs).
+char* result=GXML_GetAttributeByName(obj,name);
 return result;
 }
 internal static void aglb(GXML_Object* obj)

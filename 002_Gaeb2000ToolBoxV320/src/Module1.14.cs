@@ -964,7 +964,7 @@ internal partial class Module1
 
     internal static unsafe GXML_Itemlist* agut(GXML_Itemlist* obj)
     {
-        return (GXML_Itemlist*)alpu((GXML_Object*)obj);
+        return (GXML_Itemlist*)GXML_NextOfKind((GXML_Object*)obj);
     }
 
     internal static unsafe GXML_Object* aguu(GXML_Itemlist* obj, char* name)

@@ -145,9 +145,8 @@ internal partial class Module1
 
     internal static unsafe GXML_Remark* agwa(GXML_Remark* a)
     {
-        // alpu copies the Remark element. The result is cast back on the assumption that alpu
-        // keeps the type.
-        GXML_Remark* v = (GXML_Remark*)alpu((GXML_Object*)a);
+        // The next Remark among the siblings; siblings of other kinds are skipped.
+        GXML_Remark* v = (GXML_Remark*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 
@@ -382,9 +381,8 @@ internal partial class Module1
 
     internal static unsafe GXML_PerfDescr* agxk(GXML_PerfDescr* a)
     {
-        // alpu copies the PerfDescr element, which is cast back on the assumption that the type is
-        // kept.
-        GXML_PerfDescr* v = (GXML_PerfDescr*)alpu((GXML_Object*)a);
+        // The next PerfDescr among the siblings; siblings of other kinds are skipped.
+        GXML_PerfDescr* v = (GXML_PerfDescr*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 
@@ -541,7 +539,7 @@ internal partial class Module1
 
     internal static unsafe GXML_BoQCtgy* agyi(GXML_BoQCtgy* a)
     {
-        GXML_BoQCtgy* v = (GXML_BoQCtgy*)alpu((GXML_Object*)a);
+        GXML_BoQCtgy* v = (GXML_BoQCtgy*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 
@@ -597,9 +595,8 @@ internal partial class Module1
 
     internal static unsafe GXML_Item* agyr(GXML_Item* a)
     {
-        // alpu copies the Item element, which is cast back to GXML_Item. Any Item-specific data
-        // relies on alpu copying the full concrete object.
-        GXML_Item* v = (GXML_Item*)alpu((GXML_Object*)a);
+        // The next Item among the siblings; siblings of other kinds are skipped.
+        GXML_Item* v = (GXML_Item*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 
@@ -944,8 +941,8 @@ internal partial class Module1
 
     internal static unsafe GXML_MarkupItem* ahat(GXML_MarkupItem* a)
     {
-        // alpu copies the MarkupItem element, which is cast back to its own type.
-        GXML_MarkupItem* v = (GXML_MarkupItem*)alpu((GXML_Object*)a);
+        // The next MarkupItem among the siblings; siblings of other kinds are skipped.
+        GXML_MarkupItem* v = (GXML_MarkupItem*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 
@@ -1102,8 +1099,8 @@ internal partial class Module1
 
     internal static unsafe GXML_TextComplement* ahbr(GXML_TextComplement* a)
     {
-        // alpu copies the TextComplement element, which is cast back to its own type.
-        GXML_TextComplement* v = (GXML_TextComplement*)alpu((GXML_Object*)a);
+        // The next TextComplement among the siblings; siblings of other kinds are skipped.
+        GXML_TextComplement* v = (GXML_TextComplement*)GXML_NextOfKind((GXML_Object*)a);
         return v;
     }
 

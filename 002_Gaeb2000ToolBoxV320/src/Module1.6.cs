@@ -440,7 +440,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int G2K_atol(char* s)
     {
-        int num = Module1._wtol(s);
+        int num = Module1._wtoi(s);
         return num;
     }
     /// <summary>

@@ -227,8 +227,8 @@ internal partial class Module1
 
     /// <summary>
     /// Runs only while the derived value is still zero, so repeated calls do not overwrite it. The
-    /// first non-zero candidate, tried in the fixed order 1072, 1068, 1076, 1080, 1084, is passed
-    /// through abxz.
+    /// first non-zero candidate, tried in the fixed order 1072, 1068, 1076, 1080, 1084, gets a new
+    /// description (gaeb_AnlegenBeschreibungPtr) for the pending texts.
     /// </summary>
     internal unsafe static void ApplyMaskValues(GAEB90Import* import)
     {
@@ -236,23 +236,23 @@ internal partial class Module1
         {
             if (*(int*)((byte*)import + 1072) != 0)
             {
-                *(int*)((byte*)import + 1092) = abxz(*(int*)((byte*)import + 1072));
+                *(int*)((byte*)import + 1092) = (int)gaeb_AnlegenBeschreibungPtr((GAEB_Object*)*(int*)((byte*)import + 1072));
             }
             else if (*(int*)((byte*)import + 1068) != 0)
             {
-                *(int*)((byte*)import + 1092) = abxz(*(int*)((byte*)import + 1068));
+                *(int*)((byte*)import + 1092) = (int)gaeb_AnlegenBeschreibungPtr((GAEB_Object*)*(int*)((byte*)import + 1068));
             }
             else if (*(int*)((byte*)import + 1076) != 0)
             {
-                *(int*)((byte*)import + 1092) = abxz(*(int*)((byte*)import + 1076));
+                *(int*)((byte*)import + 1092) = (int)gaeb_AnlegenBeschreibungPtr((GAEB_Object*)*(int*)((byte*)import + 1076));
             }
             else if (*(int*)((byte*)import + 1080) != 0)
             {
-                *(int*)((byte*)import + 1092) = abxz(*(int*)((byte*)import + 1080));
+                *(int*)((byte*)import + 1092) = (int)gaeb_AnlegenBeschreibungPtr((GAEB_Object*)*(int*)((byte*)import + 1080));
             }
             else if (*(int*)((byte*)import + 1084) != 0)
             {
-                *(int*)((byte*)import + 1092) = abxz(*(int*)((byte*)import + 1084));
+                *(int*)((byte*)import + 1092) = (int)gaeb_AnlegenBeschreibungPtr((GAEB_Object*)*(int*)((byte*)import + 1084));
             }
             // aamv is called even when every candidate was zero and the derived value stays zero.
             aamv(import);

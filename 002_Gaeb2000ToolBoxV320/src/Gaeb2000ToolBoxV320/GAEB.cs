@@ -30,6 +30,8 @@ namespace Gaeb2000ToolBoxV320
 				toolbox = null;
 				if(root == null)
 					return;
+				if(*(int*)root == (int)GAEB_ClassID.GAEB)
+					Module1.RootClearErrors((GAEB_GAEB_Root*)root);
 				Module1.abgx((GAEB_ObjectBase*)root);
 				Module1.delete(root);
 			}
@@ -49,7 +51,9 @@ namespace Gaeb2000ToolBoxV320
 				GAEB_GAEB* GAEBClass = (GAEB_GAEB*)toolbox;
 				if(GAEBClass == null)
 					return false;
-				Module1.abvx((GAEB_GAEB_Root*)GAEBClass);
+				GAEB_GAEB_Root* root = Module1.G2K_Root(GAEBClass);
+				if(root != null)
+					Module1.RootClearErrors(root);
 				result = true;
 			}
 			return result;

@@ -284,13 +284,14 @@ unsafe public G_GAEBError gGetError()
 	
 	obj = (GAEB_Object*)toolbox;
 	
-	// Returns null, not an empty error object, when the wrapper has no node.
+	// Returns null, not an empty error object, when the wrapper has no node. The cursor starts on
+	// the error list of the document the node belongs to; its first gSeekNext gives the first error.
 	if(obj == null)
 	{
 		xToolboxObj = null;
 	} else
 	{
-		xToolboxObj = new G_GAEBError( obj );
+		xToolboxObj = new G_GAEBError( Module1.G2K_ErrorList(obj) );
 	}
 
 	return xToolboxObj;

@@ -391,13 +391,13 @@ internal unsafe partial class Module1
         GAEB_STLBBauIdent *ident = null;
         while (ctlg != null)
         {
-            kat = accc((GAEB_Object*)target);
+            kat = gaeb_AnlegenSTLBBauKatPtr((GAEB_Object*)target);
             ammf(converter, (GXML_STLBBauCtlg*)ctlg, kat);
             ctlg = agww(ctlg);
         }
         while (ctlgRef != null)
         {
-            ident = accb((GAEB_Object*)target);
+            ident = gaeb_AnlegenSTLBBauIdentPtr((GAEB_Object*)target);
             ammg(converter, (GXML_STLBBauID*)ctlgRef, ident);
             ctlgRef = agxb(ctlgRef);
         }
@@ -416,19 +416,19 @@ internal unsafe partial class Module1
         GAEB_ZusText *zusText = null;
         while (address != null)
         {
-            GAEB_Adresse* adresse = abxj((GAEB_Object*)target);
+            GAEB_Adresse* adresse = gaeb_AnlegenAdressePtr((GAEB_Object*)target);
             amlv(converter, (GXML_Address*)address, adresse);
             address = agse(address);
         }
         while (addText != null)
         {
-            zusText = acdf((GAEB_Object*)target);
+            zusText = gaeb_AnlegenZusTextPtr((GAEB_Object*)target);
             amli(converter, (GXML_AddText*)addText, (GAEB_ZusText*)zusText);
             addText = agru(addText);
         }
         while (article != null)
         {
-            artikel = abxt((GAEB_Object*)target);
+            artikel = gaeb_AnlegenArtikelPtr((GAEB_Object*)target);
             ammo(converter, (GXML_Article*)article, artikel);
             article = ahaf(article);
         }
@@ -446,7 +446,7 @@ internal unsafe partial class Module1
         GAEB_LosGr* losGr = null;
         while (info != null)
         {
-            GAEB_LVInfo* lvInfo = acaw((GAEB_Object*)target);
+            GAEB_LVInfo* lvInfo = gaeb_AnlegenLVInfoPtr((GAEB_Object*)target);
             amme(converter, (GXML_BoQInfo*)info, lvInfo);
             info = agvd(info);
         }
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
         }
         while (lotGrp != null)
         {
-            losGr = acas((GAEB_Object*)target);
+            losGr = gaeb_AnlegenLosGrPtr((GAEB_Object*)target);
             ammw(converter, (GXML_LotGrp*)lotGrp, losGr);
             lotGrp = ahbd(lotGrp);
         }

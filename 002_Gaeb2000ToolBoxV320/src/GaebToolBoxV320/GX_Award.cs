@@ -99,6 +99,20 @@ namespace GaebToolBoxV320
 	}
 
 	/// <summary>
+	/// Removes a child of the award (e.g. AwardInfo) with its children; its slot is then empty or
+	/// holds the next child of that kind. False when obj is not a child of this award.
+	/// </summary>
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	public unsafe bool gRemoveObject(G_Object obj)
+	{
+		if (toolbox == null || obj == null || Module1.zru((GXML_Object*)obj.toolbox) != (GXML_Object*)toolbox)
+		{
+			return false;
+		}
+		return obj.gRemove();
+	}
+
+	/// <summary>
 	/// DP element (data exchange phase, e.g. "83"); "" when absent.
 	/// </summary>
 	public unsafe string DP

@@ -6,7 +6,7 @@ namespace GaebToolBoxV320
     /// <summary>
     /// GAEB Toolbox
     /// </summary>
-    public class GX_GAEB : G_Object
+    public partial class GX_GAEB : G_Object
     {
         /// <summary>
         /// Creates an empty document: a new native GAEB root owned by this object (freed by Dispose).
@@ -67,6 +67,7 @@ namespace GaebToolBoxV320
 			return;
 		}
 		ownsRoot = false;
+		Module1.GXML_SetProgress((GXML_Root*)ptr, null);
 		Module1.alrc((GXML_Root*)ptr);
 		Module1.zsc(ptr);
 		Module1.delete(ptr);
@@ -172,6 +173,43 @@ namespace GaebToolBoxV320
 			result = false;
 		}
 		return result;
+	}
+
+	/// <summary>
+	/// Write the document as GAEB DA XML file, elements in schema order: TRUE if written, else FALSE (see Error-object)
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe bool gWrite(string file)
+	{
+		return toolbox != null && Module1.GXML_WriteFile((GXML_Root*)toolbox, file);
+	}
+
+	/// <summary>
+	/// Check the document (level &lt;= 0: no check) and add what is found to the errors: TRUE if no error was found
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe bool gCheck(int level)
+	{
+		return toolbox != null && Module1.GXML_Check((GXML_Root*)toolbox, level);
+	}
+
+	/// <summary>
+	/// The errors, warnings and hints as XML text: &lt;Errors&gt; with one &lt;Error Type Code MessageCode Row Column Object&gt;message&lt;/Error&gt; each
+	/// </summary>
+	public unsafe string gGetErrorInXml()
+	{
+		return Module1.GXML_ErrorsXml((GXML_Root*)toolbox);
+	}
+
+	/// <summary>
+	/// Remove all errors, warnings and hints
+	/// </summary>
+	public unsafe void gFlushError()
+	{
+		if (toolbox != null)
+		{
+			Module1.alrc((GXML_Root*)toolbox);
+		}
 	}
 
 	/// <summary>

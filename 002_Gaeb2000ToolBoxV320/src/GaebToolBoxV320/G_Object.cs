@@ -486,9 +486,9 @@ namespace GaebToolBoxV320
             }
             else
             {
-                // The error wrapper is built over the same native pointer. Its class is not
-                // checked, so any attached node produces a G_GAEBError.
-                returnValue = new G_GAEBError((void*)_object);
+                // The cursor starts on the error list of the document the object belongs to; its
+                // first gSeekNext gives the first error.
+                returnValue = new G_GAEBError((void*)Module1.GXML_ErrorList(_object));
             }
             return returnValue;
         }
@@ -594,9 +594,23 @@ namespace GaebToolBoxV320
             }
             else
             {
-                // A negative index becomes a large unsigned value; for example -1 becomes
-                // 4294967295. What zrv does with it decides the result.
-                returnValue = Module1.zrv(_object, (uint)index);
+                // zrv removes by name: the index gives the name (zrx gives "" past the end, which
+                // removes nothing).
+                returnValue = Module1.zrv(_object, Module1.zrx(_object, (uint)index));
+            }
+            return returnValue;
+        }
+
+        // Summary:
+        //     Removing this object with its children from the document (not the root); the
+        //     object is empty afterwards
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool gRemove()
+        {
+            bool returnValue = Module1.GXML_Remove((GXML_Object*)toolbox);
+            if (returnValue)
+            {
+                toolbox = null;
             }
             return returnValue;
         }

@@ -182,18 +182,18 @@ internal partial class Module1
     internal static unsafe GAEB_ZuschlTMenge* gaeb_AnlegenZuschlTMengePtr(GAEB_Object* p) => (GAEB_ZuschlTMenge*)GAEB_Create(p, (GAEB_ClassID)256, sizeof(GAEB_ZuschlTMenge));
     internal static unsafe GAEB_ZusText* gaeb_AnlegenZusTextPtr(GAEB_Object* p) => (GAEB_ZusText*)GAEB_Create(p, (GAEB_ClassID)257, sizeof(GAEB_ZusText));
 
-    // Next sibling, typed (SortElements walks).
-    internal static unsafe GXML_MastAgrItems* ahyp(GXML_MastAgrItems* p) => (GXML_MastAgrItems*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_HourItem* ahyu(GXML_HourItem* p) => (GXML_HourItem*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_MaterialItem* ahyz(GXML_MaterialItem* p) => (GXML_MaterialItem*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_MarkupItemOWN* ahze(GXML_MarkupItemOWN* p) => (GXML_MarkupItemOWN*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_MarkupItemCTR* ahzj(GXML_MarkupItemCTR* p) => (GXML_MarkupItemCTR*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_pTC* ahco(GXML_pTC* p) => (GXML_pTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_divTC* ahdm(GXML_divTC* p) => (GXML_divTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_ulTC* ahdw(GXML_ulTC* p) => (GXML_ulTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_liTC* aheg(GXML_liTC* p) => (GXML_liTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_olTC* aheq(GXML_olTC* p) => (GXML_olTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_tableTC* ahfa(GXML_tableTC* p) => (GXML_tableTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_trTC* ahfk(GXML_trTC* p) => (GXML_trTC*)alpu((GXML_Object*)p);
-    internal static unsafe GXML_tdTC* ahfz(GXML_tdTC* p) => (GXML_tdTC*)alpu((GXML_Object*)p);
+    // Next sibling of the same class, typed (SortElements walks one kind of child at a time).
+    internal static unsafe GXML_MastAgrItems* ahyp(GXML_MastAgrItems* p) => (GXML_MastAgrItems*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_HourItem* ahyu(GXML_HourItem* p) => (GXML_HourItem*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_MaterialItem* ahyz(GXML_MaterialItem* p) => (GXML_MaterialItem*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_MarkupItemOWN* ahze(GXML_MarkupItemOWN* p) => (GXML_MarkupItemOWN*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_MarkupItemCTR* ahzj(GXML_MarkupItemCTR* p) => (GXML_MarkupItemCTR*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_pTC* ahco(GXML_pTC* p) => (GXML_pTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_divTC* ahdm(GXML_divTC* p) => (GXML_divTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_ulTC* ahdw(GXML_ulTC* p) => (GXML_ulTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_liTC* aheg(GXML_liTC* p) => (GXML_liTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_olTC* aheq(GXML_olTC* p) => (GXML_olTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_tableTC* ahfa(GXML_tableTC* p) => (GXML_tableTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_trTC* ahfk(GXML_trTC* p) => (GXML_trTC*)GXML_NextOfKind((GXML_Object*)p);
+    internal static unsafe GXML_tdTC* ahfz(GXML_tdTC* p) => (GXML_tdTC*)GXML_NextOfKind((GXML_Object*)p);
 }

@@ -365,9 +365,6 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool abim(GAEB_ObjectBase* o, char* name) => name != null && CoreAttrRemove(o, name, 0);
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool zrv(GXML_Object* o, uint index) => index <= int.MaxValue && CoreAttrRemove(o, null, (int)index);
-
     /// <summary>True when the object has the attribute.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool abin(GAEB_ObjectBase* o, char* name) => name != null && CoreAttrAt(o, name, 0) != null;
@@ -614,9 +611,10 @@ internal partial class Module1
                     byName[t.Name] = t;
             var idOf = new Dictionary<Type, int>();
             var table = new Dictionary<int, List<KeyValuePair<int, KeyValuePair<string, int>>>>();
-            foreach (GAEB_ClassID id in Enum.GetValues(typeof(GAEB_ClassID)))
+            var sizes = new Dictionary<int, int>();
+            foreach (string n in Enum.GetNames(typeof(GAEB_ClassID))) // by name: ToString gives one of the aliases (XML_Item, GXML_Item)
             {
-                string n = id.ToString();
+                GAEB_ClassID id = (GAEB_ClassID)Enum.Parse(typeof(GAEB_ClassID), n);
                 Type t;
                 if ((byName.TryGetValue(n, out t) || byName.TryGetValue("GAEB_" + n, out t)) && !idOf.ContainsKey(t)) idOf[t] = (int)id;
             }
@@ -633,11 +631,24 @@ internal partial class Module1
                     slots.Add(new KeyValuePair<int, KeyValuePair<string, int>>(at.Value, new KeyValuePair<string, int>(CoreSlotName(f.Name), child)));
                 }
                 table[e.Value] = slots;
+                sizes[e.Value] = Marshal.SizeOf(e.Key);
             }
+            s_coreSizes = sizes;
             s_coreSlots = table;
         }
         List<KeyValuePair<int, KeyValuePair<string, int>>> r;
         return s_coreSlots.TryGetValue(classId, out r) ? r : null;
+    }
+
+    // Struct size per class id, filled with s_coreSlots.
+    private static Dictionary<int, int> s_coreSizes;
+
+    /// <summary>Size of the class's struct; 0 when no struct type is known for the id.</summary>
+    internal static int CoreClassSize(int classId)
+    {
+        CoreSlots(classId);
+        int n;
+        return s_coreSizes.TryGetValue(classId, out n) ? n : 0;
     }
 
     /// <summary>

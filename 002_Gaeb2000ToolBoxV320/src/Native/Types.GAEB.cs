@@ -838,7 +838,7 @@ internal unsafe struct GAEB_LVPosZuord
 [StructLayout(LayoutKind.Explicit, Size = 88)]
 internal unsafe struct GAEB_LVText
 {
-    // +68: G2K_TextErgaenzung (20 bytes), GAEB_LVText_GetTextErgaenzung
+    // +20/+24: text as in an alphanum (LVText is a Text); +68: G2K_TextErgaenzung (20 bytes), GAEB_LVText_GetTextErgaenzung
 }
 
 /// <summary>GAEB_Lkt, class id 185.</summary>
@@ -1224,8 +1224,8 @@ internal unsafe struct GAEB_Termin
     // +272: child pointer read by raw offset (NativeLink.Read in the G2K_ wrapper)
 }
 
-/// <summary>GAEB_Text, class id 10008.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 20)]
+/// <summary>GAEB_Text, class id 10008: an alphanum (TextInit), +20 "set", +24 GAEB_String*.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 28)]
 internal unsafe struct GAEB_Text
 {
 }
@@ -1244,8 +1244,8 @@ internal unsafe struct GAEB_Uhrzeit
 {
 }
 
-/// <summary>GAEB_UnknownElement, class id 10000.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 20)]
+/// <summary>GAEB_UnknownElement, class id 10000: a text (UnknownElement_ResetText).</summary>
+[StructLayout(LayoutKind.Explicit, Size = 28)]
 internal unsafe struct GAEB_UnknownElement
 {
 }
@@ -1392,12 +1392,12 @@ internal unsafe struct GAEB_Zeitspanne
 }
 
 /// <summary>GAEB_ZusText, class id 257.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 132)]
+[StructLayout(LayoutKind.Explicit, Size = 140)]
 internal unsafe struct GAEB_ZusText
 {
     [FieldOffset(20)] public GAEB_ExtDat* CreateExtDatPointer;
     [FieldOffset(24)] public GAEB_Text txt; // embedded; GaebToolbox.cs amli passes &target->txt as GAEB_Text*
-    [FieldOffset(44)] public GAEB_LVText lvTxt; // embedded; GaebToolbox.cs amli passes &target->lvTxt as GAEB_LVText*
+    [FieldOffset(52)] public GAEB_LVText lvTxt; // embedded; GaebToolbox.cs amli passes &target->lvTxt as GAEB_LVText*
 }
 
 /// <summary>GAEB_ZusatzInfo, class id 252.</summary>

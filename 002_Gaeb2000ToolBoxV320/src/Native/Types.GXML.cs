@@ -163,26 +163,26 @@ internal unsafe struct GXML_AttWidth
 [StructLayout(LayoutKind.Explicit, Size = 120)]
 internal unsafe struct GXML_Award
 {
-    // +80: child pointer read by raw offset (GX_Award.AwardInfo)
-    // +84: child pointer read by raw offset (GX_Award.IndivAgrInfo)
-    // +88: child pointer read by raw offset (GX_Award.OWN)
-    // +92: child pointer read by raw offset (GX_Award.Requester)
-    // +96: child pointer read by raw offset (GX_Award.CTR)
-    // +100: child pointer read by raw offset (GX_Award.CnstSite)
-    // +104: child pointer read by raw offset (GX_Award.NotifSite)
-    // +108: child pointer read by raw offset (GX_Award.AddText)
-    // +112: child pointer read by raw offset (GX_Award.BoQ)
-    // +116: child pointer read by raw offset (GX_Award.WgChange)
+    [FieldOffset(80)] public GXML_AwardInfo* AwardInfo; // read by raw offset (GX_Award.AwardInfo)
+    [FieldOffset(84)] public GXML_IndivAgrInfo* IndivAgrInfo; // read by raw offset (GX_Award.IndivAgrInfo)
+    [FieldOffset(88)] public GXML_OWN* OWN; // read by raw offset (GX_Award.OWN)
+    [FieldOffset(92)] public GXML_Requester* Requester; // read by raw offset (GX_Award.Requester)
+    [FieldOffset(96)] public GXML_CTR* CTR; // read by raw offset (GX_Award.CTR)
+    [FieldOffset(100)] public GXML_CnstSite* CnstSite; // read by raw offset (GX_Award.CnstSite)
+    [FieldOffset(104)] public GXML_NotifSite* NotifSite; // read by raw offset (GX_Award.NotifSite)
+    [FieldOffset(108)] public GXML_AddText* AddText; // read by raw offset (GX_Award.AddText)
+    [FieldOffset(112)] public GXML_BoQ* BoQ; // read by raw offset (GX_Award.BoQ)
+    [FieldOffset(116)] public GXML_WgChange* WgChange; // read by raw offset (GX_Award.WgChange)
 }
 
 /// <summary>GXML_AwardInfo, class id 20011.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 176)]
 internal unsafe struct GXML_AwardInfo
 {
-    // +160: child pointer read by raw offset (GX_AwardInfo.COInfo)
-    // +164: child pointer read by raw offset (GX_AwardInfo.MaintInfo)
-    // +168: child pointer read by raw offset (GX_AwardInfo.MastAgrInfo)
-    // +172: child pointer read by raw offset (GX_AwardInfo.CashDiscount)
+    [FieldOffset(160)] public GXML_COInfo* COInfo; // read by raw offset (GX_AwardInfo.COInfo)
+    [FieldOffset(164)] public GXML_MaintInfo* MaintInfo; // read by raw offset (GX_AwardInfo.MaintInfo)
+    [FieldOffset(168)] public GXML_MastAgrInfo* MastAgrInfo; // read by raw offset (GX_AwardInfo.MastAgrInfo)
+    [FieldOffset(172)] public GXML_CashDiscount* CashDiscount; // read by raw offset (GX_AwardInfo.CashDiscount)
 }
 
 /// <summary>GXML_BT_Date, class id 20300.</summary>
@@ -362,7 +362,7 @@ internal unsafe struct GXML_CDDATA
 [StructLayout(LayoutKind.Explicit, Size = 96)]
 internal unsafe struct GXML_COInfo
 {
-    // +92: child pointer read by raw offset (GX_COInfo.COReas)
+    [FieldOffset(92)] public GXML_FText* COReas; // read by raw offset (GX_COInfo.COReas)
 }
 
 /// <summary>GXML_CONo, class id 20013.</summary>
@@ -723,7 +723,7 @@ internal unsafe struct GXML_HourIt
 [StructLayout(LayoutKind.Explicit, Size = 104)]
 internal unsafe struct GXML_HourItem
 {
-    // +100: child pointer read by raw offset (GX_HourItem.Description)
+    [FieldOffset(100)] public GXML_Description* Description; // read by raw offset (GX_HourItem.Description)
 }
 
 /// <summary>GXML_ISO_QU, class id 20170.</summary>
@@ -736,7 +736,7 @@ internal unsafe struct GXML_ISO_QU
 [StructLayout(LayoutKind.Explicit, Size = 88)]
 internal unsafe struct GXML_IndivAgrInfo
 {
-    // +84: child pointer read by raw offset (GX_IndivAgrInfo.CnstSiteLoc)
+    [FieldOffset(84)] public GXML_MLText* CnstSiteLoc; // read by raw offset (GX_IndivAgrInfo.CnstSiteLoc)
 }
 
 /// <summary>GXML_InsAs, class id 20028.</summary>
@@ -776,7 +776,7 @@ internal unsafe struct GXML_Invoice
 [StructLayout(LayoutKind.Explicit, Size = 80)]
 internal unsafe struct GXML_InvoiceCreator
 {
-    // +76: child pointer read by raw offset (GX_InvoiceCreator.Address)
+    [FieldOffset(76)] public GXML_Address* Address; // read by raw offset (GX_InvoiceCreator.Address)
 }
 
 /// <summary>GXML_InvoiceHeader, class id 20203.</summary>
@@ -805,7 +805,7 @@ internal unsafe struct GXML_InvoiceMadeOut
 [StructLayout(LayoutKind.Explicit, Size = 80)]
 internal unsafe struct GXML_InvoiceRecipient
 {
-    // +76: child pointer read by raw offset (GX_InvoiceRecipient.Address)
+    [FieldOffset(76)] public GXML_Address* Address; // read by raw offset (GX_InvoiceRecipient.Address)
 }
 
 /// <summary>GXML_InvoiceShare, class id 20207.</summary>
@@ -923,18 +923,18 @@ internal unsafe struct GXML_MarkupItem
 [StructLayout(LayoutKind.Explicit, Size = 92)]
 internal unsafe struct GXML_MarkupItemCTR
 {
-    // +76: child pointer read by raw offset (GX_MarkupItemCTR.RefItem)
-    // +84: child pointer read by raw offset (GX_MarkupItemCTR.Description)
-    // +88: child pointer read by raw offset (GX_MarkupItemCTR.CtlgAssign)
+    [FieldOffset(76)] public GaebToolBoxV320.GXML_RefItem* RefItem; // read by raw offset (GX_MarkupItemCTR.RefItem)
+    [FieldOffset(84)] public GXML_Description* Description; // read by raw offset (GX_MarkupItemCTR.Description)
+    [FieldOffset(88)] public GXML_CtlgAssign* CtlgAssign; // read by raw offset (GX_MarkupItemCTR.CtlgAssign)
 }
 
 /// <summary>GXML_MarkupItemOWN, class id 20218.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 92)]
 internal unsafe struct GXML_MarkupItemOWN
 {
-    // +76: child pointer read by raw offset (GX_MarkupItemOWN.RefItem)
-    // +84: child pointer read by raw offset (GX_MarkupItemOWN.Description)
-    // +88: child pointer read by raw offset (GX_MarkupItemOWN.CtlgAssign)
+    [FieldOffset(76)] public GaebToolBoxV320.GXML_RefItem* RefItem; // read by raw offset (GX_MarkupItemOWN.RefItem)
+    [FieldOffset(84)] public GXML_Description* Description; // read by raw offset (GX_MarkupItemOWN.Description)
+    [FieldOffset(88)] public GXML_CtlgAssign* CtlgAssign; // read by raw offset (GX_MarkupItemOWN.CtlgAssign)
 }
 
 /// <summary>GXML_MarkupSubQty, class id 20061.</summary>
@@ -959,17 +959,17 @@ internal unsafe struct GXML_MastAgrInfo
 [StructLayout(LayoutKind.Explicit, Size = 92)]
 internal unsafe struct GXML_MastAgrItems
 {
-    // +76: GXML_HourItem* read by raw offset (GX_MastAgrItems.HourItem)
-    // +80: GXML_MaterialItem* read by raw offset (GX_MastAgrItems.MaterialItem)
-    // +84: GXML_MarkupItemOWN* read by raw offset (GX_MastAgrItems.MarkupItemOWN)
-    // +88: GXML_MarkupItemCTR* read by raw offset (GX_MastAgrItems.MarkupItemCTR)
+    [FieldOffset(76)] public GXML_HourItem* HourItem; // read by raw offset (GX_MastAgrItems.HourItem)
+    [FieldOffset(80)] public GXML_MaterialItem* MaterialItem; // read by raw offset (GX_MastAgrItems.MaterialItem)
+    [FieldOffset(84)] public GXML_MarkupItemOWN* MarkupItemOWN; // read by raw offset (GX_MastAgrItems.MarkupItemOWN)
+    [FieldOffset(88)] public GXML_MarkupItemCTR* MarkupItemCTR; // read by raw offset (GX_MastAgrItems.MarkupItemCTR)
 }
 
 /// <summary>GXML_MaterialItem, class id 20217.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 84)]
 internal unsafe struct GXML_MaterialItem
 {
-    // +80: child pointer read by raw offset (GX_MaterialItem.Description)
+    [FieldOffset(80)] public GXML_Description* Description; // read by raw offset (GX_MaterialItem.Description)
 }
 
 /// <summary>GXML_MetalResources, class id 20215.</summary>
@@ -1373,9 +1373,9 @@ internal unsafe struct GXML_PriceModificationType
 [StructLayout(LayoutKind.Explicit, Size = 112)]
 internal unsafe struct GXML_PrjInfo
 {
-    // +84: child pointer read by raw offset (GX_PrjInfo.Descrip)
-    // +104: child pointer read by raw offset (GX_PrjInfo.Communication)
-    // +108: child pointer read by raw offset (GX_PrjInfo.AddText)
+    [FieldOffset(84)] public GXML_FText* Descrip; // read by raw offset (GX_PrjInfo.Descrip)
+    [FieldOffset(104)] public GXML_Communication* Communication; // read by raw offset (GX_PrjInfo.Communication)
+    [FieldOffset(108)] public GXML_AddText* AddText; // read by raw offset (GX_PrjInfo.AddText)
 }
 
 /// <summary>GXML_Product, class id 20058.</summary>

@@ -43,16 +43,18 @@ internal unsafe struct GAEB_GAEB_Root
     // +6956: GAEB__ReadBuffer (1056 bytes)
     // +8016: GAEB_GAEBError* error list head
     // +8020: byte, +8024..+8026: selector bytes (RootSelectFirst/Second/Third)
+    // +8028: GAEB_RootOptions (8 bytes, abwq)
     // +8040: byte flag
     // +8044: GAEB_String (message file name)
     [FieldOffset(56)] public GAEB_String SerialNumber; // Root_GetIdentifier reads it (aewp argument)
     [FieldOffset(136)] public GAEB_Progress* progress;
 }
 
-[StructLayout(LayoutKind.Explicit, Size = 4)]
+[StructLayout(LayoutKind.Explicit, Size = 8)]
 internal unsafe struct GAEB_RootOptions
 {
-    // opaque: only passed to abvs (GXML_GAEB_30/31 +16)
+    // option bits set by gSetOptions (G2K root: +8028); abvs clears them (also GXML_GAEB_30/31 +16)
+    [FieldOffset(0)] public ulong bits;
 }
 
 /// <summary>Root of a GAEB DA XML document (GXML_GAEB extends it).</summary>
@@ -74,15 +76,15 @@ internal unsafe struct GXML_Root
 internal unsafe struct GXML_GAEB
 {
     // +0..+7031: GXML_Root part (the code casts GXML_GAEB* to GXML_Root*)
-    // +7264: GXML_GAEBInfo* (GX_GAEB.GAEBInfo, raw read)
-    // +7268: GXML_PrjInfo* (GX_GAEB.PrjInfo, raw read)
-    // +7272: GXML_Award* (GX_GAEB.Award, raw read)
-    // +7276: GXML_Order* (GX_GAEB.Order, raw read)
-    // +7280: GXML_Invoice* (GX_GAEB.Invoice, raw read)
-    // +7284: GXML_QtyDeterm* (GX_GAEB.QtyDeterm, raw read)
-    // +7288: GXML_SC_Evaluation* (GX_GAEB.SC_Evaluation, raw read)
-    // +7292: GXML_SpatialHierarchy* (GX_GAEB.SpatialHierarchy, raw read)
-    // +7296: GXML_AddText* (GX_GAEB.AddText, raw read)
+    [FieldOffset(7264)] public GXML_GAEBInfo* GAEBInfo; // GX_GAEB.GAEBInfo reads it by raw offset
+    [FieldOffset(7268)] public GXML_PrjInfo* PrjInfo; // GX_GAEB.PrjInfo reads it by raw offset
+    [FieldOffset(7272)] public GXML_Award* Award; // GX_GAEB.Award reads it by raw offset
+    [FieldOffset(7276)] public GXML_Order* Order; // GX_GAEB.Order reads it by raw offset
+    [FieldOffset(7280)] public GXML_Invoice* Invoice; // GX_GAEB.Invoice reads it by raw offset
+    [FieldOffset(7284)] public GXML_QtyDeterm* QtyDeterm; // GX_GAEB.QtyDeterm reads it by raw offset
+    [FieldOffset(7288)] public GXML_SC_Evaluation* SC_Evaluation; // GX_GAEB.SC_Evaluation reads it by raw offset
+    [FieldOffset(7292)] public GXML_SpatialHierarchy* SpatialHierarchy; // GX_GAEB.SpatialHierarchy reads it by raw offset
+    [FieldOffset(7296)] public GXML_AddText* AddText; // GX_GAEB.AddText reads it by raw offset
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 6760)]
@@ -725,8 +727,11 @@ internal unsafe struct GAEB_Visitor
 [StructLayout(LayoutKind.Explicit, Size = 1096)]
 internal unsafe struct GAEB90Import
 {
-    // +4: int, +16/+17: byte flags, +828/+868: GAEB_String, +1068..+1084: int mask values
-    // +1088: byte, +1092: int
+    // +4: int (nonzero while the owner of the pending texts is open), +16/+17: byte flags
+    // +20: byte* record being read (aamn, aapb)
+    // +828/+868: GAEB_String pending short / long text, +908: GAEB_String field text (aamn)
+    // +1068..+1084: GAEB_Object* (as int) candidate owners of the texts (position, note, ...)
+    // +1088: byte, +1092: GAEB_Beschreibung* (as int) description the texts go to (ApplyMaskValues makes it)
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
