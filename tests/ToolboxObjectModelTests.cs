@@ -5,7 +5,7 @@ using G2K = Gaeb2000ToolBoxV320;
 namespace GaebOnline.Tests
 {
 #pragma warning disable 618 // gSeekFirst/gSeekNext are obsolete but are the toolbox's navigation
-    public class ToolboxObjectModelTests
+    public unsafe class ToolboxObjectModelTests
     {
         // Built as BoqWriter builds a bid: GAEBInfo, Award with BoQ and BoQInfo, a category, an item list.
         static GX_GAEB BuildBill(out GX_Itemlist list)
@@ -95,9 +95,11 @@ namespace GaebOnline.Tests
         {
             using (G2K.G2K_GAEB doc = new G2K.G2K_GAEB())
             {
-                Assert.NotNull(doc.create_GAEBInfo());
-                Assert.NotNull(doc.create_Vergabe());
-                Assert.NotNull(doc.GAEBInfo());
+                G2K.G2K_GAEBInfo info = doc.create_GAEBInfo();
+                G2K.G2K_Vergabe award = doc.create_Vergabe();
+                Assert.True(doc.GAEBInfo().toolbox == info.toolbox);
+                Assert.True(Module1.abhp((GAEB_Object*)info.toolbox) == award.toolbox); // next
+                Assert.True(Module1.abhn((GAEB_Object*)award.toolbox) == info.toolbox); // previous
                 Assert.Equal(2, doc.gGetObjectCount());
                 Assert.True(doc.gSeekIndex(1));
                 Assert.Equal(G2K.G_ClassID.Vergabe, doc.gClassID());

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace GaebOnline.Tests
 {
+#pragma warning disable 618 // gGetError is obsolete but is the toolbox's error cursor
     public class ToolboxReadTests
     {
         static string Data(string name) => Path.Combine(Path.GetDirectoryName(typeof(ToolboxReadTests).Assembly.Location), "data", name);
@@ -68,6 +69,10 @@ namespace GaebOnline.Tests
             using (GX_GAEB g = new GX_GAEB())
             {
                 Assert.False(g.gRead(Data("malformed.x83")));
+                G_GAEBError error = g.gGetError();
+                Assert.True(error.gSeekNext());
+                Assert.Equal(G_GAEBError.Err_NotAXmlFile, error.gCode());
+                Assert.True(error.gRow() > 0);
                 Assert.False(g.gRead(Data("missing.x83")));
             }
         }
