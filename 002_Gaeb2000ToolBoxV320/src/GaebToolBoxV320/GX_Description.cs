@@ -4,7 +4,7 @@ namespace GaebToolBoxV320
 	/// Wraps a description node, linking standard text references, full and outline texts and a
 	/// submission comment.
 	/// </summary>
-	public  class GX_Description : G_Object
+	public partial class GX_Description : G_Object
 	{
 		internal unsafe GX_Description(void* toolbox) : base(0)
 		{

@@ -565,7 +565,7 @@ namespace GaebToolBoxV320
 // ****** Class GX_AddText ******
 
 
-    public class GX_AddText : G_Object
+    public partial class GX_AddText : G_Object
     {
         /// <summary>
         /// Pairs an outline text with a detail text. Both may be missing on their own.
