@@ -146,6 +146,21 @@ namespace GaebOnline.Tests
         }
 
         [Fact]
+        public void CheckReportsAnOverlongValueWithItsCode()
+        {
+            using (GX_GAEB g = new GX_GAEB())
+            {
+                Assert.True(g.gXml("<GAEB><Order><OrderItem><QU>Stück</QU></OrderItem></Order></GAEB>"));
+                g.gCheck(1);
+                G_GAEBError error = g.gGetError();
+                Assert.True(error.gSeekNext());
+                Assert.Equal(G_GAEBError.Warn_StringToLong, error.gCode());
+                Assert.Equal(G_GAEBError.MESS_GXML_CHARSTOLONG, error.gMessageCode());
+                Assert.False(error.gSeekNext());
+            }
+        }
+
+        [Fact]
         public void CheckOfACleanBillReportsNothing()
         {
             using (GX_GAEB g = BuildBill())

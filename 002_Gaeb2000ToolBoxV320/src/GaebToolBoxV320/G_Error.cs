@@ -357,7 +357,7 @@ namespace GaebToolBoxV320
         }
 
         /// <summary>
-        /// The raw type is passed through Module1.zsx to get the enum. When the pointer is null,
+        /// The raw type is passed through Module1.GetErrorType to get the enum. When the pointer is null,
         /// gType returns 0 first.
         /// </summary>
         public G_ErrorType gErrorType()
@@ -366,7 +366,7 @@ namespace GaebToolBoxV320
         }
 
         /// <summary>
-        /// The raw code goes through Module1.zsy, because the raw numbers such as 10 or 101 do not
+        /// The raw code goes through Module1.CheckErrorCode, because the raw numbers such as 10 or 101 do not
         /// line up with the G_ErrorCode values.
         /// </summary>
         public G_ErrorCode gErrorCode()
@@ -374,7 +374,7 @@ namespace GaebToolBoxV320
             return err;
         }
         /// <summary>
-        /// The raw message code goes through Module1.zsz to get the G_MessageCode value.
+        /// The raw message code goes through Module1.ToMessageCode to get the G_MessageCode value.
         /// </summary>
         public G_MessageCode gMessageErrorCode()
         {   G_MessageCode err = (G_MessageCode)Module1.ToMessageCode(gMessageCode());

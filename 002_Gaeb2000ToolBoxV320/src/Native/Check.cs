@@ -238,6 +238,7 @@ internal partial class Module1
             case GAEB_ClassID.GXML_NormalizedString_0: return aglp((GXML_NormalizedString_0*)o);
             case GAEB_ClassID.GXML_NormalizedString3: case GAEB_ClassID.GXML_NormalizedString_3: return aglq((GXML_NormalizedString_3*)o);
             case GAEB_ClassID.GXML_NormalizedString4: case GAEB_ClassID.GXML_NormalizedString_4: return aglr((GXML_NormalizedString_4*)o);
+            case GAEB_ClassID.GXML_ISO_QU: return aglr((GXML_NormalizedString_4*)o); // viewed as NormalizedString4 (ahrz/ahsa)
             case GAEB_ClassID.GXML_NormalizedString5: case GAEB_ClassID.GXML_NormalizedString_5: return agls((GXML_NormalizedString_5*)o);
             case GAEB_ClassID.GXML_NormalizedString8: case GAEB_ClassID.GXML_NormalizedString_8: return aglt((GXML_NormalizedString_8*)o);
             case GAEB_ClassID.GXML_NormalizedString10: case GAEB_ClassID.GXML_NormalizedString_10: return aglu((GXML_NormalizedString_10*)o);
