@@ -15,7 +15,12 @@ namespace Gaeb2000ToolBoxV320
 		/// </summary>
 		public unsafe G2K_GAEB() : base(Module1.GAEB_NewObject(GAEB_ClassID.GAEB, sizeof(GAEB_GAEB)))
 		{
+			ownedRoot = toolbox;
 		}
+
+		// The root this document created; the cursor (gSeek*, gCount) may move toolbox, Dispose
+		// frees this one.
+		private unsafe void* ownedRoot;
 
 		/// <summary>
 		/// Deletes the native root object and its tree, once: toolbox is nulled first, so the
@@ -26,12 +31,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			unsafe
 			{
-				void* root = toolbox;
+				void* root = ownedRoot;
 				toolbox = null;
+				ownedRoot = null;
 				if(root == null)
 					return;
-				if(*(int*)root == (int)GAEB_ClassID.GAEB)
-					Module1.RootClearErrors((GAEB_GAEB_Root*)root);
+				Module1.RootClearErrors((GAEB_GAEB_Root*)root);
 				Module1.abgx((GAEB_ObjectBase*)root);
 				Module1.delete(root);
 			}

@@ -19,7 +19,7 @@ namespace GaebToolBoxV320
                 fixed (char* name = "GAEB") Module1.SetUsedObjectName((GAEB_ObjectBase*)root, name);
             }
             toolbox = root;
-            ownsRoot = true;
+            ownedRoot = root;
         }
 
         /// <summary>
@@ -30,7 +30,8 @@ namespace GaebToolBoxV320
             this.toolbox = toolbox;
         }
 
-        private bool ownsRoot;
+        // The root this document created; a seek may move toolbox, Dispose frees this one.
+        private unsafe void* ownedRoot;
 
         /// <summary>
         /// Releases the native toolbox only on an explicit dispose; a finalizer pass skips
@@ -60,13 +61,13 @@ namespace GaebToolBoxV320
 	{
 		// toolbox is nulled first, so the tree is freed once and the members below then return
 		// empty results. Only the owner frees: error chain (alrc), subtree (zsc), then the root.
-		GXML_Object* ptr = (GXML_Object*)toolbox;
+		GXML_Object* ptr = (GXML_Object*)ownedRoot;
 		toolbox = null;
-		if (ptr == null || !ownsRoot)
+		ownedRoot = null;
+		if (ptr == null)
 		{
 			return;
 		}
-		ownsRoot = false;
 		Module1.GXML_SetProgress((GXML_Root*)ptr, null);
 		Module1.alrc((GXML_Root*)ptr);
 		Module1.zsc(ptr);
