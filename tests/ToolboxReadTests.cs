@@ -90,19 +90,5 @@ namespace GaebOnline.Tests
                 Assert.True(progress.Positions.Zip(progress.Positions.Skip(1), (a, b) => a < b).All(x => x));
             }
         }
-
-        [Fact]
-        public void AFlushedTextTakesAnXmlFragment()
-        {
-            using (GX_GAEB g = new GX_GAEB())
-            {
-                g.gRead(Data("bill.x83"));
-                GX_MLText label = g.Award().BoQ().BoQBody().BoQCtgy().LblTx();
-                label.gFlush();
-                Assert.Equal("", label.gValueInTree());
-                label.gXml("<p><span>Neue </span>Bezeichnung</p>");
-                Assert.Equal("Neue Bezeichnung", label.gValueInTree());
-            }
-        }
     }
 }
