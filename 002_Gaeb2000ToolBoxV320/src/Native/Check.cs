@@ -46,9 +46,8 @@ internal partial class Module1
         e->column = column;
         e->messageCode = message;
         e->obj = (GAEB_ObjectBase*)(where != null ? where : obj);
-        GXML_Object* root = obj;
-        while (zru(root) != null) root = zru(root);
-        string text = root != null && *(int*)root == (int)GAEB_ClassID.GXML_GAEB ? new string(amcd((GXML_Root*)root, (GAEB_MessageCode)message)) : "";
+        GXML_Root* root = ReaderRoot(obj);
+        string text = root != null ? new string(amcd(root, (GAEB_MessageCode)message)) : "";
         if (text.Length == 0) text = ((GAEB_MessageCode)message).ToString();
         CoreStrAssign(&e->text, string.IsNullOrEmpty(detail) ? text : text + ": " + detail);
         return e;
@@ -82,8 +81,8 @@ internal partial class Module1
     /// <summary>The error list node of the document o belongs to; null while it has no errors.</summary>
     internal static unsafe GAEB_GAEBError* GXML_ErrorList(GXML_Object* o)
     {
-        while (zru(o) != null) o = zru(o);
-        return o != null && *(int*)o == (int)GAEB_ClassID.GXML_GAEB ? *(GAEB_GAEBError**)((byte*)o + 6948) : null;
+        GXML_Root* root = ReaderRoot(o);
+        return root != null ? *(GAEB_GAEBError**)((byte*)root + 6948) : null;
     }
 
     /// <summary>gGetErrorInXml: the error list as XML, one Error element per entry, its text as content.</summary>

@@ -11,11 +11,7 @@ internal partial class Module1
 
     // The root of the GAEB 2000 document obj belongs to (a G2K_GAEB's cursor may stand on a child);
     // null when obj is in none.
-    internal static unsafe GAEB_GAEB_Root* G2K_Root(void* obj)
-    {
-        while (obj != null && CoreParent(obj) != null) obj = CoreParent(obj);
-        return obj != null && *(int*)obj == (int)GAEB_ClassID.GAEB ? (GAEB_GAEB_Root*)obj : null;
-    }
+    internal static unsafe GAEB_GAEB_Root* G2K_Root(void* obj) => (GAEB_GAEB_Root*)CoreDocumentRoot(obj, GAEB_ClassID.GAEB);
 
     // The error list node of the document obj belongs to; null while it has no errors.
     internal static unsafe GAEB_GAEBError* G2K_ErrorList(GAEB_Object* obj)
@@ -49,15 +45,13 @@ internal partial class Module1
     internal static unsafe int abwq(GAEB_GAEB_Root* root, char* options)
     {
         if ((root = G2K_Root(root)) == null) return 0;
-        string s = options == null ? "" : new string(options).Trim();
         ulong bits;
-        if (s.Length > 2 && s.Length <= 18 && (s[1] == 'x' || s[1] == 'X') && s[0] == '0'
-            && ulong.TryParse(s.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out bits))
+        if (CoreParseOptions(options, out bits))
         {
             ((GAEB_RootOptions*)((byte*)root + G2K_RootOptionsAt))->bits |= bits;
             return 1;
         }
-        G2K_AddError(root, G2KError.Typ_Error, G2KError.Err_Generic, GAEB_MessageCode.G2K_UNKNOWNVALUES, s);
+        G2K_AddError(root, G2KError.Typ_Error, G2KError.Err_Generic, GAEB_MessageCode.G2K_UNKNOWNVALUES, options == null ? "" : new string(options).Trim());
         return 0;
     }
 

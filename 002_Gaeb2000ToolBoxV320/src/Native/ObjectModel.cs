@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
@@ -676,5 +677,23 @@ internal partial class Module1
             }
         if (slot >= 0 && *(void**)((byte*)parent + slot) == null)
             *(void**)((byte*)parent + slot) = child;
+    }
+
+    // ---- document root and options ----
+
+    // The top of obj's tree when it is a document root of that class; null otherwise.
+    private static unsafe void* CoreDocumentRoot(void* obj, GAEB_ClassID rootClass)
+    {
+        while (obj != null && CoreParent(obj) != null) obj = CoreParent(obj);
+        return obj != null && *(int*)obj == (int)rootClass ? obj : null;
+    }
+
+    // gSetOptions of both roots: "0x" and up to 16 hex digits.
+    private static unsafe bool CoreParseOptions(char* options, out ulong bits)
+    {
+        string s = options == null ? "" : new string(options).Trim();
+        bits = 0;
+        return s.Length > 2 && s.Length <= 18 && s[0] == '0' && (s[1] == 'x' || s[1] == 'X')
+            && ulong.TryParse(s.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out bits);
     }
 }
