@@ -4,10 +4,13 @@ set -euo pipefail
 here="$(dirname "${BASH_SOURCE[0]}")"
 . "$here/env.sh"
 exe="$root/001_GaebOnline/bin/Release/net48/GaebOnline.exe"
-if [ ! -f "$root/001_GaebOnline/GaebOnline.csproj" ]; then
-  echo "start: the program (001_GaebOnline) does not build yet." >&2; exit 1
-fi
 bash "$here/setup.sh"
 dotnet build "$root/001_GaebOnline/GaebOnline.csproj" -c Release -nologo -clp:ErrorsOnly
-if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a bash -c '. "$1"; mono32 "$2"' _ "$here/env.sh" "$exe"; fi
-mono32 "$exe"
+# A file named on the command line is taken from here; the program runs in its own folder,
+# where its templates (Vorlagen) are.
+args=()
+for a in "$@"; do args+=("$(realpath -m "$a")"); done
+set -- "${args[@]+"${args[@]}"}"
+cd "$(dirname "$exe")"
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a bash -c '. "$1"; shift; mono32 "$@"' _ "$here/env.sh" "$exe" "$@"; fi
+mono32 "$exe" "$@"

@@ -9,7 +9,14 @@ cd "$root"
 dotnet build GaebOnline.slnx -c Release -nologo -clp:ErrorsOnly || exit 1
 runner="$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe"
 result="$root/tests/bin/results.xml"
-mono32 "$runner" "$root/tests/bin/Release/net48/GaebOnline.Tests.dll" -noshadow -xml "$result"
+rm -f "$result"
+tests="$root/tests/bin/Release/net48/GaebOnline.Tests.dll"
+# The program's tests create forms, so they run with a display (Xvfb when none is set).
+if [ -z "${DISPLAY:-}" ]; then
+  xvfb-run -a bash -c '. "$1"; mono32 "$2" "$3" -noshadow -xml "$4"' _ "$root/build/env.sh" "$runner" "$tests" "$result"
+else
+  mono32 "$runner" "$tests" -noshadow -xml "$result"
+fi
 rc=$?
 [ -f "$result" ] || { echo "0 passed, 0 failed"; exit 1; }
 python3 - "$result" "$rc" <<'PY'

@@ -162,7 +162,7 @@ namespace GaebOnline
             string NBeurFormat               = "#,##0.00\\ [$€-x-euro2]";
             // The EUR format is chosen if either the project or the tender currency matches. isEur
             // also selects the total-cell format below.
-            if ((_PrjInfo.WKR.ToUpper() == StringDecoder.CachedString51()) || (_LVInformationen.Currency.ToUpper() == StringDecoder.CachedString51()))
+            if ((_PrjInfo.Currency.ToUpper() == StringDecoder.CachedString51()) || (_LVInformationen.Currency.ToUpper() == StringDecoder.CachedString51()))
             {
                 NBeurFormat = "#,##0.00\\ [$EUR]";
                 isEur = true;
@@ -368,7 +368,7 @@ namespace GaebOnline
             // First pass: builds the total formula for every VB heading before any cell is
             // written. Row numbers are counted, not read from the sheet, so this loop's filter and
             // bidder-text counting must stay identical to the writing loop below.
-            foreach (ItemListView.PositionRow rw in ds.DER.Rows)
+            foreach (ItemListView.PositionRow rw in ds.PositionTable.Rows)
             {
                 if ((rw.IsexcludeByFilteringNull() == true) || (rw.excludeByFiltering == false))
                 {
@@ -410,7 +410,7 @@ namespace GaebOnline
                             int len = sOZ.Length;
                             int cnt1 = sOZ.Split('.').Length - 1;
 
-                            foreach (ItemListView.PositionRow rw2 in ds.DER.Rows)
+                            foreach (ItemListView.PositionRow rw2 in ds.PositionTable.Rows)
                             {
                                 if ((rw2.IsPosArtNull() == true) || (rw2.PosArt != StringDecoder.BietertextPos()))
                                 {
@@ -522,8 +522,8 @@ namespace GaebOnline
             }
             // Max is rows + 1 while Value goes up once per row, so Value never goes past Max.
             // Value starts from what the progress bar already holds.
-            pb.Maximum = ds.DER.Rows.Count + 1;
-            foreach (ItemListView.PositionRow rw in ds.DER.Rows)
+            pb.Maximum = ds.PositionTable.Rows.Count + 1;
+            foreach (ItemListView.PositionRow rw in ds.PositionTable.Rows)
             {
                 pb.Value += 1;
                 if ((rw.IsexcludeByFilteringNull() == true) || (rw.excludeByFiltering == false))
@@ -820,7 +820,7 @@ namespace GaebOnline
                                             // Wochenlohn row sums those addresses.
                                             if (rw.PosArt == StringDecoder.BGPos())
                                             {
-                                                foreach (ItemListView.MarkupRow rw2 in ds.DET)
+                                                foreach (ItemListView.MarkupRow rw2 in ds.MarkupTable)
                                                 {
                                                     if (rw2.POS_ID == rw.ID)
                                                     {
@@ -835,7 +835,7 @@ namespace GaebOnline
                                             if (rw.PosArt == StringDecoder.Wochenlohn())
                                             {
                                                 String firstCell = null;
-                                                foreach (ItemListView.MarkupRow rw2 in ds.DET)
+                                                foreach (ItemListView.MarkupRow rw2 in ds.MarkupTable)
                                                 {
                                                     if ((rw2.Markup_ID == rw.ID) && (!rw2.IsCell_IDNull()))
                                                     {
@@ -960,7 +960,7 @@ namespace GaebOnline
             // row and advanced with the same filter and bidder-text counting as the writing pass,
             // so each formula lands on its heading's row.
             act_row = 2;
-            foreach (ItemListView.PositionRow rw in ds.DER.Rows)
+            foreach (ItemListView.PositionRow rw in ds.PositionTable.Rows)
             {
                 if ((rw.IsexcludeByFilteringNull() == true) || (rw.excludeByFiltering == false))
                 {
@@ -1064,24 +1064,24 @@ namespace GaebOnline
                     {
                         fname = s.FileName;
                         // A CSV save uses comma separators unless the delimiter dialog returns OK
-                        // with choice 1 (tab) or 2 (semicolon). Any other choice keeps the comma.
+                        // with choice 1 (semicolon) or 2 (tab). Any other choice keeps the comma.
                         if (Path.GetExtension(fname).ToUpper().IndexOf(StringDecoder.CsvExtension()) > -1)
                         {
                             GemBox.Spreadsheet.CsvSaveOptions csvSaveOptions = new GemBox.Spreadsheet.CsvSaveOptions(GemBox.Spreadsheet.CsvType.CommaDelimited);
 
-                            FormExcelDelimiter formExcelDelimiter = new FormExcelDelimiter();
+                            DelimiterForm formExcelDelimiter = new DelimiterForm();
                             if (formExcelDelimiter.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
-                                int select = formExcelDelimiter.DelimiterType();
+                                int select = formExcelDelimiter.GetDelimiter();
 
                                 if (select == 1)
                                 {
-                                    csvSaveOptions = new GemBox.Spreadsheet.CsvSaveOptions(GemBox.Spreadsheet.CsvType.TabDelimited);
+                                    csvSaveOptions = new GemBox.Spreadsheet.CsvSaveOptions(GemBox.Spreadsheet.CsvType.SemicolonDelimited);
 
                                 }
                                 if (select == 2)
                                 {
-                                    csvSaveOptions = new GemBox.Spreadsheet.CsvSaveOptions(GemBox.Spreadsheet.CsvType.SemicolonDelimited);
+                                    csvSaveOptions = new GemBox.Spreadsheet.CsvSaveOptions(GemBox.Spreadsheet.CsvType.TabDelimited);
 
                                 }
                             }
@@ -1801,8 +1801,9 @@ namespace GaebOnline
         }
 
         /// <summary>
-        /// Builds a new GAEB document from the first sheet. Returns null on cancel, on any read
-        /// error, or when the renumber list is rejected. fname is empty unless a file was chosen.
+        /// Builds a new GAEB document from the first sheet and writes it. Returns null on cancel, on
+        /// any read error, or when the renumber list is rejected. fname is the written GAEB file,
+        /// empty unless one was written.
         /// </summary>
         public static GaebToolBoxV320.GX_GAEB ReadLVFromExcel(ItemListView ds, AwardData LVInformationen, System.Windows.Forms.ProgressBar pb, out string fname, bool rtf, bool renumber, bool leadingNulls)
         {
@@ -2161,7 +2162,7 @@ namespace GaebOnline
                                 sEP6 != null || sMenge != null || sTag != null || sZusTxt != null ||
                                 sZusRabExcel != null || sZusEins != null))
                             {
-                                ItemListView.PositionRow olb = ds.DER.NewLVRow();
+                                ItemListView.PositionRow olb = ds.PositionTable.NewLVRow();
                                 if (olb != null)
                                 {
                                     if (sEP1 != null)
@@ -2281,7 +2282,7 @@ namespace GaebOnline
                                             olb[StringDecoder.Langtext()] = (object)sLangText;
                                         }
                                     }
-                                    ds.DER.AddLVRow(olb);
+                                    ds.PositionTable.AddLVRow(olb);
                                     // OZ and type must both be non-empty for an item or section to
                                     // be created. VB and ZB types become sections and skip the
                                     // note handling below.
@@ -2400,6 +2401,9 @@ namespace GaebOnline
                         return null;
                     }
                 }
+                // The document is written where the user chooses; fname then names that file, or
+                // is empty when the save is cancelled.
+                fname = treeCtl.saveFile();
                 return gaeb;
             }
             return null;

@@ -356,11 +356,11 @@ namespace GaebOnline
 
 		private void iTreePreview_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			OptionsDialog optionsDialog = new OptionsDialog();
-			optionsDialog.LoadSettings();
+			WordPrintOptionsForm optionsDialog = new WordPrintOptionsForm();
+			optionsDialog.LoadSettingsIntoDialog();
 			if (((Form)optionsDialog).ShowDialog() == DialogResult.OK)
 			{
-				optionsDialog.SaveSettings();
+				optionsDialog.SaveDialogToSettings();
 				LicenceSettings.LicenceSettings.Save();
 				// Section sums are recalculated before the report is prepared, so the preview
 				// shows current totals. The progress bar is reset before and after so that

@@ -48,7 +48,7 @@ namespace GaebOnline
                     // With no current row, a backward search starts from the ID of the last row in
                     // der and tests rows with a lower ID. der must not be empty here, or the index
                     // is -1.
-                    cPosid = ((ItemListView.PositionRow)LvDS.der.Rows[LvDS.der.Rows.Count - 1]).ID;
+                    cPosid = ((ItemListView.PositionRow)LvDS.PositionTable.Rows[LvDS.PositionTable.Rows.Count - 1]).ID;
                 }
             }
             // Mode 0 tests every field. Mode 1 tests only Name, mode 2 only the outline text and
@@ -57,7 +57,7 @@ namespace GaebOnline
             {
                 // The forward scan relies on der being ordered the way its IDs are compared. The
                 // first row past cPosid that matches wins.
-                foreach(ItemListView.PositionRow row in LvDS.der)
+                foreach(ItemListView.PositionRow row in LvDS.PositionTable)
                 {
                     if (row.ID > cPosid)
                     {
@@ -95,9 +95,9 @@ namespace GaebOnline
             {
                 // The backward scan walks der by index from the end, so the nearest lower ID is
                 // found first.
-                for (int i = LvDS.der.Count - 1; i > -1; i--)
+                for (int i = LvDS.PositionTable.Count - 1; i > -1; i--)
                 {
-                    ItemListView.PositionRow currentrow = (ItemListView.PositionRow)LvDS.der.Rows[i];
+                    ItemListView.PositionRow currentrow = (ItemListView.PositionRow)LvDS.PositionTable.Rows[i];
                     if (currentrow.ID < cPosid)
                     {
                         if (mode == 0 || mode == 1)
@@ -466,7 +466,7 @@ namespace GaebOnline
             GAEBProgressBar.Value = 0;
 
             //Erst mal auf 0 setzen!!
-            foreach (ItemListView.PositionRow rows in this.LvDS.der)
+            foreach (ItemListView.PositionRow rows in this.LvDS.PositionTable)
             {
                 if (rows[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())] != null && !rows.IsPosArtNull())
                 {
@@ -501,7 +501,7 @@ namespace GaebOnline
 
                
             //jetzt die gesamten Zeiten durchgehen und summieren
-            foreach (ItemListView.PositionRow rows in this.LvDS.der)
+            foreach (ItemListView.PositionRow rows in this.LvDS.PositionTable)
             {
                 if (rows[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())] != null)
                 {
@@ -582,7 +582,7 @@ namespace GaebOnline
 
             treeList.BeginUnboundLoad();
 
-            foreach (ItemListView.PositionRow rows in this.LvDS.der)
+            foreach (ItemListView.PositionRow rows in this.LvDS.PositionTable)
             {
                 if (rows[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())] != null && !rows.IsGaebObjectNull())
                 {

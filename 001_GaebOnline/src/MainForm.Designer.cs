@@ -100,7 +100,7 @@ namespace GaebOnline
                         string sNo = ")";
                         try
                         {
-                            foreach (ItemListView.PositionRow r in LvDS.Avals)
+                            foreach (ItemListView.PositionRow r in LvDS.PositionTable)
                                 if (!r.IsPosArtNull() && r.PosArt.IndexOf(LanguageHelper.Change2ENULanguage(Name, "Hauptposition")) >= 0)
                                 {
                                     GaebToolBoxV320.GX_Item el = r.GaebObject as GaebToolBoxV320.GX_Item;
@@ -514,19 +514,19 @@ namespace GaebOnline
             tbSTLB.Text = stlb;
             if (item.UPBkdn == "1")
             {
-                tbEPA1.Visible = lEPA1.Visible = LVInformationen.EinhZusatz0 != "";
-                tbEPA2.Visible = lEPA2.Visible = LVInformationen.EinhZusatz1 != "";
-                tbEPA3.Visible = lEPA3.Visible = LVInformationen.EinhZusatz2 != "";
-                tbEPA4.Visible = lEPA4.Visible = LVInformationen.EinhZusatz3 != "";
-                tbEPA5.Visible = lEPA5.Visible = LVInformationen.EinhZusatz4 != "";
-                tbEPA6.Visible = lEPA6.Visible = LVInformationen.EinhZusatz5 != "";
+                tbEPA1.Visible = lEPA1.Visible = LVInformationen.UpComp1Value != "";
+                tbEPA2.Visible = lEPA2.Visible = LVInformationen.UpComp2Value != "";
+                tbEPA3.Visible = lEPA3.Visible = LVInformationen.UpComp3Value != "";
+                tbEPA4.Visible = lEPA4.Visible = LVInformationen.UpComp4Value != "";
+                tbEPA5.Visible = lEPA5.Visible = LVInformationen.UpComp5Value != "";
+                tbEPA6.Visible = lEPA6.Visible = LVInformationen.UpComp6Value != "";
 
-                lEPA1.Text = LVInformationen.EinhZusatz0;
-                lEPA2.Text = LVInformationen.EinhZusatz1;
-                lEPA3.Text = LVInformationen.EinhZusatz2;
-                lEPA4.Text = LVInformationen.EinhZusatz3;
-                lEPA5.Text = LVInformationen.EinhZusatz4;
-                lEPA6.Text = LVInformationen.EinhZusatz5;
+                lEPA1.Text = LVInformationen.UpComp1Value;
+                lEPA2.Text = LVInformationen.UpComp2Value;
+                lEPA3.Text = LVInformationen.UpComp3Value;
+                lEPA4.Text = LVInformationen.UpComp4Value;
+                lEPA5.Text = LVInformationen.UpComp5Value;
+                lEPA6.Text = LVInformationen.UpComp6Value;
 
                 tbEPA1.Text = item.UPComp1.ToString();
                 tbEPA2.Text = item.UPComp2.ToString();

@@ -43,23 +43,23 @@ namespace GaebOnline
       int currCol = firstColToShow;
       // A price column is shown only when its caption from LVInformationen differs from the
       // CachedString3 value. The caption is set either way.
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Visible = LVInformationen.DP_01 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Caption = LVInformationen.DP_01;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Visible = LVInformationen.DP_02 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Caption = LVInformationen.DP_02;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Visible = LVInformationen.DP_03 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Caption = LVInformationen.DP_03;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Visible = LVInformationen.DP_04 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Caption = LVInformationen.DP_04;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Visible = LVInformationen.DP_05 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Caption = LVInformationen.DP_05;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Visible = LVInformationen.DP_06 != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Caption = LVInformationen.DP_06;
-      // Both time columns depend on BDauer alone.
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Visible = LVInformationen.BDauer != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Caption = LVInformationen.BDauer + StringDecoder.CachedString69();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Visible = LVInformationen.BDauer != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Caption = LVInformationen.BDauer;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Visible = LVInformationen.UpComp1Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Caption = LVInformationen.UpComp1Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Visible = LVInformationen.UpComp2Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Caption = LVInformationen.UpComp2Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Visible = LVInformationen.UpComp3Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Caption = LVInformationen.UpComp3Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Visible = LVInformationen.UpComp4Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Caption = LVInformationen.UpComp4Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Visible = LVInformationen.UpComp5Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Caption = LVInformationen.UpComp5Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Visible = LVInformationen.UpComp6Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Caption = LVInformationen.UpComp6Value;
+      // Both time columns depend on TimeLabel alone.
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Visible = LVInformationen.TimeLabel != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Caption = LVInformationen.TimeLabel + StringDecoder.CachedString69();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Visible = LVInformationen.TimeLabel != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Caption = LVInformationen.TimeLabel;
 
       if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Visible)
       {
@@ -147,7 +147,7 @@ namespace GaebOnline
     {
       bool vorhanden      = false;
 
-      foreach (ItemListView.MarkupRow zuschlagRow in LvDS.det)
+      foreach (ItemListView.MarkupRow zuschlagRow in LvDS.MarkupTable)
       {
         if (!zuschlagRow.IsMarkup_IDNull() && !zuschlagRow.IsPOS_IDNull())
         {
@@ -170,7 +170,7 @@ namespace GaebOnline
       {
         try
         {
-          ItemListView.PositionRow neuerLVRow = LvDS.der.NewLVRow();
+          ItemListView.PositionRow neuerLVRow = LvDS.PositionTable.NewLVRow();
 
           if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Lbl)] != null)
           {
@@ -195,45 +195,45 @@ namespace GaebOnline
           {
             neuerLVRow.Einheit  = currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.ME)].ToString();
           }
-          // Each unit-price column EP1 to EP6 is read only when DP_Anzahl reaches its index. A
+          // Each unit-price column EP1 to EP6 is read only when UpCompCount reaches its index. A
           // column beyond that count is ignored even if it holds a value.
-          if (LVInformationen.DP_Anzahl > 0 &&
+          if (LVInformationen.UpCompCount > 0 &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP1 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].ToString());
           }
-          if (LVInformationen.DP_Anzahl > 1 &&
+          if (LVInformationen.UpCompCount > 1 &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP2 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].ToString());
           }
-          if (LVInformationen.DP_Anzahl > 2 &&
+          if (LVInformationen.UpCompCount > 2 &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP3 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].ToString());
           }
-          if (LVInformationen.DP_Anzahl > 3&&
+          if (LVInformationen.UpCompCount > 3&&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP4 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].ToString());
           }
-          if (LVInformationen.DP_Anzahl > 4&&
+          if (LVInformationen.UpCompCount > 4&&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP5 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].ToString());
           }
-          if (LVInformationen.DP_Anzahl > 5 &&
+          if (LVInformationen.UpCompCount > 5 &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].ToString() != StringDecoder.CachedString3())
           {
             neuerLVRow.EP6 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].ToString());
           }
-          if (LVInformationen.BDauer != StringDecoder.CachedString3())
+          if (LVInformationen.TimeLabel != StringDecoder.CachedString3())
           {
             if (currNode[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())] != null &&
                 currNode[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].ToString() != StringDecoder.CachedString3())
@@ -285,7 +285,7 @@ namespace GaebOnline
           // Id. A node at the root has no ParentNode, so this line throws there and the catch
           // below reports it; the row is then never added.
           neuerLVRow.ParentID = parentNode.FirstNode.Id;
-          LvDS.der.AddLVRow(neuerLVRow);
+          LvDS.PositionTable.AddLVRow(neuerLVRow);
        
           if (currNode.Tag is GaebToolBoxV320.GX_Item)
           {
@@ -295,13 +295,13 @@ namespace GaebOnline
             if (gXItem.MarkupIt == StringDecoder.CachedString0() &&
                 neuerLVRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, parc.PosTyp))
             {
-              ItemListView.MarkupRow zuschlagsrow = LvDS.det.NewZuschlagRow();
+              ItemListView.MarkupRow zuschlagsrow = LvDS.MarkupTable.NewZuschlagRow();
               zuschlagsrow.POS_ID   = neuerLVRow.ID;
               // -1000 is a placeholder Markup_ID. The next main markup line (cZuschlagHaupt)
               // rewrites it to its own ID, and ZuschlagNochNichtVorhanden does not count it as an
               // existing binding.
               zuschlagsrow.Markup_ID  = -1000;
-              LvDS.det.AddZuschlagRow(zuschlagsrow);
+              LvDS.MarkupTable.AddZuschlagRow(zuschlagsrow);
             }
           }
 
@@ -318,7 +318,7 @@ namespace GaebOnline
                 // Binds every markup row collected so far with a null or -1000 Markup_ID to this
                 // main markup line. Such rows come from positions placed before it, so the order
                 // in which AddRow is called decides which positions get bound.
-                foreach (ItemListView.MarkupRow zsR in LvDS.det)
+                foreach (ItemListView.MarkupRow zsR in LvDS.MarkupTable)
                 {
                   if (zsR.IsMarkup_IDNull())
                   {
@@ -346,7 +346,7 @@ namespace GaebOnline
                   }
                   // FindByID is expected to find every sibling, because each sibling went through
                   // AddRow before this line. A missing row makes the next line throw.
-                  ItemListView.PositionRow smallRow = LvDS.der.FindByID(oder.Id);
+                  ItemListView.PositionRow smallRow = LvDS.PositionTable.FindByID(oder.Id);
                   // Nur die wahren Positionen zusammensuchen
                   if (!smallRow.IsPosArtNull() && smallRow.PosArt != parc.cTrennung &&
                       smallRow.PosArt != LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString21()) &&
@@ -356,7 +356,7 @@ namespace GaebOnline
                     // Looks at the row whose ID is one below this markup line. When that row
                     // exists and is not a separator, the following bindings are filtered through
                     // ZuschlagNochNichtVorhanden. Otherwise they are added unconditionally.
-                    ItemListView.PositionRow oneZuvorRow = LvDS.der.FindByID(neuerLVRow.ID - 1);
+                    ItemListView.PositionRow oneZuvorRow = LvDS.PositionTable.FindByID(neuerLVRow.ID - 1);
                     if (oneZuvorRow != null && !oneZuvorRow.IsPosArtNull() &&
                         oneZuvorRow.PosArt != parc.cTrennung)
                     {
@@ -367,7 +367,7 @@ namespace GaebOnline
                     GaebToolBoxV320.GX_Item hTText = oder.Tag as GaebToolBoxV320.GX_Item;
                     if (hTText != null && hTText.MarkupIt == StringDecoder.CachedString0())
                     {
-                      ItemListView.MarkupRow plussropRow = LvDS.det.NewZuschlagRow();
+                      ItemListView.MarkupRow plussropRow = LvDS.MarkupTable.NewZuschlagRow();
                       plussropRow.Markup_ID = neuerLVRow.ID;
                       plussropRow.POS_ID = oder.Id;
                       if (isPosAboveTrennung)
@@ -376,13 +376,13 @@ namespace GaebOnline
                         // whose markup rows are all still -1000 counts as unbound.
                         if (this.ZuschlagNochNichtVorhanden(neuerLVRow.ID, oder.Id))
                         {
-                          LvDS.det.AddZuschlagRow(plussropRow);
+                          LvDS.MarkupTable.AddZuschlagRow(plussropRow);
                           found = true;
                         }
                       }
                       else
                       {
-                        LvDS.det.AddZuschlagRow(plussropRow);
+                        LvDS.MarkupTable.AddZuschlagRow(plussropRow);
                         found = true;
                       }
                     }
@@ -404,14 +404,14 @@ namespace GaebOnline
                       {
                         if (neuerLVRow.ID != lastchild.Id)
                         {
-                          ItemListView.PositionRow hierRow = LvDS.der.FindByID(lastchild.Id);
+                          ItemListView.PositionRow hierRow = LvDS.PositionTable.FindByID(lastchild.Id);
                           if (hierRow.IsPosArtNull() || hierRow.PosArt == parc.cTrennung
                               || hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString21())
                               || hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, parc.cFreitext))
                             break;
 
                           bool isPosAboveTrennung = false;
-                          ItemListView.PositionRow oneZuvorRow = LvDS.der.FindByID(neuerLVRow.ID - 1);
+                          ItemListView.PositionRow oneZuvorRow = LvDS.PositionTable.FindByID(neuerLVRow.ID - 1);
                           if (oneZuvorRow != null && !oneZuvorRow.IsPosArtNull() && 
                               oneZuvorRow.PosArt != parc.cTrennung)
                           {
@@ -423,20 +423,20 @@ namespace GaebOnline
                           // whose MarkupIt differs from CachedString0 get bound.
                           if (h != null && h.MarkupIt != StringDecoder.CachedString0())
                           {
-                            ItemListView.MarkupRow zurrop = LvDS.det.NewZuschlagRow();
+                            ItemListView.MarkupRow zurrop = LvDS.MarkupTable.NewZuschlagRow();
                             zurrop.Markup_ID = neuerLVRow.ID;
                             zurrop.POS_ID = lastchild.Id;
                             if (isPosAboveTrennung)
                             {// in den ersten möglichen Minusblock
                               if (this.ZuschlagNochNichtVorhanden(neuerLVRow.ID, lastchild.Id))
                               {
-                                LvDS.det.AddZuschlagRow(zurrop);
+                                LvDS.MarkupTable.AddZuschlagRow(zurrop);
                                 found = true;
                               }
                             }
                             else
                             {
-                              LvDS.det.AddZuschlagRow(zurrop);
+                              LvDS.MarkupTable.AddZuschlagRow(zurrop);
                               found = true;
                             }
                             // A bound row of the CachedString31 type that carries a GAEB object is

@@ -270,7 +270,7 @@ namespace GaebOnline {
                             tbPrjName.Text = db.hh;
                             tbPrjBezeichnung.Text = db.hg;
                             tbPrjBeschreibung.Text = db.hi;
-                            tbPrjWaehrung.Text = db.hj;
+                            tbPrjWaehrung.Text = db.Currency;
 
                             GX_FText PFText = PInfo.Descrip();
                             if (PFText != null) {
@@ -279,27 +279,27 @@ namespace GaebOnline {
 
 
                             // sicher stellen, dass die Währung korrekt gesetzt ist, sonst sind nachträgliche Änderungen an den Mengen usw. nicht möglich
-                            if (db.hj.ToUpper() == StringDecoder.CachedString51()) {
+                            if (db.Currency.ToUpper() == StringDecoder.CachedString51()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.afn());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.afn());
                             }
-                            if (db.hj.ToUpper() == StringDecoder.ajn()) {
+                            if (db.Currency.ToUpper() == StringDecoder.ajn()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.ajo());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.ajo());
                             }
-                            if (db.hj.ToUpper() == StringDecoder.ajp()) {
+                            if (db.Currency.ToUpper() == StringDecoder.ajp()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.ajq());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.ajq());
                             }
-                            if (db.hj.ToUpper() == StringDecoder.ajr()) {
+                            if (db.Currency.ToUpper() == StringDecoder.ajr()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.ajs());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.ajs());
                             }
-                            if (db.hj.ToUpper() == StringDecoder.ajt()) {
+                            if (db.Currency.ToUpper() == StringDecoder.ajt()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.aju());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.aju());
                             }
-                            if (db.hj.ToUpper() == StringDecoder.ajv()) {
+                            if (db.Currency.ToUpper() == StringDecoder.ajv()) {
                                 Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecoder.ajw());
                                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringDecoder.ajw());
                             }
@@ -488,7 +488,7 @@ namespace GaebOnline {
             // first because deleting rows while enumerating the table would change the collection
             // during the loop.
             List<int> toDeleteIDs = new List<int>();
-            foreach (ItemListView.MarkupRow R in LvDS.det) {
+            foreach (ItemListView.MarkupRow R in LvDS.MarkupTable) {
                 if (R.IsMarkup_IDNull()) { toDeleteIDs.Add(R.ID); }
                 else if (R.Markup_ID == -1000) {
                     toDeleteIDs.Add(R.ID);
@@ -496,7 +496,7 @@ namespace GaebOnline {
             }
 
             for (int j = 0; j < toDeleteIDs.Count; j++) {
-                ItemListView.MarkupRow GG = LvDS.det.FindByID(toDeleteIDs[j]);
+                ItemListView.MarkupRow GG = LvDS.MarkupTable.FindByID(toDeleteIDs[j]);
                 GG.Delete();
             }
 

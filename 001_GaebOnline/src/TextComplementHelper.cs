@@ -313,7 +313,7 @@ namespace GaebOnline
         /// </summary>
         public static void SetzeHinweisTextergaenzung(ItemListView LvDS, string txt, string no)
         {
-            foreach (ItemListView.PositionRow row in LvDS.der)
+            foreach (ItemListView.PositionRow row in LvDS.PositionTable)
             {
                 GX_Remark gaebObject = row.GaebObject as GX_Remark;
                 if (((gaebObject != null) && (gaebObject.Description() != null)) && ((gaebObject.Description().CompleteText() != null) && (gaebObject.Description().CompleteText().ComplTSB == StringDecoder.CachedString0())))
