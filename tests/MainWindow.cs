@@ -56,6 +56,23 @@ namespace GaebOnline.Tests
             }
         }
 
+        /// <summary>
+        /// Answers a file dialog with path: its file name box gets the path, then its Open or Save
+        /// button is pressed. Any other dialog is answered with other.
+        /// </summary>
+        public static DialogResult ChooseFile(Form dialog, string path, DialogResult other = DialogResult.Cancel)
+        {
+            Label caption = dialog.Controls.OfType<Label>().FirstOrDefault(l => l.Text.StartsWith("File name"));
+            if (caption == null) return other;
+            ComboBox name = dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - caption.Top)).First();
+            name.Text = path;
+            dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            return DialogResult.OK;
+        }
+
+        /// <summary>The buttons of a message box, e.g. "Yes/No".</summary>
+        public static string Buttons(Form dialog) => string.Join("/", dialog.Controls.OfType<Button>().Select(b => b.Text));
+
         /// <summary>Opens a file of tests/data the way the open item does, without its file dialog.</summary>
         public bool Open(string name) => (bool)Call("OpenGaebFile", Data(name), false, false);
 

@@ -80,18 +80,18 @@ namespace GaebOnline
                         {
                             GaebToolBoxV320.GX_OutlineText gX_ = gX_CompleteText.OutlineText();
                             if (gX_ != null) sText = sText + "/" + gX_.gValueInTree();
-                            if (gX_CompleteText.ComplTSB == "1") ExistsTE = true;
+                            if (gX_CompleteText.ComplTSB == StringDecoder.CachedString0()) ExistsTE = true;
                         }
                         sText = sText + " " + gX_Description.gTextOutlineText();
                     }
 
                     string NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Position");
                     bool Qualifikaito = false;
-                    if (gX_Item.LumpSumItem == "1") NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Pauschale");
-                    if (gX_Item.MarkupIt == "1") NTStLeist = LanguageHelper.Change2ENULanguage(Name, "WG-Bestimmung");
-                    if (gX_Item.UPBkdn == "1") NTStLeist = "Gesamtvergabe";
-                    if (gX_Item.KeyIt == "1") NTStLeist = "Schlüsselposition";
-                    if (gX_Item.HourIt == "1") NTStLeist = "Stundensatzposition";
+                    if (gX_Item.LumpSumItem == StringDecoder.CachedString0()) NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Pauschale");
+                    if (gX_Item.MarkupIt == StringDecoder.CachedString0()) NTStLeist = LanguageHelper.Change2ENULanguage(Name, "WG-Bestimmung");
+                    if (gX_Item.UPBkdn == StringDecoder.CachedString0()) NTStLeist = "Gesamtvergabe";
+                    if (gX_Item.KeyIt == StringDecoder.CachedString0()) NTStLeist = "Schlüsselposition";
+                    if (gX_Item.HourIt == StringDecoder.CachedString0()) NTStLeist = "Stundensatzposition";
                     if (gX_Item.Provis == LanguageHelper.Change2ENULanguage(Name, "H")) { NTStLeist = "Hilfskalkulationsposition"; Qualifikaito = true; }
                     if (gX_Item.Provis == LanguageHelper.Change2ENULanguage(Name, "O")) NTStLeist = "Als Ordnungszahl geführt";
                     if (gX_Item.ALNGroupNo != 0 && gX_Item.ALNSerNo == 0) NTStLeist = "As-Angebot Reserve (Gruppe " + gX_Item.ALNGroupNo + "." + gX_Item.ALNSerNo.ToString() + ")";
@@ -111,7 +111,7 @@ namespace GaebOnline
                         NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Verm. Reserve von Pos. ") + gX_Item.ALNGroupNo + "." + gX_Item.ALNSerNo + sNo;
                         Qualifikaito = true;
                     }
-                    if (gX_Item.NotAppl == "1") NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Lose Erfassung");
+                    if (gX_Item.NotAppl == StringDecoder.CachedString0()) NTStLeist = LanguageHelper.Change2ENULanguage(Name, "Lose Erfassung");
 
                     object[] value = new object[15];
 
@@ -242,14 +242,14 @@ namespace GaebOnline
                     {
                         CaSRow.GP = System.Convert.ToDecimal(newTotaling);
 
-                        if (CaSRow[LanguageHelper.Change2ENULanguage(Name, "Kurztext")] != null)
+                        if (CaSRow[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())] != null)
                         {
-                            ColumnValueOperation bxFindByText = new ColumnValueOperation(treeList.Columns[treeList.Columns[LanguageHelper.Change2ENULanguage(Name, "Kurztext")].AbsoluteIndex], CaSRow[LanguageHelper.Change2ENULanguage(Name, "Kurztext")].ToString());
+                            ColumnValueOperation bxFindByText = new ColumnValueOperation(treeList.Columns[treeList.Columns[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())].AbsoluteIndex], CaSRow[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())].ToString());
                             treeList.NodesIterator.DoOperation(bxFindByText);
                             if (bxFindByText.Node != null)
                             {
                                 if (bxFindByText.Node.Tag is GaebToolBoxV320.GX_BoQCtgy)
-                                    bxFindByText.Node.SetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, "gP")].AbsoluteIndex, newTotaling);
+                                    bxFindByText.Node.SetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, StringDecoder.TotalPriceField())].AbsoluteIndex, newTotaling);
                             }
 
                         }
@@ -324,7 +324,7 @@ namespace GaebOnline
                                 ShortTextRtf.RtfText = gx_Item.Description().gRtfOutlineText();
                             }
 
-                            string oz = e.Node.GetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, "Kurztext")].AbsoluteIndex).ToString();
+                            string oz = e.Node.GetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())].AbsoluteIndex).ToString();
                             showPosition(gx_Item, oz);
 
 
@@ -338,7 +338,7 @@ namespace GaebOnline
                                 ShortTextRtf.RtfText = gx_Item.Description().gRtfOutlineText();
                             }
                             clearPosition();
-                            string oz = e.Node.GetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, "Kurztext")].AbsoluteIndex).ToString();
+                            string oz = e.Node.GetValue(treeList.Columns[LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37())].AbsoluteIndex).ToString();
                             showPosition(gx_Item, oz);
 
 
@@ -512,7 +512,7 @@ namespace GaebOnline
             tbEPA6.Visible = lEPA6.Visible = false;
             string stlb = GaebTextHelpers.FormatStLNo(item);
             tbSTLB.Text = stlb;
-            if (item.UPBkdn == "1")
+            if (item.UPBkdn == StringDecoder.CachedString0())
             {
                 tbEPA1.Visible = lEPA1.Visible = LVInformationen.UpComp1Value != "";
                 tbEPA2.Visible = lEPA2.Visible = LVInformationen.UpComp2Value != "";
@@ -543,7 +543,7 @@ namespace GaebOnline
             tbMenge.Enabled = true;
             tbEP.Enabled = false;
 
-            ItemListView.PositionRow aRow = GaebTextHelpers.FindRowByValue(LvDS, LanguageHelper.Change2ENULanguage(Name, "Kurztext"), oz);
+            ItemListView.PositionRow aRow = GaebTextHelpers.FindRowByValue(LvDS, LanguageHelper.Change2ENULanguage(Name, StringDecoder.CachedString37()), oz);
 
             if (aRow != null)
             {
