@@ -22,8 +22,15 @@ namespace GaebOnline.Tests
         public Func<Form, DialogResult> Answer = dialog => DialogResult.Cancel;
         readonly Timer timer = new Timer { Interval = 20 };
 
+        readonly string home = Path.Combine(Path.GetTempPath(), "mwtest-" + Guid.NewGuid().ToString("N"));
+        readonly string savedHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+
         public MainWindow()
         {
+            // The settings the program loads and saves are kept in a folder of the test's own.
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            LicenceSettings.LicenceSettings.Current = new LicenceSettings.LicenceSettings();
             LicenceSettings.LicenceSettings.Load();
             Form = new MainForm(null);
             timer.Tick += (sender, e) =>
@@ -70,6 +77,10 @@ namespace GaebOnline.Tests
             return DialogResult.OK;
         }
 
+        /// <summary>The message of a message box (Mono draws it; it keeps it in msgbox_text).</summary>
+        public static string Message(Form dialog) =>
+            (string)dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
+
         /// <summary>The buttons of a message box, e.g. "Yes/No".</summary>
         public static string Buttons(Form dialog) => string.Join("/", dialog.Controls.OfType<Button>().Select(b => b.Text));
 
@@ -80,6 +91,9 @@ namespace GaebOnline.Tests
         {
             timer.Dispose();
             Form.Dispose();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", savedHome);
+            LicenceSettings.LicenceSettings.Current = new LicenceSettings.LicenceSettings();
+            Directory.Delete(home, true);
         }
     }
 }
