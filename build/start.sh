@@ -12,5 +12,5 @@ args=()
 for a in "$@"; do args+=("$(realpath -m "$a")"); done
 set -- "${args[@]+"${args[@]}"}"
 cd "$(dirname "$exe")"
-if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a bash -c '. "$1"; shift; mono32 "$@"' _ "$here/env.sh" "$exe" "$@"; fi
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a bash -c '. "$1"; shift; mono32 "$@"' _ "$root/build/env.sh" "$exe" "$@"; fi
 mono32 "$exe" "$@"

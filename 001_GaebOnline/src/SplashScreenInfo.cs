@@ -21,7 +21,6 @@ namespace GaebOnline
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             this.ControlBox = false;
             this.ShowInTaskbar = false;
-            this.TopMost = true;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Name = "SplashScreenInfo";
             this.Text = title;
