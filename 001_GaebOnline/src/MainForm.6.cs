@@ -221,12 +221,16 @@ namespace GaebOnline
         /// </summary>
         private bool D84Reader(GX_GAEB g)
         {
+            // The bar counts the bid's positions; PosGesamt keeps the open bill's count.
+            int billPositions = PosGesamt;
             PosAktuell = 0;
             PosGesamt = 0;
             preProzessLV(g);
             GAEBProgressBar.Value = 0;
             GAEBProgressBar.Maximum = PosGesamt + 1;
-            return D84ReaderNodes(g);
+            bool read = D84ReaderNodes(g);
+            PosGesamt = billPositions;
+            return read;
         }
 
         private bool D84ReaderNodes(G_Object g)
