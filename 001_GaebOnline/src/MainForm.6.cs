@@ -16,12 +16,6 @@ namespace GaebOnline
     /// </summary>
     public partial class MainForm : RibbonForm
     {
-        private static object ToDecimal(double value)
-        {
-            if (double.IsNaN(value)) return null;
-            return Convert.ToDecimal(value);
-        }
-
         /// <summary>
         /// One tree node and data set row for each entry of an item list, below treenode. The
         /// values are in the order of the tree's columns.
@@ -49,18 +43,8 @@ namespace GaebOnline
                     value[0] = item.gGetFormattedRNo();
                     value[1] = LanguageHelper.Change2ENULanguage(Name, posArt);
                     value[2] = item.Description() != null ? item.Description().gTextOutlineText().Replace("\n", StringDecoder.CachedString3()) : StringDecoder.CachedString3();
-                    value[3] = ToDecimal(item.Qty);
                     value[4] = item.QU;
-                    value[5] = ToDecimal(item.UPComp1);
-                    value[6] = ToDecimal(item.UPComp2);
-                    value[7] = ToDecimal(item.UPComp3);
-                    value[8] = ToDecimal(item.UPComp4);
-                    value[9] = ToDecimal(item.UPComp5);
-                    value[10] = ToDecimal(item.UPComp6);
-                    value[11] = ToDecimal(item.TimeQu);
-                    if (value[11] != null && value[3] != null) value[12] = (decimal)value[11] * (decimal)value[3];
-                    value[13] = ToDecimal(item.UP);
-                    value[14] = ToDecimal(item.IT);
+                    TreeListBuilder.PriceValues(item, (column, cell) => value[column] = cell);
                     CheckOZMaske(item.gGetFormattedRNo());
                 }
                 else if (g_object is GX_MarkupItem)
@@ -69,10 +53,8 @@ namespace GaebOnline
                     value[0] = markup.gGetFormattedRNo();
                     value[1] = LanguageHelper.Change2ENULanguage(Name, parc.cTrennung);
                     value[2] = markup.Description() != null ? markup.Description().gTextOutlineText() : StringDecoder.CachedString3();
-                    value[3] = ToDecimal(markup.Markup);
                     value[4] = "%";
-                    value[13] = ToDecimal(markup.ITMarkup);
-                    value[14] = ToDecimal(markup.IT);
+                    TreeListBuilder.PriceValues(markup, (column, cell) => value[column] = cell);
                     CheckOZMaske(markup.gGetFormattedRNo());
                 }
                 else if (g_object is GX_Remark)

@@ -30,34 +30,43 @@ namespace GaebOnline
 
         private static void hd(TreeListNode node)
         {
-            GX_Item item = node.Tag as GX_Item;
-            if (item != null)
-            {
-                node.SetValue(3, Value(item.Qty));
-                node.SetValue(5, Value(item.UPComp1));
-                node.SetValue(6, Value(item.UPComp2));
-                node.SetValue(7, Value(item.UPComp3));
-                node.SetValue(8, Value(item.UPComp4));
-                node.SetValue(9, Value(item.UPComp5));
-                node.SetValue(10, Value(item.UPComp6));
-                node.SetValue(11, Value(item.TimeQu));
-                if (!double.IsNaN(item.TimeQu) && !double.IsNaN(item.Qty)) node.SetValue(12, Value(item.TimeQu * item.Qty));
-                node.SetValue(13, Value(item.UP));
-                node.SetValue(14, Value(item.IT));
-            }
-            GX_MarkupItem markup = node.Tag as GX_MarkupItem;
-            if (markup != null)
-            {
-                node.SetValue(3, Value(markup.Markup));
-                node.SetValue(13, Value(markup.ITMarkup));
-                node.SetValue(14, Value(markup.IT));
-            }
+            PriceValues(node.Tag, (column, cell) => node.SetValue(column, cell));
             GX_BoQCtgy category = node.Tag as GX_BoQCtgy;
             if (category != null && category.Totals() != null)
             {
                 node.SetValue(14, Value(category.Totals().Total));
             }
             foreach (TreeListNode child in node.Nodes) hd(child);
+        }
+
+        /// <summary>
+        /// Calls set with each quantity and price cell of an item or a markup item, by column;
+        /// the tree is built and refreshed with the same cells.
+        /// </summary>
+        internal static void PriceValues(object gaebObject, Action<int, object> set)
+        {
+            GX_Item item = gaebObject as GX_Item;
+            if (item != null)
+            {
+                set(3, Value(item.Qty));
+                set(5, Value(item.UPComp1));
+                set(6, Value(item.UPComp2));
+                set(7, Value(item.UPComp3));
+                set(8, Value(item.UPComp4));
+                set(9, Value(item.UPComp5));
+                set(10, Value(item.UPComp6));
+                set(11, Value(item.TimeQu));
+                if (!double.IsNaN(item.TimeQu) && !double.IsNaN(item.Qty)) set(12, Convert.ToDecimal(item.TimeQu) * Convert.ToDecimal(item.Qty));
+                set(13, Value(item.UP));
+                set(14, Value(item.IT));
+            }
+            GX_MarkupItem markup = gaebObject as GX_MarkupItem;
+            if (markup != null)
+            {
+                set(3, Value(markup.Markup));
+                set(13, Value(markup.ITMarkup));
+                set(14, Value(markup.IT));
+            }
         }
     }
 }
