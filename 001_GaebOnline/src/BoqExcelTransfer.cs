@@ -394,7 +394,7 @@ namespace GaebOnline
                             string sOZ = rw.OZ;
                             sOZ = sOZ.Replace("XXXX", StringDecoder.CachedString3());
                             sOZ = sOZ.Replace("YYYY", StringDecoder.CachedString3());
-                            for (int z = 0; z < 10; z++)
+                            for (int z = 1; z < 10; z++)
                             {
                                 string xx = "";
                                 for (int i = 0; i < z; i++)
@@ -412,7 +412,7 @@ namespace GaebOnline
 
                             foreach (ItemListView.PositionRow rw2 in ds.PositionTable.Rows)
                             {
-                                if ((rw2.IsPosArtNull() == true) || (rw2.PosArt != StringDecoder.BietertextPos()))
+                                if (((rw2.IsexcludeByFilteringNull() == true) || (rw2.excludeByFiltering == false)) && ((rw2.IsPosArtNull() == true) || (rw2.PosArt != StringDecoder.BietertextPos())))
                                 {
                                     firstRow++;
                                     if (!rw2.IsOZNull())
@@ -425,7 +425,7 @@ namespace GaebOnline
                                         chkOZ = chkOZ.Replace("XYXY", StringDecoder.CachedString3());
                                         chkOZ = chkOZ.Replace(" --", StringDecoder.CachedString3());
                                         chkOZ = chkOZ.Replace(StringDecoder.OZPlaceholder(), StringDecoder.CachedString3());
-                                        for (int z = 0; z < 10; z++)
+                                        for (int z = 1; z < 10; z++)
                                         {
                                             string xx = "";
                                             for (int i = 0; i < z; i++)
@@ -784,7 +784,7 @@ namespace GaebOnline
                                                 }
                                                 if (anzKolonnen > 2)
                                                 {
-                                                    Formel = "D" + Convert.ToString((act_row + 1));
+                                                    Formel = "T" + Convert.ToString((act_row + 1));
                                                 }
                                                 if (anzKolonnen > 3)
                                                 {
@@ -862,9 +862,9 @@ namespace GaebOnline
                                             SetCellRosa(ws, act_row + 0, act_col + 5 + anzKolonnen + exk);
                                         }
                                     }
-                                    // Total = quantity column R × this row's EP column, with the
+                                    // Total = quantity column D × this row's EP column, with the
                                     // row number 1-based.
-                                    string Formel4 = "=R" + Convert.ToString((act_row + 1)) + "*" + EPName + Convert.ToString((act_row + 1));
+                                    string Formel4 = "=D" + Convert.ToString((act_row + 1)) + "*" + EPName + Convert.ToString((act_row + 1));
                                     if (rw.PosArt == StringDecoder.CachedString23())
                                     {
                                         Formel4 = "=MCELL()()";
