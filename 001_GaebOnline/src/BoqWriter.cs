@@ -399,11 +399,11 @@ namespace GaebOnline
             m_id++;
 
             //Item RNoIndex
-            if (OZText.IndexOf(".") > 0)
+            if (OZText.IndexOf(StringDecoder.CachedString19()) > 0)
             {
-                var index = OZText.Substring(OZText.IndexOf("."));
+                var index = OZText.Substring(OZText.IndexOf(StringDecoder.CachedString19()));
                 index = index.Remove(0, 1);
-                OZText = OZText.Remove(OZText.IndexOf("."));
+                OZText = OZText.Remove(OZText.IndexOf(StringDecoder.CachedString19()));
                 Item.att_RNoPart = OZText;
                 Item.att_RNoIndex = index;
             }
