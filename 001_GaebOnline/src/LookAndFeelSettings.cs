@@ -50,7 +50,7 @@ namespace GaebOnline
                 // applying the skin throws.
                 streamReader.Close();
                 Instance = (LookAndFeelSettings)obj;
-                XtraMessageBox.Show(Instance.SkinName);
+                System.Diagnostics.Debug.WriteLine(Instance.SkinName);
                 UserLookAndFeel.Default.SkinName = Instance.SkinName;
                 // ThemeStyle is written by Save but never applied here.
                 UserLookAndFeel.Default.UseWindowsXPTheme = Instance.UseWindowsXpTheme;
