@@ -137,7 +137,7 @@ namespace GaebOnline.Tests
             using (MainWindow w = new MainWindow())
             {
                 w.Call("loadGaebFile", MainWindow.Data("malformed.x83"), false, false);
-                var errors = (System.Collections.Generic.List<string>)w.Call("getErrorList");
+                var errors = (System.Collections.Generic.List<string>)w.Call("getErrorList", w.Get<GX_GAEB>("GaebDocument"));
                 Assert.NotEmpty(errors);
             }
         }

@@ -75,7 +75,7 @@ namespace GaebOnline
                             }
                         }
 
-                        if (mode == 0 || mode == 3)
+                        if ((mode == 0 || mode == 3) && !row.IsGaebObjectNull())
                         {
                             string cs2 = GaebTextHelpers.GetObjectText(row.GaebObject, true);
                             if (cs2.ToUpper().IndexOf(searchText) > -1) gefunden = true;
@@ -114,7 +114,7 @@ namespace GaebOnline
                             }
                         }
 
-                        if (mode == 0 || mode == 3)
+                        if ((mode == 0 || mode == 3) && !currentrow.IsGaebObjectNull())
                         {
                             string cs2 = GaebTextHelpers.GetObjectText(currentrow.GaebObject, true);
                             if (cs2.ToUpper().IndexOf(searchText) > -1) gefunden = true;
@@ -739,10 +739,10 @@ namespace GaebOnline
                         g.gRead(datName);
                         GAEBProgressBar.Value = 0;
                         PosAktuell = 0;
-                        // The check and the error text come from GaebDocument, not from g.
-                        this.GaebDocument.gCheck(1);
+                        // The check and the error text come from the imported file g.
+                        g.gCheck(1);
                         bool faktor100 = false;
-                        string errorString = this.GaebDocument.gGetErrorInXml();
+                        string errorString = g.gGetErrorInXml();
                         // If the error text contains the given marker, import is allowed after a
                         // notice. Otherwise the error list is shown, and only OK from it allows
                         // the import.
@@ -753,7 +753,7 @@ namespace GaebOnline
                         }
                         else
                          {
-                             ErrorListForm errorForm = new ErrorListForm(getErrorList());
+                             ErrorListForm errorForm = new ErrorListForm(getErrorList(g));
                              if (errorForm.ShowDialog() != DialogResult.OK)
                              {
                                  faktor100 = false;

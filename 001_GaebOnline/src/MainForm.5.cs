@@ -143,14 +143,14 @@ namespace GaebOnline
         }
 
         /// <summary>
-        /// The open document's errors, warnings and hints, one line each.
+        /// The given document's errors, warnings and hints, one line each.
         /// </summary>
-        private List<string> getErrorList()
+        private List<string> getErrorList(GX_GAEB gaeb)
         {
             List<string> lines = new List<string>();
-            if (GaebDocument == null) return lines;
+            if (gaeb == null) return lines;
             XmlDocument xml = new XmlDocument();
-            xml.LoadXml(GaebDocument.gGetErrorInXml());
+            xml.LoadXml(gaeb.gGetErrorInXml());
             foreach (XmlElement error in xml.GetElementsByTagName("Error"))
             {
                 lines.Add(error.GetAttribute("Type") + " " + error.GetAttribute("Code") + " (" + error.GetAttribute("Row") + "/" + error.GetAttribute("Column") + ") " + error.GetAttribute("Object") + ": " + error.InnerText);

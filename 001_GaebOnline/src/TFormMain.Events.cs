@@ -106,7 +106,7 @@ namespace GaebOnline {
                     else {
                         // Cancelling the error list ends the load with false. The tree is already
                         // cleared and the document is already read at that point.
-                        ErrorListForm errorForm = new ErrorListForm(getErrorList());
+                        ErrorListForm errorForm = new ErrorListForm(getErrorList(GaebDocument));
                         if (errorForm.ShowDialog() != DialogResult.OK) {
                             return false;
                         }
