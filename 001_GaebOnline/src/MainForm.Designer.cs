@@ -27,7 +27,7 @@ namespace GaebOnline
                     {
                         GaebToolBoxV320.GX_CompleteText gx_CompleteText = obj.Description().CompleteText();
                         GaebToolBoxV320.GX_BoQText Detail = gx_CompleteText.DetailTxt();
-                        System.Collections.Generic.List<GaebToolBoxV320.G_Object> gXComplText = Detail.Nodes;
+                        System.Collections.Generic.List<GaebToolBoxV320.G_Object> gXComplText = Detail != null ? Detail.Nodes : new System.Collections.Generic.List<GaebToolBoxV320.G_Object>();
                         for (int j = 0; j < gXComplText.Count; j++)
                         {
                             GaebToolBoxV320.G_Object obj3 = gXComplText[j];
