@@ -167,5 +167,21 @@ namespace GaebOnline.Tests
                 Assert.Equal(new[] { "1", "2", "3" }, tree.Nodes[0].Nodes[0].Nodes[0].Nodes.Select(n => n.Tag).OfType<GX_Item>().Select(i => i.att_RNoPart));
             }
         }
+
+        [Fact]
+        public void RenumberingRestartsEveryDeeperLevelUnderTheNextTopLevelSection()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Open("bill.x83");
+                GX_BoQBody body = w.Get<GX_GAEB>("GaebDocument").Award().BoQ().BoQBody();
+                body.BoQCtgy().BoQBody().BoQCtgy().BoQBody().create_BoQCtgy();
+                GX_BoQCtgy next = body.create_BoQCtgy();
+                GX_BoQCtgy nextChild = next.create_BoQBody().create_BoQCtgy();
+                w.Get<BarButtonItem>("iRenumber").PerformClick();
+                Assert.Equal("2", next.att_RNoPart);
+                Assert.Equal("1", nextChild.att_RNoPart);
+            }
+        }
     }
 }

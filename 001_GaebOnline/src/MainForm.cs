@@ -281,10 +281,12 @@ namespace GaebOnline
           neuerLVRow.GaebObject = currNode.Tag;
           neuerLVRow.ID = currNode.Id;
           TreeListNode parentNode = currNode.ParentNode;
-          // ParentID takes the Id of the first child under the parent node, not the parent's own
-          // Id. A node at the root has no ParentNode, so this line throws there and the catch
-          // below reports it; the row is then never added.
-          neuerLVRow.ParentID = parentNode.FirstNode.Id;
+          // ParentID takes the parent node's own Id. A node at the root has no ParentNode, so
+          // ParentID is left unset there.
+          if (parentNode != null)
+          {
+            neuerLVRow.ParentID = parentNode.Id;
+          }
           LvDS.PositionTable.AddLVRow(neuerLVRow);
        
           if (currNode.Tag is GaebToolBoxV320.GX_Item)
@@ -611,7 +613,7 @@ namespace GaebOnline
             {
               // Erst einmal die OZList auf 0 setzten ... 
               // reset auch alle OZ- Stufen hinter der aktuellen --> List ist extra dafür da
-              for (int fi = this.LastStufe; fi < 10; fi++)
+              for (int fi = stufe + 1; fi < 10; fi++)
               {
                 OZList[fi] = 0;
               }
