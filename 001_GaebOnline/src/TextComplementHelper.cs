@@ -57,11 +57,10 @@ namespace GaebOnline
                                         // The old body is flushed before new XML is written, so
                                         // the result replaces it rather than adding to it.
                                         body.gFlush();
-                                        // The entered text is wrapped in fixed prefix and suffix
-                                        // strings and parsed as XML. Markup characters typed by
-                                        // the user therefore become part of the XML that is
-                                        // parsed.
-                                        body.gXml(StringDecoder.CachedString1() + dialog.ii() + StringDecoder.CachedString2());
+                                        // The entered text is escaped, wrapped in fixed prefix and
+                                        // suffix strings and parsed as XML. Markup characters typed
+                                        // by the user therefore stay plain text.
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
                                         // Attribute 3 is removed only after the user confirms.
                                         // Cancelling leaves the complement unchanged.
                                         complement.gRemoveAttribut(3);
@@ -110,7 +109,7 @@ namespace GaebOnline
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
                                         body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + dialog.ii() + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }
@@ -156,7 +155,7 @@ namespace GaebOnline
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
                                         body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + dialog.ii() + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }
@@ -233,7 +232,7 @@ namespace GaebOnline
                                 {
                                     body = complement.ComplBody();
                                     body.gFlush();
-                                    body.gXml(StringDecoder.CachedString1() + txt + StringDecoder.CachedString2());
+                                    body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
                                 }
                             }
                         }
@@ -298,7 +297,7 @@ namespace GaebOnline
                                 {
                                     body = complement.ComplBody();
                                     body.gFlush();
-                                    body.gXml(StringDecoder.CachedString1() + txt + StringDecoder.CachedString2());
+                                    body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
                                 }
                             }
                         }
@@ -336,7 +335,7 @@ namespace GaebOnline
                                     {
                                         body = complement.ComplBody();
                                         body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + txt + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
                                     }
                                 }
                             }
