@@ -256,12 +256,10 @@ namespace GaebToolBoxV320
             G_Object objectParent = null;
 
             _object = (GXML_Object*)toolbox;
-            objectParent = Module1.zsd(Module1.zru(_object));
 
             if (_object != null)
             {
-                // If zru returns no parent pointer, null is returned and the G_Object already
-                // built by zsd is dropped.
+                // If zru returns no parent pointer, null is returned.
                 if (Module1.zru(_object) == null)
                 {
 
@@ -271,6 +269,7 @@ namespace GaebToolBoxV320
                 {
                     // The wrapper returned by zsd is pointed at the parent node, so the caller
                     // gets a separate instance and this one stays on its own node.
+                    objectParent = Module1.zsd(Module1.zru(_object));
                     objectParent.toolbox = Module1.zru(_object);
                     returnValue = objectParent;
                 }
@@ -653,22 +652,23 @@ namespace GaebToolBoxV320
                 _object = (GXML_Object*)toolbox;
                 if (_object != null)
                 {
-                    // Assigning null frees the handle already stored on the node. A new handle
-                    // whose target is null is then stored in its place.
-                    if (value == null)
+                    // Any assignment frees the handle already stored on the node. Assigning null
+                    // then stores a null pointer in its place.
+                    obj = Module1.abif((GAEB_ObjectBase*)_object);
+                    if (obj != null)
                     {
-                        obj = Module1.abif((GAEB_ObjectBase*)_object);
-                        if (obj != null)
-                        {
-                            GCHandle gCHandle = GCHandle.FromIntPtr((IntPtr)obj);
-                            target = gCHandle.Target;
-                            gCHandle.Free();
-                        }
+                        GCHandle gCHandle = GCHandle.FromIntPtr((IntPtr)obj);
+                        target = gCHandle.Target;
+                        gCHandle.Free();
                     }
                     // A normal GCHandle keeps the value reachable from the native node until the
                     // handle is freed. The handle pointer is all the node stores.
-                    IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(value));
-                    obj = intPtr.ToPointer();
+                    obj = null;
+                    if (value != null)
+                    {
+                        IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(value));
+                        obj = intPtr.ToPointer();
+                    }
                     Module1.abig((GAEB_ObjectBase*)_object, obj);
                 }
             }
