@@ -798,18 +798,18 @@ internal partial class Module1 {
     }
     /// <summary>
     /// Strips trailing spaces (32), carriage returns (13) and line feeds (10) by overwriting them
-    /// with '\0', walking backwards from the index equal to the stored length. With no string
+    /// with '\0', walking backwards from the last character before the stored length. With no string
     /// attached, nothing happens.
     /// </summary>
     internal static unsafe void AlphanumTrimEnd(alphanum* self) {
         if (*unchecked((int*)((nint)self + 6*4)) == 0) {
         }
         else {
-            int index = (int)zub(*unchecked((int*)((nint)self + 6*4)));
+            int index = (int)zub(*unchecked((int*)((nint)self + 6*4))) - 1;
             char* chars = zdq(*unchecked((int*)((nint)self + 6*4)));
             // The walk stops at the first character that is not a space, CR or LF, so inner
             // whitespace is kept.
-            while (*(ushort*)((nint)chars + index * 2) == 32 || *(ushort*)((nint)chars + index * 2) == 13 || *(ushort*)((nint)chars + index * 2) == 10) {
+            while (index >= 0 && (*(ushort*)((nint)chars + index * 2) == 32 || *(ushort*)((nint)chars + index * 2) == 13 || *(ushort*)((nint)chars + index * 2) == 10)) {
                 zuf(*unchecked((int*)((nint)self + 6*4)), (uint)index, '\0');
                 index = index - 1;
                 // Guards the step below index 0 when the whole string was whitespace, so the loop
