@@ -592,10 +592,10 @@ return line;
 /// </summary>
 internal static unsafe int ReadBuffer_Unget(GAEB__ReadBuffer* reader, int c){(*((int*) ((byte*) reader + 4))) = ((*((int*) ((byte*) reader + 4))) - 1);
 int result;
-// The unsigned compare also catches a negative depth. The stack has 1024 int slots starting at +8,
-// so depths 0..1023 are valid. At depth 1024 the char is dropped and 65535 is returned instead of
+// The unsigned compare also catches a negative depth. The stack has 256 int slots starting at +8,
+// so depths 0..255 are valid. At depth 256 the char is dropped and 65535 is returned instead of
 // c.
-if (((uint) (*((int*) ((byte*) reader + 1036)))) > ((uint) 1023))
+if (((uint) (*((int*) ((byte*) reader + 1036)))) > ((uint) 255))
 {
 result = 65535;
 }
