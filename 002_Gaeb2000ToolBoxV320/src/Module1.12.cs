@@ -1142,6 +1142,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void GAEB_TEText_Init_2(GAEB_TEText* self, XMLParser* Parent, GAEB_String* file)
     {
-        GAEB_TEText_Init_1(Parent, file);
+        GAEB_TEText_Init_1(self, Parent, file);
     }
 }

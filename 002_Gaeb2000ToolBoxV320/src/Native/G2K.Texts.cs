@@ -124,11 +124,10 @@ internal partial class Module1
     internal static unsafe void GAEB_TEText_DisposeManaged(GAEB_TEText* self) => CoreZero((byte*)self + 24, 8);
 
     /// <summary>
-    /// The XMLParser base initialiser. Its object argument was lost in the call (GAEB_TEText_Init_2
-    /// passes only the parent and the file), and the base keeps nothing this layer reads, so there
-    /// is nothing to set.
+    /// The XMLParser base initialiser. The base keeps nothing this layer reads, so there is
+    /// nothing to set.
     /// </summary>
-    internal static unsafe void GAEB_TEText_Init_1(XMLParser* parent, GAEB_String* file)
+    internal static unsafe void GAEB_TEText_Init_1(GAEB_TEText* self, XMLParser* parent, GAEB_String* file)
     {
     }
 }
