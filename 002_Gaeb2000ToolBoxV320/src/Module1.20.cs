@@ -354,9 +354,9 @@ internal partial class Module1 {
         *(int*)((nint)passe) = count;
         int result;
         // The index at offset 1036 counts stored values; the data area starting at offset 8 holds
-        // 1024 ints, so once the index reaches 1024 nothing is written and 65535 is returned
+        // 256 ints, so once the index reaches 256 nothing is written and 65535 is returned
         // instead of the value.
-        if ((uint)(*(int*)((nint)passe + 1036)) > 1023u) {
+        if ((uint)(*(int*)((nint)passe + 1036)) > 255u) {
             result = 65535;
         } else {
             *(int*)((nint)passe + 8 + *(int*)((nint)passe + 1036) * 4) = c;
