@@ -701,7 +701,7 @@ internal partial class Module1
         int length = (int)(ptr - str);
         // The index is found once before either branch. When the narrow loop runs it ends at -1,
         // so the wide loop that follows does nothing.
-        int index = IndexOf(a, str, 0U);
+        int index = length == 0 ? -1 : IndexOf(a, str, 0U);
         bool removed = false;
         if (*(byte**)a != null)
         {
