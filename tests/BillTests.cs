@@ -61,7 +61,7 @@ namespace GaebOnline.Tests
 
         /// <summary>
         /// The edit reaches the cell handlers; the item total and the section sums stop at the blank
-        /// hidden row key (MainForm.2.cs:31), which the handler reports.
+        /// hidden row key (MainForm.TreeEvents.cs:31), which the handler reports.
         /// </summary>
         [Fact]
         public void EnteringAUnitPriceMarksTheBillChangedAndKeepsTheOldTotalForTheSums()

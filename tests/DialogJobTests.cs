@@ -21,7 +21,7 @@ namespace GaebOnline.Tests
 
         /// <summary>
         /// The preview's print dialog writes its choices into the Dlg_* settings that the print table
-        /// reads; the section sums after it stop at the blank hidden row key (MainForm.3.cs:471).
+        /// reads; the section sums after it stop at the blank hidden row key (MainForm.Commands.cs:471).
         /// </summary>
         [Fact]
         public void ThePrintPreviewTakesThePrintDialogsChoices()
