@@ -249,7 +249,7 @@ namespace GaebOnline
             }
             if (row == null)
             {
-                dc(oz);
+                WriteLog(oz);
                 return false;
             }
             GX_Item target = row.GaebObject as GX_Item;

@@ -426,7 +426,7 @@ namespace GaebOnline
             {
                 // Any failure here, such as a missing column caption, is only logged, and the
                 // columns keep the state reached so far.
-                dc(ex);
+                WriteLog(ex);
             }
         }
               
@@ -458,7 +458,7 @@ namespace GaebOnline
         private void CalcBereichssummen()
         {
             treeList.BeginUnboundLoad();
-            dc(StringDecoder.ano());
+            WriteLog(StringDecoder.ano());
 
             // The bar can count up to PosGesamt. Each increment is guarded, so the value never
             // passes Maximum even if more rows are visited.
@@ -491,7 +491,7 @@ namespace GaebOnline
                                 }
                                 catch (Exception ex)
                                 {
-                                    dc(ex);
+                                    WriteLog(ex);
                                 }
                             }
                         }
@@ -559,7 +559,7 @@ namespace GaebOnline
             // the passes.
             treeList.EndUnboundLoad();
             GAEBProgressBar.Value = 0;
-            dc(StringDecoder.anp());
+            WriteLog(StringDecoder.anp());
         }
 
         /// <summary>
@@ -576,7 +576,7 @@ namespace GaebOnline
             // stopping it below.
             if (PosGesamt > 100)
             {
-                thread = new Thread(di);
+                thread = new Thread(ShowRecalcWaitWindow);
                 thread.Start();
             }
 
@@ -796,7 +796,7 @@ namespace GaebOnline
                     {
                         // A failing read or import is logged and shown. The tree is still rebuilt
                         // below.
-                        dc(ex);
+                        WriteLog(ex);
                         XtraMessageBox.Show(ex.Message);
                     }
                 }
@@ -806,14 +806,14 @@ namespace GaebOnline
             // failed, so the tree always reflects the current data.
             GAEBProgressBar.Value = 0;
             PosAktuell = 0;
-            TreeListBuilder.hb = treeList;
+            TreeListBuilder.Tree = treeList;
             try
             {
-                TreeListBuilder.hd();
+                TreeListBuilder.RefreshCells();
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
                 XtraMessageBox.Show(StringDecoder.afv()+ ex.Message, LanguageHelper.Change2ENULanguage(Name, StringDecoder.abe()), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -847,7 +847,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             if (e.KeyCode == Keys.Return && spalte == StringDecoder.aka())
             {
@@ -866,7 +866,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.ajy(), ep);
         }
@@ -880,7 +880,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.aka(), ep);
         }
@@ -894,7 +894,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.akc(), ep);
         }
@@ -908,7 +908,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.akd(), ep);
         }
@@ -922,7 +922,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.ake(), ep);
         }
@@ -936,7 +936,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.akf(), ep);
         }
@@ -950,7 +950,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.akg(), ep);
         }
@@ -964,7 +964,7 @@ namespace GaebOnline
             }
             catch (Exception ex)
             {
-                dc(ex);
+                WriteLog(ex);
             }
             EPKeyDown(e, StringDecoder.akh(), ep);
         }

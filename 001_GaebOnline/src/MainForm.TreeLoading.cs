@@ -29,7 +29,7 @@ namespace GaebOnline {
         /// existing file was chosen, if the error list is cancelled or if the file has no award.
         /// </summary>
         bool loadGaebFile(string fname = null, bool fromExcel = false, bool renumber = false) {
-            dc(StringDecoder.aho());
+            WriteLog(StringDecoder.aho());
 
             if (fname == null) {
                 OpenFileDialog dlg = new OpenFileDialog();
@@ -56,7 +56,7 @@ namespace GaebOnline {
                 ShortTextRtf.Text = StringDecoder.CachedString3();
                 this.Text = Versionsstring;
                 try {
-                    dc(StringDecoder.aik());
+                    WriteLog(StringDecoder.aik());
                     if (GaebDocument == null) { GaebDocument = new GX_GAEB(); }
                     // The document object is kept between loads, so it is flushed before the
                     // options are set. All options and the serial number must be set before gRead,
@@ -76,7 +76,7 @@ namespace GaebOnline {
 
 
 
-                    dc(StringDecoder.aiv());
+                    WriteLog(StringDecoder.aiv());
                     // The progress adapter is attached before gRead so the bar moves while the
                     // file is parsed. It is reset to zero before the check runs.
                     GaebDocument.gProgress(new ProgressBarAdapter(GAEBProgressBar));
@@ -85,16 +85,16 @@ namespace GaebOnline {
                     GAEBProgressBar.Value = 0;
                     PosGesamt = 0;
                     PosAktuell = 0;
-                    dc(StringDecoder.aiw());
+                    WriteLog(StringDecoder.aiw());
                     // The check fills the error text that is read after this block.
                     GaebDocument.gCheck(1);
                 }
                 catch (Exception e) {
-                    dc(e);
+                    WriteLog(e);
                     DevExpress.XtraEditors.XtraMessageBox.Show(e.Message);
                 }
 
-                dc(StringDecoder.aix());
+                WriteLog(StringDecoder.aix());
                 preProzessLV(GaebDocument);
                 string strXmlError = GaebDocument.gGetErrorInXml();
                 // Files coming from the Excel import skip the error dialog. The retry test below
@@ -117,7 +117,7 @@ namespace GaebOnline {
                 // which replaces air. The form state is cleared again because the first pass may
                 // already have touched it.
                 if (strXmlError.ToUpper().Contains(LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.aja()))) {
-                    dc(StringDecoder.aja());
+                    WriteLog(StringDecoder.aja());
                     // A new instance is used here instead of the flushed one, so nothing from the
                     // first read survives into the second.
                     GaebDocument = new GaebToolBoxV320.GX_GAEB();
@@ -152,7 +152,7 @@ namespace GaebOnline {
                     PosGesamt = 0;
                     PosAktuell = 0;
                     GaebDocument.gCheck(1);
-                    dc(StringDecoder.ajc());
+                    WriteLog(StringDecoder.ajc());
                     preProzessLV(GaebDocument);
                 }
                 // All file and award fields are blanked before the node loop. The loop only writes
@@ -254,7 +254,7 @@ namespace GaebOnline {
                 // from that stored name.
                 GAEBFileType = GaebDocument.gGetFileType(GAEBFileName);
 
-                dc(StringDecoder.ajm());
+                WriteLog(StringDecoder.ajm());
                 List<G_Object> AllItems = GaebDocument.Nodes;
 
                 // The document's top-level nodes are walked once. Each branch handles one node
@@ -263,9 +263,9 @@ namespace GaebOnline {
                     // Projektinformation lesen
                     if (x is GX_PrjInfo) {
                         GX_PrjInfo PInfo = x as GX_PrjInfo;
-                        // hm is handed PInfo before the null check. The fields are only copied to
+                        // LoadFromPrjInfo is handed PInfo before the null check. The fields are only copied to
                         // the form when PInfo is not null.
-                        db.hm(PInfo);
+                        db.LoadFromPrjInfo(PInfo);
                         if (PInfo != null) {
                             tbPrjName.Text = db.hh;
                             tbPrjBezeichnung.Text = db.hg;
@@ -430,7 +430,7 @@ namespace GaebOnline {
                 SaveAward();
             }
             catch (Exception exp) {
-                dc(exp);
+                WriteLog(exp);
                 DevExpress.XtraEditors.XtraMessageBox.Show(exp.Message, StringDecoder.ajx());
             }
         }
@@ -463,7 +463,7 @@ namespace GaebOnline {
         /// time label.
         /// </summary>
         private void fillTreeView(GaebToolBoxV320.GX_GAEB gg) {
-            dc(StringDecoder.aki());
+            WriteLog(StringDecoder.aki());
 
             LvDS.Clear();
             // The mask and index flag are reset before prozessLV runs, because prozessLV and
@@ -480,7 +480,7 @@ namespace GaebOnline {
                 GenerateOZMaske();
             }
             catch (Exception exp) {
-                dc(exp);
+                WriteLog(exp);
                 DevExpress.XtraEditors.XtraMessageBox.Show(exp.Message, StringDecoder.akj());
             }
 

@@ -100,24 +100,24 @@ namespace GaebOnline
             else log.Error(message, ex);
         }
 
-        private void dc(string message)
+        private void WriteLog(string message)
         {
             BuildOutputMessage(message, null);
         }
 
-        private void dc(Exception ex)
+        private void WriteLog(Exception ex)
         {
             BuildOutputMessage(ex.Message, ex);
         }
 
         private void LogException(Exception ex)
         {
-            dc(ex);
+            WriteLog(ex);
         }
 
         private void ProtokolliereFehler(Exception ex)
         {
-            dc(ex);
+            WriteLog(ex);
         }
 
         #endregion
@@ -162,7 +162,7 @@ namespace GaebOnline
         /// Shows the thread that ReCalcItems starts for long bills: a small wait window, until
         /// ReCalcItems ends it.
         /// </summary>
-        private void di()
+        private void ShowRecalcWaitWindow()
         {
             Application.Run(new SplashScreenInfo(Versionsstring, "Die Positionen werden neu berechnet ..."));
         }

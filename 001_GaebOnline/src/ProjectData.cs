@@ -4,7 +4,7 @@ namespace GaebOnline
 
     /// <summary>
     /// The project information of the open file: its name (hh), label (hg), description (hi)
-    /// and currency, taken from the file's PrjInfo by hm.
+    /// and currency, taken from the file's PrjInfo by LoadFromPrjInfo.
     /// </summary>
     public class ProjectData
     {
@@ -17,7 +17,7 @@ namespace GaebOnline
         /// Copies the project's name, label, description and currency. A null PrjInfo leaves the
         /// values as they are.
         /// </summary>
-        public void hm(GX_PrjInfo prjInfo)
+        public void LoadFromPrjInfo(GX_PrjInfo prjInfo)
         {
             if (prjInfo == null) return;
             foreach (G_Object child in prjInfo.Nodes)

@@ -47,11 +47,11 @@ namespace GaebOnline
                                     TextEditDialog dialog = new TextEditDialog();
                                     GX_MLText body = complement.ComplBody();
                                     GX_MLText caption = complement.ComplCaption();
-                                    dialog.ij(caption.gText);
+                                    dialog.SetCaption(caption.gText);
                                     // The body is trimmed before it goes into the dialog, so
                                     // leading and trailing whitespace is not kept when the user
                                     // confirms.
-                                    dialog.ii(body.gText.Trim());
+                                    dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
                                         // The old body is flushed before new XML is written, so
@@ -60,7 +60,7 @@ namespace GaebOnline
                                         // The entered text is escaped, wrapped in fixed prefix and
                                         // suffix strings and parsed as XML. Markup characters typed
                                         // by the user therefore stay plain text.
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
                                         // Attribute 3 is removed only after the user confirms.
                                         // Cancelling leaves the complement unchanged.
                                         complement.gRemoveAttribut(3);
@@ -104,12 +104,12 @@ namespace GaebOnline
                                     TextEditDialog dialog = new TextEditDialog();
                                     GX_MLText body = complement.ComplBody();
                                     GX_MLText caption = complement.ComplCaption();
-                                    dialog.ij(caption.gText);
-                                    dialog.ii(body.gText.Trim());
+                                    dialog.SetCaption(caption.gText);
+                                    dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
                                         body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }
@@ -150,12 +150,12 @@ namespace GaebOnline
                                     TextEditDialog dialog = new TextEditDialog();
                                     GX_MLText body = complement.ComplBody();
                                     GX_MLText caption = complement.ComplCaption();
-                                    dialog.ij(caption.gText);
-                                    dialog.ii(body.gText.Trim());
+                                    dialog.SetCaption(caption.gText);
+                                    dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
                                         body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.ii()) + StringDecoder.CachedString2());
+                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }

@@ -5,8 +5,8 @@ namespace GaebOnline
     using DevExpress.XtraEditors;
 
     /// <summary>
-    /// Edits the text of a bidder's text complement: ij sets the complement's caption, ii(text)
-    /// the text to edit and ii() reads it back after OK.
+    /// Edits the text of a bidder's text complement: SetCaption sets the complement's caption, SetText
+    /// the text to edit and GetText reads it back after OK.
     /// </summary>
     public class TextEditDialog : XtraForm
     {
@@ -52,17 +52,17 @@ namespace GaebOnline
             this.ResumeLayout(false);
         }
 
-        public void ij(string caption)
+        public void SetCaption(string caption)
         {
             this.lCaption.Text = caption;
         }
 
-        public void ii(string text)
+        public void SetText(string text)
         {
             this.tbText.Text = text;
         }
 
-        public string ii()
+        public string GetText()
         {
             return this.tbText.Text;
         }

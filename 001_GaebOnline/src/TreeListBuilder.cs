@@ -6,14 +6,14 @@ namespace GaebOnline
     using GaebToolBoxV320;
 
     /// <summary>
-    /// Refreshes the tree hb from the GAEB objects its nodes carry, after their values have been
+    /// Refreshes the tree Tree from the GAEB objects its nodes carry, after their values have been
     /// changed outside the tree (the price import). The values go into the columns in the order
     /// AppendNode was given them: quantity 3, shares 5 to 10, time 11 and 12, unit price 13 and
     /// total 14.
     /// </summary>
     internal static class TreeListBuilder
     {
-        public static TreeList hb;
+        public static TreeList Tree;
 
         private static object Value(double value)
         {
@@ -21,14 +21,14 @@ namespace GaebOnline
             return Convert.ToDecimal(value);
         }
 
-        public static void hd()
+        public static void RefreshCells()
         {
-            hb.BeginUnboundLoad();
-            foreach (TreeListNode node in hb.Nodes) hd(node);
-            hb.EndUnboundLoad();
+            Tree.BeginUnboundLoad();
+            foreach (TreeListNode node in Tree.Nodes) RefreshCells(node);
+            Tree.EndUnboundLoad();
         }
 
-        private static void hd(TreeListNode node)
+        private static void RefreshCells(TreeListNode node)
         {
             PriceValues(node.Tag, (column, cell) => node.SetValue(column, cell));
             GX_BoQCtgy category = node.Tag as GX_BoQCtgy;
@@ -36,7 +36,7 @@ namespace GaebOnline
             {
                 node.SetValue(14, Value(category.Totals().Total));
             }
-            foreach (TreeListNode child in node.Nodes) hd(child);
+            foreach (TreeListNode child in node.Nodes) RefreshCells(child);
         }
 
         /// <summary>
