@@ -1606,37 +1606,37 @@ namespace GaebOnline
                                         // Convert.ToDecimal parses with the current culture. Text
                                         // that does not parse throws, and the error message
                                         // reports the row and column tracked in rows and column.
-                                        olb[StringDecoder.EP1Column()] = (object)(Convert.ToDecimal(sEP1));
+                                        olb[StringDecoder.EP1Column()] = Convert.ToDecimal(sEP1);
                                     }
                                     if (sEP2 != null)
                                     {
                                         column = ep2Col;
-                                        olb[StringDecoder.EP2Column()] = (object)(Convert.ToDecimal(sEP2));
+                                        olb[StringDecoder.EP2Column()] = Convert.ToDecimal(sEP2);
                                     }
                                     if (sEP3 != null)
                                     {
                                         column = ep3Col;
-                                        olb[StringDecoder.EP3Column()] = (object)(Convert.ToDecimal(sEP3));
+                                        olb[StringDecoder.EP3Column()] = Convert.ToDecimal(sEP3);
                                     }
                                     if (sEP4 != null)
                                     {
                                         column = ep4Col;
-                                        olb[StringDecoder.EP4Column()] = (object)(Convert.ToDecimal(sEP4));
+                                        olb[StringDecoder.EP4Column()] = Convert.ToDecimal(sEP4);
                                     }
                                     if (sEP5 != null)
                                     {
                                         column = ep5Col;
-                                        olb[StringDecoder.EP5Column()] = (object)(Convert.ToDecimal(sEP5));
+                                        olb[StringDecoder.EP5Column()] = Convert.ToDecimal(sEP5);
                                     }
                                     if (sEP6 != null)
                                     {
                                         column = ep6Col;
-                                        olb[StringDecoder.EP6Column()] = (object)(Convert.ToDecimal(sEP6));
+                                        olb[StringDecoder.EP6Column()] = Convert.ToDecimal(sEP6);
                                     }
                                     if (sZusEins != null)
                                     {
                                         column = lineCol;
-                                        olb[StringDecoder.CachedString68()] = (object)(Convert.ToDecimal(sZusEins));
+                                        olb[StringDecoder.CachedString68()] = Convert.ToDecimal(sZusEins);
                                     }
                                     bool isIkna = false;
                                     Go = olb.GaebObject;
@@ -1663,7 +1663,7 @@ namespace GaebOnline
                                             sMenge = sMenge.Trim();
                                             if (sMenge != StringDecoder.CachedString3())
                                             {
-                                                olb[StringDecoder.Menge()] = (object)(Convert.ToDecimal(sMenge));
+                                                olb[StringDecoder.Menge()] = Convert.ToDecimal(sMenge);
                                             }
                                         }
                                     }
@@ -1673,7 +1673,7 @@ namespace GaebOnline
                                         sZusTxt = sZusTxt.Trim();
                                         if (sZusTxt != StringDecoder.CachedString3())
                                         {
-                                            olb[StringDecoder.ZEME()] = (object)(Convert.ToDecimal(sZusTxt));
+                                            olb[StringDecoder.ZEME()] = Convert.ToDecimal(sZusTxt);
                                         }
                                     }
                                     // No unit price is read for the position kinds excluded here,
@@ -1711,7 +1711,7 @@ namespace GaebOnline
                                             sZusRabExcel = sZusRabExcel.Trim();
                                             if (sZusRabExcel != StringDecoder.CachedString3() && sZusRabExcel != "=MCELL()()")
                                             {
-                                                olb[StringDecoder.EP()] = (object)(Convert.ToDecimal(sZusRabExcel));
+                                                olb[StringDecoder.EP()] = Convert.ToDecimal(sZusRabExcel);
                                             }
                                         }
                                     }
@@ -2168,37 +2168,37 @@ namespace GaebOnline
                                     if (sEP1 != null)
                                     {
                                         column = ep1Col;
-                                        olb[StringDecoder.EP1Column()] = (object)(Convert.ToDecimal(sEP1));
+                                        olb[StringDecoder.EP1Column()] = Convert.ToDecimal(sEP1);
                                     }
                                     if (sEP2 != null)
                                     {
                                         column = ep2Col;
-                                        olb[StringDecoder.EP2Column()] = (object)(Convert.ToDecimal(sEP2));
+                                        olb[StringDecoder.EP2Column()] = Convert.ToDecimal(sEP2);
                                     }
                                     if (sEP3 != null)
                                     {
                                         column = ep3Col;
-                                        olb[StringDecoder.EP3Column()] = (object)(Convert.ToDecimal(sEP3));
+                                        olb[StringDecoder.EP3Column()] = Convert.ToDecimal(sEP3);
                                     }
                                     if (sEP4 != null)
                                     {
                                         column = ep4Col;
-                                        olb[StringDecoder.EP4Column()] = (object)(Convert.ToDecimal(sEP4));
+                                        olb[StringDecoder.EP4Column()] = Convert.ToDecimal(sEP4);
                                     }
                                     if (sEP5 != null)
                                     {
                                         column = ep5Col;
-                                        olb[StringDecoder.EP5Column()] = (object)(Convert.ToDecimal(sEP5));
+                                        olb[StringDecoder.EP5Column()] = Convert.ToDecimal(sEP5);
                                     }
                                     if (sEP6 != null)
                                     {
                                         column = ep6Col;
-                                        olb[StringDecoder.EP6Column()] = (object)(Convert.ToDecimal(sEP6));
+                                        olb[StringDecoder.EP6Column()] = Convert.ToDecimal(sEP6);
                                     }
                                     if (sZusEins != null)
                                     {
                                         column = lineCol;
-                                        olb[StringDecoder.CachedString68()] = (object)(Convert.ToDecimal(sZusEins));
+                                        olb[StringDecoder.CachedString68()] = Convert.ToDecimal(sZusEins);
                                     }
                                     Go = olb.GaebObject;
                                     if (olb.IsPosArtNull() == false)
@@ -2218,7 +2218,7 @@ namespace GaebOnline
                                         sMenge = sMenge.Trim();
                                         if (sMenge != StringDecoder.CachedString3())
                                         {
-                                            olb[StringDecoder.Menge()] = (object)(Convert.ToDecimal(sMenge));
+                                            olb[StringDecoder.Menge()] = Convert.ToDecimal(sMenge);
                                         }
                                     }
                                     if (sZusTxt != null)
@@ -2227,7 +2227,7 @@ namespace GaebOnline
                                         sZusTxt = sZusTxt.Trim();
                                         if (sZusTxt != StringDecoder.CachedString3())
                                         {
-                                            olb[StringDecoder.ZEME()] = (object)(Convert.ToDecimal(sZusTxt));
+                                            olb[StringDecoder.ZEME()] = Convert.ToDecimal(sZusTxt);
                                         }
                                     }
                                     bool isSched = true;
@@ -2262,7 +2262,7 @@ namespace GaebOnline
                                             sZusRabExcel = sZusRabExcel.Trim();
                                             if (sZusRabExcel != StringDecoder.CachedString3() && sZusRabExcel != "=MCELL()()")
                                             {
-                                                olb[StringDecoder.EP()] = (object)(Convert.ToDecimal(sZusRabExcel));
+                                                olb[StringDecoder.EP()] = Convert.ToDecimal(sZusRabExcel);
                                             }
                                         }
                                     }
@@ -2271,7 +2271,7 @@ namespace GaebOnline
                                         column = textCol;
                                         if (sText != StringDecoder.CachedString3())
                                         {
-                                            olb[StringDecoder.Text()] = (object)sText;
+                                            olb[StringDecoder.Text()] = sText;
                                         }
                                     }
                                     if (sLangText != null)
@@ -2279,7 +2279,7 @@ namespace GaebOnline
                                         column = langtextCol;
                                         if (sLangText != StringDecoder.CachedString3())
                                         {
-                                            olb[StringDecoder.Langtext()] = (object)sLangText;
+                                            olb[StringDecoder.Langtext()] = sLangText;
                                         }
                                     }
                                     ds.PositionTable.AddLVRow(olb);

@@ -42,7 +42,7 @@ namespace GaebOnline
                     if (_rtfBeschr)
                         return gx_SubDescr.Description().gRtfCompleteText();
                     else
-                        return ((G_Object)gx_SubDescr.Description()).gXml();
+                        return gx_SubDescr.Description().gXml();
                 }
                 else if (obj is GX_Item)
                 {
@@ -53,7 +53,7 @@ namespace GaebOnline
                         if (_rtfBeschr)
                             return gx_Item.Description().gRtfCompleteText();
                         else
-                            return ((G_Object)gx_Item.Description()).gXml();
+                            return gx_Item.Description().gXml();
                 }
                 else if (obj is GX_MarkupItem)
 
@@ -63,7 +63,7 @@ namespace GaebOnline
                         if (_rtfBeschr)
                             return gx_Item.Description().gRtfCompleteText();
                         else
-                            return ((G_Object)gx_Item.Description()).gXml();
+                            return gx_Item.Description().gXml();
                 }
                 else if (obj is GX_Description)
                 {
@@ -71,7 +71,7 @@ namespace GaebOnline
                     if (_rtfBeschr)
                         return gx_Description.gRtfCompleteText();
                     else
-                        return ((G_Object)gx_Description).gXml();
+                        return gx_Description.gXml();
                 }
                 else if (obj is GX_Remark)
                 {
@@ -79,7 +79,7 @@ namespace GaebOnline
                     if (_rtfBeschr)
                         return gx_Remark.Description().gRtfCompleteText();
                     else
-                        return ((G_Object)gx_Remark.Description()).gXml();
+                        return gx_Remark.Description().gXml();
                 }
                 else if (obj is GX_BoQCtgy)
                 {
@@ -98,7 +98,7 @@ namespace GaebOnline
                             if (_rtfBeschr)
                                 return gx_AddText.gRtfCompleteText();
                             else
-                                return ((G_Object)gx_AddText).gXml();
+                                return gx_AddText.gXml();
                         }
             }
             return StringDecoder.CachedString3();
@@ -673,7 +673,7 @@ namespace GaebOnline
         /// </summary>
         public static string EncodeBase64(string _toEncode)
         {
-            byte[] toEncodeAsBytes = System.Text.Encoding.UTF8.GetBytes((string)_toEncode);
+            byte[] toEncodeAsBytes = System.Text.Encoding.UTF8.GetBytes(_toEncode);
             string returnValue = System.Convert.ToBase64String(toEncodeAsBytes);
             return returnValue;
         }

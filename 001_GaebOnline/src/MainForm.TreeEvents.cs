@@ -27,12 +27,12 @@ namespace GaebOnline
 					if (eNode.Tag is GaebToolBoxV320.GX_Item)
 					{
 						GaebToolBoxV320.GX_Item gx_Item = eNode.Tag as GaebToolBoxV320.GX_Item;
-						string sObjectId = ((object)eNode.GetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex)).ToString();
+						string sObjectId = eNode.GetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex).ToString();
 						ItemListView.PositionRow rowDataByFieldNameValue = GaebTextHelpers.FindRowByValue(this.LvDS, LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37()), sObjectId);
 						// The quantity cell is first reset to the value saved before the edit, so
 						// the grid keeps that quantity unless the branch below accepts the new
 						// one. OldItemQuantity is then cleared so a later edit cannot reuse it.
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, (object)Convert.ToDecimal(this.OldItemQuantity));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, Convert.ToDecimal(this.OldItemQuantity));
 						this.OldItemQuantity = 0.0;
 						// A new quantity is applied only when QtyTBD matches. A null value sets
 						// the unit price to zero instead.
@@ -40,7 +40,7 @@ namespace GaebOnline
 						{
 							if (eValue != null)
 							{
-								eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, (object)Convert.ToDecimal(eValue.ToString()));
+								eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, Convert.ToDecimal(eValue.ToString()));
 								rowDataByFieldNameValue.Menge = Convert.ToDecimal(eValue);
 								gx_Item.Qty = Convert.ToDouble(eValue.ToString());
 							}
@@ -100,16 +100,16 @@ namespace GaebOnline
 						// fixed text first. The steps below write back only values that are not
 						// NaN, so a NaN value leaves its cell at zero instead of throwing in
 						// Convert.ToDecimal.
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, (object)StringDecoder.CachedString3());
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, StringDecoder.CachedString3());
 						// A line total is computed only for items that are not provisional, have
 						// no ALNSerNo and are not of the no-total position type. For example, Qty
 						// 12 and UP 8.50 give IT 102.
@@ -132,50 +132,50 @@ namespace GaebOnline
 						}
 						if (!double.IsNaN(gx_Item.UPComp1))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp1));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp1));
 						}
 						if (!double.IsNaN(gx_Item.UPComp2))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp2));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp2));
 						}
 						if (!double.IsNaN(gx_Item.UPComp3))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp3));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp3));
 						}
 						if (!double.IsNaN(gx_Item.UPComp4))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp4));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp4));
 						}
 						if (!double.IsNaN(gx_Item.UPComp5))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp5));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp5));
 						}
 						if (!double.IsNaN(gx_Item.UPComp6))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UPComp6));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UPComp6));
 						}
 						if (!double.IsNaN(gx_Item.TimeQu))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.TimeQu));
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, Convert.ToDecimal(gx_Item.TimeQu));
 							if (!gx_Item.Qty_isEmpty())
 							{
 								// The time total is the time per unit times the quantity,
 								// calculated in decimal. For example, 0.25 per unit times 40 units
 								// gives 10. It is skipped when the quantity is empty.
-								eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, (object)(Convert.ToDecimal(gx_Item.TimeQu) * Convert.ToDecimal(gx_Item.Qty)));
+								eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, Convert.ToDecimal(gx_Item.TimeQu) * Convert.ToDecimal(gx_Item.Qty));
 							}
 						}
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, (object)Convert.ToDecimal(gx_Item.UP));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, Convert.ToDecimal(gx_Item.UP));
 						if (computeTotal)
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, (object)gx_Item.IT);
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, gx_Item.IT);
 						}
 						// Items that skip the total but are not of the no-total type show a
 						// replacement text in the total cell. No-total positions keep the fixed
 						// text set above.
 						if (!computeTotal && rowDataByFieldNameValue.PosArt != LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.NoTotalPositionType()))
 						{
-							eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, (object)StringDecoder.NoTotalText());
+							eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, StringDecoder.NoTotalText());
 						}
 						if (rowDataByFieldNameValue != null)
 						{
@@ -264,10 +264,10 @@ namespace GaebOnline
 					else if (eNode.Tag is GaebToolBoxV320.GX_MarkupItem)
 					{
 						GaebToolBoxV320.GX_MarkupItem gx_MarkupItem = eNode.Tag as GaebToolBoxV320.GX_MarkupItem;
-						string text = ((object)eNode.GetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex)).ToString();
+						string text = eNode.GetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex).ToString();
 						// Markup nodes are recalculated only when their position-type column names
 						// the markup type.
-						string text2 = ((object)eNode.GetValue((object)this.treeList.Columns[StringDecoder.PositionTypeColumn()].AbsoluteIndex)).ToString();
+						string text2 = eNode.GetValue(this.treeList.Columns[StringDecoder.PositionTypeColumn()].AbsoluteIndex).ToString();
 						if (text2 == StringDecoder.MarkupPositionType())
 						{
 							ItemListView.PositionRow markupPositionRow = GaebTextHelpers.FindRowByValue(this.LvDS, LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37()), text);
@@ -277,7 +277,7 @@ namespace GaebOnline
 								{
 									markupPositionRow.Menge = Convert.ToDecimal(eValue.ToString());
 									gx_MarkupItem.Markup = Convert.ToDouble(eValue.ToString());
-									eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, (object)Convert.ToDecimal(eValue.ToString()));
+									eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.QuantityField())].AbsoluteIndex, Convert.ToDecimal(eValue.ToString()));
 								}
 								if (!markupPositionRow.IsEPNull() && !markupPositionRow.IsMengeNull())
 								{
@@ -286,8 +286,8 @@ namespace GaebOnline
 									markupPositionRow.GP = markupPositionRow.EP * (markupPositionRow.Menge / new decimal(100));
 									gx_MarkupItem.ITMarkup = Convert.ToDouble(markupPositionRow.EP);
 									gx_MarkupItem.IT = Convert.ToDouble(markupPositionRow.GP);
-									eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, (object)Convert.ToDecimal(markupPositionRow.EP));
-									eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, (object)gx_MarkupItem.IT);
+									eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, Convert.ToDecimal(markupPositionRow.EP));
+									eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.TotalPriceField())].AbsoluteIndex, gx_MarkupItem.IT);
 									// The difference from OldItemTotaling is applied, as for
 									// items, and the saved value is then cleared.
 									this.ChangePartTotaling(gx_MarkupItem, gx_MarkupItem.IT - this.OldItemTotaling);
@@ -297,7 +297,7 @@ namespace GaebOnline
 								{
 									// Without a quantity, only the unit price cell is refreshed,
 									// and the section sums are left alone.
-									eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, (object)Convert.ToDecimal(markupPositionRow.EP));
+									eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, Convert.ToDecimal(markupPositionRow.EP));
 								}
 							}
 						}
@@ -306,15 +306,15 @@ namespace GaebOnline
 					{
 						// Nodes that are neither items nor markup items never carry prices, so
 						// their price and time cells are zeroed.
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, (object)new decimal(0));
-						eNode.SetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, (object)new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent1Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent2Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent3Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent4Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent5Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceComponent6Field())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.UnitPriceField())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString68())].AbsoluteIndex, new decimal(0));
+						eNode.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString70())].AbsoluteIndex, new decimal(0));
 					}
 				}
 			}
@@ -475,7 +475,7 @@ namespace GaebOnline
 						}
 						hideUnitPrice = false;
 					}
-					string sObjectId = ((object)e.Node.GetValue((object)this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex)).ToString();
+					string sObjectId = e.Node.GetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37())].AbsoluteIndex).ToString();
 					ItemListView.PositionRow positionRow = GaebTextHelpers.FindRowByValue(this.LvDS, LanguageHelper.Change2ENULanguage(base.Name, StringDecoder.CachedString37()), sObjectId);
 					// The position type overrides the visibility set from the node type. No-total
 					// and info-like types hide both price and time, and the unpriced type hides
