@@ -63,7 +63,7 @@ internal partial class Module1
     // ---- GAEB DA XML to GAEB 2000 ----
     // A converted object takes the source's attributes and simple elements (a value, no child
     // elements) as G2K attributes of the same names (amlh); structured elements become G2K children
-    // of the matching class. The RTF path (converter->rtf) is the text issue's.
+    // of the matching class.
 
     // The element name of a GAEB DA XML object: its used-object name, else its class name.
     private static unsafe string G2K_XmlName(GXML_Object* o)
