@@ -36,7 +36,7 @@ namespace GaebOnline
                     MakeProgressCaption(LanguageHelper.Change2ENULanguage(Name, "Bearbeite Position "), PosAktuell++, PosGesamt);
                     if (GAEBProgressBar.Value < GAEBProgressBar.Maximum) GAEBProgressBar.Value += 1;
                     string posArt = StringDecoder.Normalposition();
-                    if (item.MarkupIt == StringDecoder.CachedString0()) posArt = parc.PosTyp;
+                    if (item.MarkupIt == StringDecoder.CachedString0()) posArt = TreeNames.PosTyp;
                     if (item.Provis == StringDecoder.CachedString35()) posArt = StringDecoder.CachedString29();
                     if (item.ALNSerNo != 0) posArt = StringDecoder.CachedString23();
                     if (item.NotAppl == StringDecoder.CachedString0()) posArt = StringDecoder.NoTotalPositionType();
@@ -51,7 +51,7 @@ namespace GaebOnline
                 {
                     GX_MarkupItem markup = (GX_MarkupItem)g_object;
                     value[0] = markup.gGetFormattedRNo();
-                    value[1] = LanguageHelper.Change2ENULanguage(Name, parc.cTrennung);
+                    value[1] = LanguageHelper.Change2ENULanguage(Name, TreeNames.cTrennung);
                     value[2] = markup.Description() != null ? markup.Description().gTextOutlineText() : StringDecoder.CachedString3();
                     value[4] = "%";
                     TreeListBuilder.PriceValues(markup, (column, cell) => value[column] = cell);
@@ -72,7 +72,7 @@ namespace GaebOnline
                 else if (g_object is GX_PerfDescr)
                 {
                     value[0] = StringDecoder.CachedString3();
-                    value[1] = LanguageHelper.Change2ENULanguage(Name, parc.cAlternativ);
+                    value[1] = LanguageHelper.Change2ENULanguage(Name, TreeNames.cAlternativ);
                     value[2] = ((GX_PerfDescr)g_object).PerfLbl;
                 }
                 else

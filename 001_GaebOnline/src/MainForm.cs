@@ -31,7 +31,7 @@ namespace GaebOnline
 
     private void DoVisiIndexOnTree()
     {
-      DefineGrid(parc.cIzpt);
+      DefineGrid(TreeNames.cIzpt);
       // Nodes are expanded before the columns are set up, so the tree is shown fully opened.
       this.treeList.ExpandAll();
 
@@ -43,89 +43,89 @@ namespace GaebOnline
       int currCol = firstColToShow;
       // A price column is shown only when its caption from LVInformationen differs from the
       // CachedString3 value. The caption is set either way.
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Visible = LVInformationen.UpComp1Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Caption = LVInformationen.UpComp1Value;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Visible = LVInformationen.UpComp2Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Caption = LVInformationen.UpComp2Value;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Visible = LVInformationen.UpComp3Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Caption = LVInformationen.UpComp3Value;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Visible = LVInformationen.UpComp4Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Caption = LVInformationen.UpComp4Value;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Visible = LVInformationen.UpComp5Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Caption = LVInformationen.UpComp5Value;
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Visible = LVInformationen.UpComp6Value != StringDecoder.CachedString3();
-      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Caption = LVInformationen.UpComp6Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].Visible = LVInformationen.UpComp1Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].Caption = LVInformationen.UpComp1Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].Visible = LVInformationen.UpComp2Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].Caption = LVInformationen.UpComp2Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].Visible = LVInformationen.UpComp3Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].Caption = LVInformationen.UpComp3Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].Visible = LVInformationen.UpComp4Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].Caption = LVInformationen.UpComp4Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].Visible = LVInformationen.UpComp5Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].Caption = LVInformationen.UpComp5Value;
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].Visible = LVInformationen.UpComp6Value != StringDecoder.CachedString3();
+      this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].Caption = LVInformationen.UpComp6Value;
       // Both time columns depend on TimeLabel alone.
       this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Visible = LVInformationen.TimeLabel != StringDecoder.CachedString3();
       this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Caption = LVInformationen.TimeLabel + StringDecoder.CachedString69();
       this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Visible = LVInformationen.TimeLabel != StringDecoder.CachedString3();
       this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Caption = LVInformationen.TimeLabel;
 
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].Width = 40;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
       if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Visible)
       {
         this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].VisibleIndex = currCol++;
         this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString68())].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
       if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Visible)
       {
         this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].VisibleIndex = currCol++;
         this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString70())].Width = 40;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].VisibleIndex = currCol++;
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].VisibleIndex = currCol++;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].VisibleIndex = currCol++;
       }
       // The widths of NGP and NGesPreis are set only if they are visible. Their visibility is not
       // changed here.
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].Width = 80;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].Width = 80;
       }
-      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].Visible)
+      if (this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].Visible)
       {
-        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].Width = 100;
+        this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].Width = 100;
       }
       // Only the first two columns are fitted to their content.
       treeList.Columns[0].BestFit();
@@ -172,66 +172,66 @@ namespace GaebOnline
         {
           ItemListView.PositionRow neuerLVRow = LvDS.PositionTable.NewLVRow();
 
-          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Lbl)] != null)
+          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Lbl)] != null)
           {
-            neuerLVRow.Name     = currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Lbl)].ToString(); 
+            neuerLVRow.Name     = currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Lbl)].ToString(); 
           }
           if (currNode[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString37())] != null)
           {
             neuerLVRow.OZ       = currNode[LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString37())].ToString();
           }
-          if (currNode[parc.PosKz] != null)
+          if (currNode[TreeNames.PosKz] != null)
           {
-            neuerLVRow.PosArt   = currNode[parc.PosKz].ToString();
+            neuerLVRow.PosArt   = currNode[TreeNames.PosKz].ToString();
           }
-          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Menge)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Menge)].ToString() != StringDecoder.CachedString3())
+          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Menge)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Menge)].ToString() != StringDecoder.CachedString3())
           {
             // Convert.ToDecimal parses with the current culture. A non-numeric cell throws, and
             // the row is not added.
-            neuerLVRow.Menge    = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Menge)].ToString());
+            neuerLVRow.Menge    = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Menge)].ToString());
           }
-          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.ME)] != null)
+          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.ME)] != null)
           {
-            neuerLVRow.Einheit  = currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.ME)].ToString();
+            neuerLVRow.Einheit  = currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.ME)].ToString();
           }
           // Each unit-price column EP1 to EP6 is read only when UpCompCount reaches its index. A
           // column beyond that count is ignored even if it holds a value.
           if (LVInformationen.UpCompCount > 0 &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP1 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_1)].ToString());
+            neuerLVRow.EP1 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_1)].ToString());
           }
           if (LVInformationen.UpCompCount > 1 &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP2 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_2)].ToString());
+            neuerLVRow.EP2 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_2)].ToString());
           }
           if (LVInformationen.UpCompCount > 2 &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP3 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_3)].ToString());
+            neuerLVRow.EP3 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_3)].ToString());
           }
           if (LVInformationen.UpCompCount > 3&&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP4 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_4)].ToString());
+            neuerLVRow.EP4 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_4)].ToString());
           }
           if (LVInformationen.UpCompCount > 4&&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP5 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_5)].ToString());
+            neuerLVRow.EP5 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_5)].ToString());
           }
           if (LVInformationen.UpCompCount > 5 &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)] != null &&
-                currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].ToString() != StringDecoder.CachedString3())
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)] != null &&
+                currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP6 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.Nschl_6)].ToString());
+            neuerLVRow.EP6 = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.Nschl_6)].ToString());
           }
           if (LVInformationen.TimeLabel != StringDecoder.CachedString3())
           {
@@ -247,17 +247,17 @@ namespace GaebOnline
             }
           }
 
-          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)] != null &&
-              currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].ToString() != StringDecoder.CachedString3())
+          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)] != null &&
+              currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].ToString() != StringDecoder.CachedString3())
           {
-            neuerLVRow.EP       = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGP)].ToString());
+            neuerLVRow.EP       = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGP)].ToString());
           }
-          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)] != null &&
-              currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].ToString() != StringDecoder.CachedString3() &&
-              currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].ToString() != LanguageHelper.Change2ENULanguage(this.Name, parc.ZuBezahlen)
+          if (currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)] != null &&
+              currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].ToString() != StringDecoder.CachedString3() &&
+              currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].ToString() != LanguageHelper.Change2ENULanguage(this.Name, TreeNames.ZuBezahlen)
               )
           {
-            neuerLVRow.GP       = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].ToString());
+            neuerLVRow.GP       = Convert.ToDecimal(currNode[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].ToString());
           }
           neuerLVRow.Kurztext = StringDecoder.CachedString3();
           neuerLVRow.Langtext = StringDecoder.CachedString3();
@@ -267,7 +267,7 @@ namespace GaebOnline
           string beschrStln = GaebTextHelpers.FormatNodeStLNo(currNode);
           if (beschrStln != StringDecoder.CachedString3())
           {
-            neuerLVRow.STLNBeschreibung = parc.cSTLN + beschrStln;
+            neuerLVRow.STLNBeschreibung = TreeNames.cSTLN + beschrStln;
           }
           string beschrStlb = GaebTextHelpers.GetNodeCatalogInfo(currNode);
           // When catalog info exists, it replaces the standard-text number that was just set.
@@ -295,7 +295,7 @@ namespace GaebOnline
 
             // ********** Ist die Position eine Zuschlagssposition, dann default als 3tn Guss nehmen **** //
             if (gXItem.MarkupIt == StringDecoder.CachedString0() &&
-                neuerLVRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, parc.PosTyp))
+                neuerLVRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, TreeNames.PosTyp))
             {
               ItemListView.MarkupRow zuschlagsrow = LvDS.MarkupTable.NewZuschlagRow();
               zuschlagsrow.POS_ID   = neuerLVRow.ID;
@@ -313,9 +313,9 @@ namespace GaebOnline
             GaebToolBoxV320.GX_MarkupItem gXItem = (currNode.Tag as GaebToolBoxV320.GX_MarkupItem);
 
             // Markup bindings are built only for separator rows whose object is a GX_MarkupItem.
-            if (neuerLVRow.PosArt == parc.cTrennung)
+            if (neuerLVRow.PosArt == TreeNames.cTrennung)
             {
-              if (gXItem.MarkupType == parc.cZuschlagHaupt)
+              if (gXItem.MarkupType == TreeNames.cZuschlagHaupt)
               { // Jetzt mal alle Zuschlagspositionen, die bereits gegrantet sind, dem neuen Plus zubinden
                 // Binds every markup row collected so far with a null or -1000 Markup_ID to this
                 // main markup line. Such rows come from positions placed before it, so the order
@@ -334,8 +334,8 @@ namespace GaebOnline
               }
               
               // Deduction and discount lines bind to the positions among their own siblings.
-              if (gXItem.MarkupType == parc.cZuschlagAbDi ||
-                  gXItem.MarkupType == parc.cZuschlagRabatt)
+              if (gXItem.MarkupType == TreeNames.cZuschlagAbDi ||
+                  gXItem.MarkupType == TreeNames.cZuschlagRabatt)
               { // so nun clever sein und schauen, welche Pos integriert werden können
 
                 TreeListNode myParent = currNode.ParentNode;
@@ -350,9 +350,9 @@ namespace GaebOnline
                   // AddRow before this line. A missing row makes the next line throw.
                   ItemListView.PositionRow smallRow = LvDS.PositionTable.FindByID(oder.Id);
                   // Nur die wahren Positionen zusammensuchen
-                  if (!smallRow.IsPosArtNull() && smallRow.PosArt != parc.cTrennung &&
+                  if (!smallRow.IsPosArtNull() && smallRow.PosArt != TreeNames.cTrennung &&
                       smallRow.PosArt != LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString21()) &&
-                      smallRow.PosArt != LanguageHelper.Change2ENULanguage(this.Name, parc.cFreitext))
+                      smallRow.PosArt != LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cFreitext))
                   {
                     bool isPosAboveTrennung = false;
                     // Looks at the row whose ID is one below this markup line. When that row
@@ -360,7 +360,7 @@ namespace GaebOnline
                     // ZuschlagNochNichtVorhanden. Otherwise they are added unconditionally.
                     ItemListView.PositionRow oneZuvorRow = LvDS.PositionTable.FindByID(neuerLVRow.ID - 1);
                     if (oneZuvorRow != null && !oneZuvorRow.IsPosArtNull() &&
-                        oneZuvorRow.PosArt != parc.cTrennung)
+                        oneZuvorRow.PosArt != TreeNames.cTrennung)
                     {
                       isPosAboveTrennung = true;
                     }
@@ -407,15 +407,15 @@ namespace GaebOnline
                         if (neuerLVRow.ID != lastchild.Id)
                         {
                           ItemListView.PositionRow hierRow = LvDS.PositionTable.FindByID(lastchild.Id);
-                          if (hierRow.IsPosArtNull() || hierRow.PosArt == parc.cTrennung
+                          if (hierRow.IsPosArtNull() || hierRow.PosArt == TreeNames.cTrennung
                               || hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString21())
-                              || hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, parc.cFreitext))
+                              || hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cFreitext))
                             break;
 
                           bool isPosAboveTrennung = false;
                           ItemListView.PositionRow oneZuvorRow = LvDS.PositionTable.FindByID(neuerLVRow.ID - 1);
                           if (oneZuvorRow != null && !oneZuvorRow.IsPosArtNull() && 
-                              oneZuvorRow.PosArt != parc.cTrennung)
+                              oneZuvorRow.PosArt != TreeNames.cTrennung)
                           {
                             isPosAboveTrennung = true;
                           }
@@ -446,8 +446,8 @@ namespace GaebOnline
                             // later passes treat it as a position.
                             if (hierRow.PosArt == LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString31()) && !hierRow.IsGaebObjectNull())
                             {
-                              lastchild.SetValue(this.treeList.Columns[parc.PosKz].AbsoluteIndex, LanguageHelper.Change2ENULanguage(this.Name, parc.PosTyp));
-                              hierRow.PosArt = LanguageHelper.Change2ENULanguage(this.Name, parc.PosTyp);
+                              lastchild.SetValue(this.treeList.Columns[TreeNames.PosKz].AbsoluteIndex, LanguageHelper.Change2ENULanguage(this.Name, TreeNames.PosTyp));
+                              hierRow.PosArt = LanguageHelper.Change2ENULanguage(this.Name, TreeNames.PosTyp);
                             }                            
                           }//else
                         }// when neue Zeile n.Null
@@ -463,7 +463,7 @@ namespace GaebOnline
         }
         catch (Exception ex)
         {
-          BuildOutputMessage(parc.cException, ex);
+          BuildOutputMessage(TreeNames.cException, ex);
           XtraMessageBox.Show(ex.Message);
         }
       }
@@ -665,7 +665,7 @@ namespace GaebOnline
           if (g_object is GaebToolBoxV320.GX_AddText)
           {
             GaebToolBoxV320.GX_AddText hAddbez = (g_object as GaebToolBoxV320.GX_AddText);
-            TreeListNode ehhrow = treeList.AppendNode(new object[] { StringDecoder.CachedString3(), LanguageHelper.Change2ENULanguage(this.Name, parc.cFreitext), hAddbez.gTextOutlineText() }, treenode);
+            TreeListNode ehhrow = treeList.AppendNode(new object[] { StringDecoder.CachedString3(), LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cFreitext), hAddbez.gTextOutlineText() }, treenode);
             ehhrow.Tag = hAddbez;
             this.AddRow(ehhrow);
           }
@@ -682,7 +682,7 @@ namespace GaebOnline
             // A remark without text still gets a visible label instead of a blank row.
             if (content == StringDecoder.CachedString3())
             {
-              content = LanguageHelper.Change2ENULanguage(this.Name, parc.cBezDreck);
+              content = LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cBezDreck);
             }
             TreeListNode hrow = treeList.AppendNode(new object[] { StringDecoder.CachedString3(), LanguageHelper.Change2ENULanguage(this.Name, StringDecoder.CachedString21()), content }, treenode);
             hrow.Tag = hbzinfo;
@@ -700,7 +700,7 @@ namespace GaebOnline
             {
               // andere Leistungsbeschreibung --> neuer Knoten
               GaebToolBoxV320.GX_PerfDescr hleistBz = (g_object as GaebToolBoxV320.GX_PerfDescr);
-              TreeListNode hlnhrow = treeList.AppendNode(new object[] { StringDecoder.CachedString3(), LanguageHelper.Change2ENULanguage(this.Name, parc.cAlternativ), hleistBz.PerfLbl }, treenode);
+              TreeListNode hlnhrow = treeList.AppendNode(new object[] { StringDecoder.CachedString3(), LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cAlternativ), hleistBz.PerfLbl }, treenode);
               hlnhrow.Tag = hleistBz;
               this.AddRow(hlnhrow); // einmal beim ersten Mal
               System.Collections.Generic.List<G_Object> abz = hleistBz.Nodes;
@@ -759,7 +759,7 @@ namespace GaebOnline
                 // total in the fifteenth slot.
                 TreeListNode row = treeList.AppendNode(new object[] { 
                   name,
-                  LanguageHelper.Change2ENULanguage(this.Name, parc.cPosTypOZ), 
+                  LanguageHelper.Change2ENULanguage(this.Name, TreeNames.cPosTypOZ), 
                   bezeichnung,
                   null,
                   null,
@@ -784,7 +784,7 @@ namespace GaebOnline
                 // A total of zero keeps the raw text from Convert.ToString.
                 if (dblsum != 0)
                 {
-                  row.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, parc.NGesPreis)].AbsoluteIndex, string.Format(parc.fMoney2Write,dblsum));
+                  row.SetValue(this.treeList.Columns[LanguageHelper.Change2ENULanguage(this.Name, TreeNames.NGesPreis)].AbsoluteIndex, string.Format(TreeNames.fMoney2Write,dblsum));
                 }
 
 

@@ -5,7 +5,7 @@ namespace GaebOnline
     /// types are the same values that the other files reach through StringDecoder for the same
     /// roles; the markup types are the GAEB DA XML values of MarkupItem's MarkupType.
     /// </summary>
-    internal static class parc
+    internal static class TreeNames
     {
         // tree column keys (FieldNames)
         public static readonly string Nschl_1 = StringDecoder.akc();
