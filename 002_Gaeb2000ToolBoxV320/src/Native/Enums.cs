@@ -527,7 +527,7 @@ internal enum GAEB_ClassID
 
 /// <summary>
 /// Native message codes: the numbers of the MESS_* constants (Gaeb2000ToolBoxV320/G_GAEBError.cs),
-/// which ToMessageCode (Module1.2.cs) maps to G_MessageCode.
+/// which ToMessageCode (Module1.G2KMessageCodes.cs) maps to G_MessageCode.
 /// </summary>
 internal enum GAEB_MessageCode
 {
@@ -692,11 +692,11 @@ internal enum GAEB_MessageCode
     GXML_MISSING_REFRNO = 165,
     GXML_MISSING_REFPERFNO = 166,
     GXML_ELEMENTNOTALLOWED = 167,
-    /// <summary>XML not well-formed (reader catch-error path, Module1.20.cs alwg).</summary>
+    /// <summary>XML not well-formed (reader catch-error path, Module1.GXmlPhaseChecksAndSorting.cs alwg).</summary>
     XmlParseError = 130,
 }
 
-/// <summary>Message passed to HandleMessage (Module1.8.cs); no member is used.</summary>
+/// <summary>Message passed to HandleMessage (Module1.G2KImportAndObjectBase.cs); no member is used.</summary>
 internal enum GAEB_Message
 {
 }
@@ -721,7 +721,7 @@ internal enum GAEB_ObjectArrayType
 {
 }
 
-/// <summary>Result of the per-data-phase output checks (Module1.20.cs); values invented.</summary>
+/// <summary>Result of the per-data-phase output checks (Module1.GXmlPhaseChecksAndSorting.cs); values invented.</summary>
 internal enum GXML_Check_DP_Ret
 {
     Ok = 0,

@@ -1,9 +1,9 @@
 using GaebToolBoxV320; // GXML_Image, GXML_RefItem, GXML_ComplBodyDec, ... live in this namespace (Types.GXML.cs)
 
 // Per-class create-child-by-name and attribute-by-name functions (the CreateChild/GetAttribute
-// overloads in Module1.18.cs and the ak* forwards in Module1.19.cs call them). As everywhere in the
+// overloads in Module1.GXmlInvoiceAndSimpleTypes.cs and the ak* forwards in Module1.GXmlLookupForwards.cs call them). As everywhere in the
 // layer, a class with child elements forwards to agkz, a value class to agll (it has no child
-// elements: null), and every class's attribute lookup to agla; GaebToolBoxV320.backup2.cs pairs the
+// elements: null), and every class's attribute lookup to agla; Module1.GXmlTextMarkupElements.cs pairs the
 // same classes with the same bases (RefBoQ, RefBoQCtgy, RefLotGrp and CashDiscDays with agkz;
 // Date, Time, Integer, NormalizedString*, span, br, page and Image with agll).
 internal partial class Module1

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 
-// GAEB_String runtime. Layout (40 bytes, see Module1.5.cs): +0 byte* narrow, +4 char* wide,
+// GAEB_String runtime. Layout (40 bytes, see Module1.GXmlClassIdsAndStrings.cs): +0 byte* narrow, +4 char* wide,
 // +8 capacity of +0 in bytes, +12 capacity of +4 in bytes, +16 length in characters, +20 flag
 // (narrow buffer OEM-converted, zvd), +24 GAEB_StringConverter.
 // The wide buffer holds the value. The narrow buffer (Windows-1252) is made on request (zva) and

@@ -691,14 +691,14 @@ internal unsafe struct GXML_GAEBInfo
 [StructLayout(LayoutKind.Explicit, Size = 76)]
 internal unsafe struct GXML_GAEB_30
 {
-    // +16: GAEB_RootOptions (Module1.19.cs alrn/alro tear it down there)
+    // +16: GAEB_RootOptions (Module1.GXmlLookupForwards.cs alrn/alro tear it down there)
 }
 
 /// <summary>GXML_GAEB_31, class id 20310.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 76)]
 internal unsafe struct GXML_GAEB_31
 {
-    // +16: GAEB_RootOptions (Module1.19.cs alrn/alro tear it down there)
+    // +16: GAEB_RootOptions (Module1.GXmlLookupForwards.cs alrn/alro tear it down there)
 }
 
 /// <summary>GXML_GUID, class id 20229.</summary>

@@ -8,7 +8,7 @@ using System.Text;
 // GXML_), with its attributes, its value and its children in chain order.
 //
 // Order rule. The schema knowledge the code has is the typed slots of each struct (Types.GXML.cs,
-// field order = offset order) and the SortElements walks (Module1.20.cs):
+// field order = offset order) and the SortElements walks (Module1.GXmlPhaseChecksAndSorting.cs):
 //   * an object that SortElements walks (BoQBody, Itemlist, MastAgrItems, FTextTC and its pTC, divTC,
 //     ulTC, olTC, liTC, tableTC, trTC, tdTC) or leaves alone (FText, MLText, pMLText, Topology) is a
 //     repeated choice or mixed text: its children keep their document order;
