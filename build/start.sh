@@ -3,9 +3,9 @@
 set -euo pipefail
 here="$(dirname "${BASH_SOURCE[0]}")"
 . "$here/env.sh"
-exe="$root/001_GaebOnline/bin/Release/net48/GaebOnline.exe"
+exe="$root/GaebOnline/bin/Release/net48/GaebOnline.exe"
 bash "$here/setup.sh"
-dotnet build "$root/001_GaebOnline/GaebOnline.csproj" -c Release -nologo -clp:ErrorsOnly
+dotnet build "$root/GaebOnline/GaebOnline.csproj" -c Release -nologo -clp:ErrorsOnly
 # A file named on the command line is taken from here; the program runs in its own folder,
 # where its templates (Vorlagen) are.
 args=()

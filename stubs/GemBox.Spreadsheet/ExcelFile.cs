@@ -1,5 +1,5 @@
 // Stand-in for GemBox.Spreadsheet that hands xls/xlsx work to NPOI (Apache-2.0); CSV and TXT are
-// read and written here. Only the members that 001_GaebOnline uses are provided.
+// read and written here. Only the members that GaebOnline uses are provided.
 using System;
 using System.Collections;
 using System.Collections.Generic;
