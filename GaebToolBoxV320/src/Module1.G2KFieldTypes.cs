@@ -628,7 +628,7 @@ internal partial class Module1 {
     /// element up to 10010 for MathFormel.
     /// </summary>
     internal static unsafe GAEB_ClassID DatumClassId(GAEB_Datum* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10005);
+        GAEB_ClassID result = GAEB_ClassID.Datum;
         return result;
     }
     internal static unsafe short DatumMaxLength(GAEB_Datum* self) {
@@ -643,7 +643,7 @@ internal partial class Module1 {
         Alphanum5Init((alphanum_5*)self);
     }
     internal static unsafe GAEB_ClassID UhrzeitClassId(GAEB_Uhrzeit* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10006);
+        GAEB_ClassID result = GAEB_ClassID.Uhrzeit;
         return result;
     }
     internal static unsafe short UhrzeitMaxLength(GAEB_Uhrzeit* self) {
@@ -658,7 +658,7 @@ internal partial class Module1 {
         Alphanum7Init((alphanum_7*)self);
     }
     internal static unsafe GAEB_ClassID WocheClassId(GAEB_Woche* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10007);
+        GAEB_ClassID result = GAEB_ClassID.Woche;
         return result;
     }
     internal static unsafe short WocheMaxLength(GAEB_Woche* self) {
@@ -673,7 +673,7 @@ internal partial class Module1 {
         Alphanum17Init((alphanum_17*)self);
     }
     internal static unsafe GAEB_ClassID StLNrClassId(GAEB_StLNr* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10009);
+        GAEB_ClassID result = GAEB_ClassID.StLNr;
         return result;
     }
     internal static unsafe short StLNrMaxLength(GAEB_StLNr* self) {
@@ -688,7 +688,7 @@ internal partial class Module1 {
         Alphanum14Init((alphanum_14*)self);
     }
     internal static unsafe GAEB_ClassID OzClassId(GAEB_OZ* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10002);
+        GAEB_ClassID result = GAEB_ClassID.OZ;
         return result;
     }
     internal static unsafe short OzMaxLength(GAEB_OZ* self) {
@@ -699,7 +699,7 @@ internal partial class Module1 {
         abiz((alphanum*)self);
     }
     internal static unsafe GAEB_ClassID TextClassId(GAEB_Text* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10008);
+        GAEB_ClassID result = GAEB_ClassID.Text;
         return result;
     }
     /// <summary>
@@ -711,7 +711,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID LvTextClassId(GAEB_LVText* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10001);
+        GAEB_ClassID result = GAEB_ClassID.LVText;
         return result;
     }
     internal static unsafe short LvTextMaxLength(GAEB_LVText* self) {
@@ -722,7 +722,7 @@ internal partial class Module1 {
         abiz((alphanum*)self);
     }
     internal static unsafe GAEB_ClassID MathFormelClassId(GAEB_MathFormel* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10010);
+        GAEB_ClassID result = GAEB_ClassID.MathFormel;
         return result;
     }
     internal static unsafe short MathFormelMaxLength(GAEB_MathFormel* self) {
@@ -730,7 +730,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID UnknownElementClassId(GAEB_UnknownElement* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)10000);
+        GAEB_ClassID result = GAEB_ClassID.UnknownElement;
         return result;
     }
     /// <summary>
@@ -958,11 +958,11 @@ internal partial class Module1 {
     /// the document itself.
     /// </summary>
     internal static unsafe GAEB_ClassID GaebClassId(GAEB_GAEB* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)100);
+        GAEB_ClassID result = GAEB_ClassID.GAEB;
         return result;
     }
     internal static unsafe GAEB_ClassID GaebInfoClassId(GAEB_GAEBInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)150);
+        GAEB_ClassID result = GAEB_ClassID.GAEBInfo;
         return result;
     }
     /// <summary>
@@ -980,11 +980,11 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID PrjInfoClassId(GAEB_PrjInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)211);
+        GAEB_ClassID result = GAEB_ClassID.PrjInfo;
         return result;
     }
     internal static unsafe GAEB_ClassID KommunikationClassId(GAEB_Kommunikation* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)180);
+        GAEB_ClassID result = GAEB_ClassID.Kommunikation;
         return result;
     }
     internal static unsafe int KommunikationAccepts(GAEB_Kommunikation* self, GAEB_Object* obj) {
@@ -998,11 +998,11 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID ZusTextClassId(GAEB_ZusText* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)257);
+        GAEB_ClassID result = GAEB_ClassID.ZusText;
         return result;
     }
     internal static unsafe GAEB_ClassID ExtDatClassId(GAEB_ExtDat* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)148);
+        GAEB_ClassID result = GAEB_ClassID.ExtDat;
         return result;
     }
     internal static unsafe int ExtDatAccepts(GAEB_ExtDat* self, GAEB_Object* obj) {
@@ -1016,15 +1016,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID VergabeClassId(GAEB_Vergabe* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)241);
+        GAEB_ClassID result = GAEB_ClassID.Vergabe;
         return result;
     }
     internal static unsafe GAEB_ClassID VergabeInfoClassId(GAEB_VergabeInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)242);
+        GAEB_ClassID result = GAEB_ClassID.VergabeInfo;
         return result;
     }
     internal static unsafe GAEB_ClassID NaInfoClassId(GAEB_NaInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)203);
+        GAEB_ClassID result = GAEB_ClassID.NaInfo;
         return result;
     }
     internal static unsafe int NaInfoAccepts(GAEB_NaInfo* self, GAEB_Object* obj) {
@@ -1038,7 +1038,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID InstHaltInfoClassId(GAEB_InstHaltInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)259);
+        GAEB_ClassID result = GAEB_ClassID.InstHaltInfo;
         return result;
     }
     internal static unsafe int InstHaltInfoAccepts(GAEB_InstHaltInfo* self, GAEB_Object* obj) {
@@ -1052,11 +1052,11 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID RahmVertrInfoClassId(GAEB_RahmVertrInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)260);
+        GAEB_ClassID result = GAEB_ClassID.RahmVertrInfo;
         return result;
     }
     internal static unsafe GAEB_ClassID AuftrWertSchlClassId(GAEB_AuftrWertSchl* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)261);
+        GAEB_ClassID result = GAEB_ClassID.AuftrWertSchl;
         return result;
     }
     internal static unsafe int AuftrWertSchlAccepts(GAEB_AuftrWertSchl* self, GAEB_Object* obj) {
@@ -1070,15 +1070,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID AgClassId(GAEB_AG* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)104);
+        GAEB_ClassID result = GAEB_ClassID.AG;
         return result;
     }
     internal static unsafe GAEB_ClassID AdresseClassId(GAEB_Adresse* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)103);
+        GAEB_ClassID result = GAEB_ClassID.Adresse;
         return result;
     }
     internal static unsafe GAEB_ClassID KatZuordClassId(GAEB_KatZuord* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)171);
+        GAEB_ClassID result = GAEB_ClassID.KatZuord;
         return result;
     }
     internal static unsafe int KatZuordAccepts(GAEB_KatZuord* self, GAEB_Object* obj) {
@@ -1092,7 +1092,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID BankClassId(GAEB_Bank* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)117);
+        GAEB_ClassID result = GAEB_ClassID.Bank;
         return result;
     }
     internal static unsafe int BankAccepts(GAEB_Bank* self, GAEB_Object* obj) {
@@ -1106,15 +1106,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID BedarfstraegerClassId(GAEB_Bedarfstraeger* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)262);
+        GAEB_ClassID result = GAEB_ClassID.Bedarfstraeger;
         return result;
     }
     internal static unsafe GAEB_ClassID AnClassId(GAEB_AN* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)108);
+        GAEB_ClassID result = GAEB_ClassID.AN;
         return result;
     }
     internal static unsafe GAEB_ClassID BgClassId(GAEB_BG* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)126);
+        GAEB_ClassID result = GAEB_ClassID.BG;
         return result;
     }
     internal static unsafe int BgAccepts(GAEB_BG* self, GAEB_Object* obj) {
@@ -1128,23 +1128,23 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe GAEB_ClassID AusfOrtClassId(GAEB_AusfOrt* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)263);
+        GAEB_ClassID result = GAEB_ClassID.AusfOrt;
         return result;
     }
     internal static unsafe GAEB_ClassID BenachOrtClassId(GAEB_BenachOrt* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)264);
+        GAEB_ClassID result = GAEB_ClassID.BenachOrt;
         return result;
     }
     internal static unsafe GAEB_ClassID LvClassId(GAEB_LV* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)193);
+        GAEB_ClassID result = GAEB_ClassID.LV;
         return result;
     }
     internal static unsafe GAEB_ClassID LvInfoClassId(GAEB_LVInfo* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)196);
+        GAEB_ClassID result = GAEB_ClassID.LVInfo;
         return result;
     }
     internal static unsafe GAEB_ClassID CpvSchlClassId(GAEB_CPVSchl* self) {
-        GAEB_ClassID result = ((GAEB_ClassID)135);
+        GAEB_ClassID result = GAEB_ClassID.CPVSchl;
         return result;
     }
 }

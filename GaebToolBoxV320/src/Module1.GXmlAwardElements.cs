@@ -18,7 +18,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agoh(GXML_Decimal_10_2* obj)
     {
-        return (GAEB_ClassID)20144;
+        return GAEB_ClassID.GXML_Decimal_10_2;
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agom(GXML_Decimal_13_0* obj)
     {
-        return (GAEB_ClassID)20145;
+        return GAEB_ClassID.GXML_Decimal_13_0;
     }
 
     internal static unsafe GXML_Decimal_13_0* agon(GXML_Decimal_13_0* obj)
@@ -96,7 +96,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agos(GXML_GAEB* obj)
     {
-        return (GAEB_ClassID)20004;
+        return GAEB_ClassID.GXML_GAEB;
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agow(GXML_GAEBInfo* obj)
     {
-        return (GAEB_ClassID)20005;
+        return GAEB_ClassID.GXML_GAEBInfo;
     }
 
     internal static unsafe GXML_GAEBInfo* agox(GXML_GAEBInfo* obj)
@@ -159,7 +159,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpb(GXML_PrjInfo* obj)
     {
-        return (GAEB_ClassID)20006;
+        return GAEB_ClassID.GXML_PrjInfo;
     }
 
     internal static unsafe GXML_PrjInfo* agpc(GXML_PrjInfo* obj)
@@ -185,7 +185,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpg(GXML_Cur* obj)
     {
-        return (GAEB_ClassID)20007;
+        return GAEB_ClassID.GXML_Cur;
     }
 
     internal static unsafe GXML_Cur* agph(GXML_Cur* obj)
@@ -211,7 +211,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpk(GXML_CurLbl* obj)
     {
-        return (GAEB_ClassID)20008;
+        return GAEB_ClassID.GXML_CurLbl;
     }
 
     internal static unsafe GXML_CurLbl* agpl(GXML_CurLbl* obj)
@@ -234,7 +234,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpo(GXML_Communication* obj)
     {
-        return (GAEB_ClassID)20009;
+        return GAEB_ClassID.GXML_Communication;
     }
 
     internal static unsafe GXML_Communication* agpp(GXML_Communication* obj)
@@ -260,7 +260,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpt(GXML_Award* obj)
     {
-        return (GAEB_ClassID)20010;
+        return GAEB_ClassID.GXML_Award;
     }
 
     internal static unsafe GXML_Award* agpu(GXML_Award* obj)
@@ -286,7 +286,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agpy(GXML_AwardInfo* obj)
     {
-        return (GAEB_ClassID)20011;
+        return GAEB_ClassID.GXML_AwardInfo;
     }
 
     internal static unsafe GXML_AwardInfo* agpz(GXML_AwardInfo* obj)
@@ -312,7 +312,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqd(GXML_COInfo* obj)
     {
-        return (GAEB_ClassID)20012;
+        return GAEB_ClassID.GXML_COInfo;
     }
 
     internal static unsafe GXML_COInfo* agqe(GXML_COInfo* obj)
@@ -338,7 +338,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqi(GXML_CONo* obj)
     {
-        return (GAEB_ClassID)20013;
+        return GAEB_ClassID.GXML_CONo;
     }
 
     internal static unsafe GXML_CONo* agqj(GXML_CONo* obj)
@@ -361,7 +361,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqm(GXML_COPhase* obj)
     {
-        return (GAEB_ClassID)20014;
+        return GAEB_ClassID.GXML_COPhase;
     }
 
     internal static unsafe GXML_COPhase* agqn(GXML_COPhase* obj)
@@ -384,7 +384,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqq(GXML_COStatus* obj)
     {
-        return (GAEB_ClassID)20015;
+        return GAEB_ClassID.GXML_COStatus;
     }
 
     internal static unsafe GXML_COStatus* agqr(GXML_COStatus* obj)
@@ -407,7 +407,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqu(GXML_MaintInfo* obj)
     {
-        return (GAEB_ClassID)20016;
+        return GAEB_ClassID.GXML_MaintInfo;
     }
 
     internal static unsafe GXML_MaintInfo* agqv(GXML_MaintInfo* obj)
@@ -433,7 +433,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agqz(GXML_MastAgrInfo* obj)
     {
-        return (GAEB_ClassID)20017;
+        return GAEB_ClassID.GXML_MastAgrInfo;
     }
 
     internal static unsafe GXML_MastAgrInfo* agra(GXML_MastAgrInfo* obj)
@@ -459,7 +459,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agre(GXML_ContrValCode* obj)
     {
-        return (GAEB_ClassID)20018;
+        return GAEB_ClassID.GXML_ContrValCode;
     }
 
     internal static unsafe GXML_ContrValCode* agrf(GXML_ContrValCode* obj)
@@ -489,7 +489,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agrj(GXML_FText* obj)
     {
-        return (GAEB_ClassID)20066;
+        return GAEB_ClassID.GXML_FText;
     }
 
     internal static unsafe GXML_FText* agrk(GXML_FText* obj)
@@ -519,7 +519,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agro(GXML_FTextTC* obj)
     {
-        return (GAEB_ClassID)20220;
+        return GAEB_ClassID.GXML_FTextTC;
     }
 
     internal static unsafe GXML_FTextTC* agrp(GXML_FTextTC* obj)
@@ -545,7 +545,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agrt(GXML_AddText* obj)
     {
-        return (GAEB_ClassID)20019;
+        return GAEB_ClassID.GXML_AddText;
     }
 
     internal static unsafe GXML_AddText* agru(GXML_AddText* obj)
@@ -571,7 +571,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agry(GXML_OWN* obj)
     {
-        return (GAEB_ClassID)20020;
+        return GAEB_ClassID.GXML_OWN;
     }
 
     internal static unsafe GXML_OWN* agrz(GXML_OWN* obj)
@@ -597,7 +597,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agsd(GXML_Address* obj)
     {
-        return (GAEB_ClassID)20021;
+        return GAEB_ClassID.GXML_Address;
     }
 
     internal static unsafe GXML_Address* agse(GXML_Address* obj)
@@ -623,7 +623,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agsi(GXML_Bank* obj)
     {
-        return (GAEB_ClassID)20022;
+        return GAEB_ClassID.GXML_Bank;
     }
 
     internal static unsafe GXML_Bank* agsj(GXML_Bank* obj)
@@ -649,7 +649,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agsn(GXML_CntryType* obj)
     {
-        return (GAEB_ClassID)20023;
+        return GAEB_ClassID.GXML_CntryType;
     }
 
     internal static unsafe GXML_CntryType* agso(GXML_CntryType* obj)
@@ -670,7 +670,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agsr(GXML_CntryName* obj)
     {
-        return (GAEB_ClassID)20024;
+        return GAEB_ClassID.GXML_CntryName;
     }
 
     internal static unsafe GXML_CntryName* agss(GXML_CntryName* obj)
@@ -691,7 +691,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agsv(GXML_CtlgAssign* obj)
     {
-        return (GAEB_ClassID)20025;
+        return GAEB_ClassID.GXML_CtlgAssign;
     }
 
     internal static unsafe GXML_CtlgAssign* agsw(GXML_CtlgAssign* obj)
@@ -717,7 +717,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agta(GXML_Requester* obj)
     {
-        return (GAEB_ClassID)20026;
+        return GAEB_ClassID.GXML_Requester;
     }
 
     internal static unsafe GXML_Requester* agtb(GXML_Requester* obj)
@@ -743,7 +743,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agtf(GXML_CTR* obj)
     {
-        return (GAEB_ClassID)20027;
+        return GAEB_ClassID.GXML_CTR;
     }
 
     internal static unsafe GXML_CTR* agtg(GXML_CTR* obj)
@@ -769,7 +769,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agtk(GXML_InsAs* obj)
     {
-        return (GAEB_ClassID)20028;
+        return GAEB_ClassID.GXML_InsAs;
     }
 
     internal static unsafe GXML_InsAs* agtl(GXML_InsAs* obj)
@@ -795,7 +795,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agtp(GXML_CnstSite* obj)
     {
-        return (GAEB_ClassID)20029;
+        return GAEB_ClassID.GXML_CnstSite;
     }
 
     internal static unsafe GXML_CnstSite* agtq(GXML_CnstSite* obj)
@@ -821,7 +821,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agtu(GXML_NotifSite* obj)
     {
-        return (GAEB_ClassID)20030;
+        return GAEB_ClassID.GXML_NotifSite;
     }
 
     internal static unsafe GXML_NotifSite* agtv(GXML_NotifSite* obj)
@@ -847,7 +847,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agtz(GXML_Totals* obj)
     {
-        return (GAEB_ClassID)20031;
+        return GAEB_ClassID.GXML_Totals;
     }
 
     internal static unsafe GXML_Totals* agua(GXML_Totals* obj)
@@ -877,7 +877,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID ague(GXML_TotalNetUpComp* obj)
     {
-        return (GAEB_ClassID)20211;
+        return GAEB_ClassID.GXML_TotalNetUpComp;
     }
 
     internal static unsafe GXML_TotalNetUpComp* aguf(GXML_TotalNetUpComp* obj)
@@ -906,7 +906,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID aguj(GXML_VATPart* obj)
     {
-        return (GAEB_ClassID)20172;
+        return GAEB_ClassID.GXML_VATPart;
     }
 
     internal static unsafe GXML_VATPart* aguk(GXML_VATPart* obj)
@@ -935,7 +935,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID aguo(GXML_BoQBody* obj)
     {
-        return (GAEB_ClassID)20032;
+        return GAEB_ClassID.GXML_BoQBody;
     }
 
     /// <summary>
@@ -959,7 +959,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agus(GXML_Itemlist* obj)
     {
-        return (GAEB_ClassID)20033;
+        return GAEB_ClassID.GXML_Itemlist;
     }
 
     internal static unsafe GXML_Itemlist* agut(GXML_Itemlist* obj)
@@ -989,7 +989,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_ClassID agux(GXML_BoQ* obj)
     {
-        return (GAEB_ClassID)20034;
+        return GAEB_ClassID.GXML_BoQ;
     }
 
     internal static unsafe GXML_BoQ* aguy(GXML_BoQ* obj)
@@ -1015,7 +1015,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_ClassID agvc(GXML_BoQInfo* obj)
     {
-        return (GAEB_ClassID)20035;
+        return GAEB_ClassID.GXML_BoQInfo;
     }
 
     internal static unsafe GXML_BoQInfo* agvd(GXML_BoQInfo* obj)

@@ -572,7 +572,7 @@ return result;
 }
 internal static GAEB_ClassID agkg(GXML_Object* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20000;
+GAEB_ClassID result=GAEB_ClassID.GXML_Object;
 return result;
 }
 internal static void agkh(GXML_Object* obj, GXML_ElementID id)
@@ -756,7 +756,7 @@ return result;
 }
 internal static GAEB_ClassID agln(GXML_NormalizedString* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20091;
+GAEB_ClassID result=GAEB_ClassID.GXML_NormalizedString;
 return result;
 }
 internal static GXML_NormalizedString* aglo(GXML_NormalizedString* obj)
@@ -894,7 +894,7 @@ return result;
 }
 internal static GAEB_ClassID agmp(GXML_NonNegativeInteger* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20086;
+GAEB_ClassID result=GAEB_ClassID.GXML_NonNegativeInteger;
 return result;
 }
 internal static GXML_NonNegativeInteger* agmq(GXML_NonNegativeInteger* obj)
@@ -904,7 +904,7 @@ return result;
 }
 internal static GAEB_ClassID agmr(GXML_PositiveInteger* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20085;
+GAEB_ClassID result=GAEB_ClassID.GXML_PositiveInteger;
 return result;
 }
 internal static GXML_PositiveInteger* agms(GXML_PositiveInteger* obj)
@@ -936,7 +936,7 @@ return result;
 }
 internal static GAEB_ClassID agmz(GXML_Decimal* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20140;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal;
 return result;
 }
 internal static GXML_Decimal* agna(GXML_Decimal* obj)
@@ -956,7 +956,7 @@ return result;
 }
 internal static GAEB_ClassID agnd(GXML_Decimal_5_2* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20111;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_5_2;
 return result;
 }
 internal static GXML_Decimal_5_2* agne(GXML_Decimal_5_2* obj)
@@ -976,7 +976,7 @@ return result;
 }
 internal static GAEB_ClassID agni(GXML_Decimal_9_6* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20113;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_9_6;
 return result;
 }
 internal static GXML_Decimal_9_6* agnj(GXML_Decimal_9_6* obj)
@@ -996,7 +996,7 @@ return result;
 }
 internal static GAEB_ClassID agnn(GXML_Decimal_11_3* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20114;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_11_3;
 return result;
 }
 internal static GXML_Decimal_11_3* agno(GXML_Decimal_11_3* obj)
@@ -1016,7 +1016,7 @@ return result;
 }
 internal static GAEB_ClassID agns(GXML_Decimal_13_2* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20115;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_13_2;
 return result;
 }
 internal static GXML_Decimal_13_2* agnt(GXML_Decimal_13_2* obj)
@@ -1036,7 +1036,7 @@ return result;
 }
 internal static GAEB_ClassID agnx(GXML_Decimal_13_3* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20116;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_13_3;
 return result;
 }
 internal static GXML_Decimal_13_3* agny(GXML_Decimal_13_3* obj)
@@ -1056,7 +1056,7 @@ return result;
 }
 internal static GAEB_ClassID agoc(GXML_Decimal_6_4* obj)
 {
-GAEB_ClassID result=(GAEB_ClassID)20112;
+GAEB_ClassID result=GAEB_ClassID.GXML_Decimal_6_4;
 return result;
 }
 internal static GXML_Decimal_6_4* agod(GXML_Decimal_6_4* obj)

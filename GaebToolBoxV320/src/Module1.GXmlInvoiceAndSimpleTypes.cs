@@ -54,7 +54,7 @@ internal partial class Module1
 	internal static unsafe GAEB_ClassID GetClassID(GXML_G61_CatalogReference* self)
 	{
 		// Ids from 20200 upward are given in the order of the types here, skipping some values.
-		GAEB_ClassID result = (GAEB_ClassID)20200;
+		GAEB_ClassID result = GAEB_ClassID.GXML_G61_CatalogReference;
 		return result;
 	}
 
@@ -88,7 +88,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_G61_Expression* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20201;
+		GAEB_ClassID result = GAEB_ClassID.GXML_G61_Expression;
 		return result;
 	}
 
@@ -122,7 +122,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_Invoice* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20202;
+		GAEB_ClassID result = GAEB_ClassID.GXML_Invoice;
 		return result;
 	}
 
@@ -156,7 +156,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_InvoiceHeader* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20203;
+		GAEB_ClassID result = GAEB_ClassID.GXML_InvoiceHeader;
 		return result;
 	}
 
@@ -187,7 +187,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_InvoiceCreator* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20204;
+		GAEB_ClassID result = GAEB_ClassID.GXML_InvoiceCreator;
 		return result;
 	}
 
@@ -218,7 +218,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_InvoiceRecipient* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20205;
+		GAEB_ClassID result = GAEB_ClassID.GXML_InvoiceRecipient;
 		return result;
 	}
 
@@ -249,7 +249,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_CheckNote* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20206;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CheckNote;
 		return result;
 	}
 
@@ -280,7 +280,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_InvoiceShare* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20207;
+		GAEB_ClassID result = GAEB_ClassID.GXML_InvoiceShare;
 		return result;
 	}
 
@@ -311,7 +311,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_PaymentMade* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20208;
+		GAEB_ClassID result = GAEB_ClassID.GXML_PaymentMade;
 		return result;
 	}
 
@@ -342,7 +342,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_InvoiceMadeOut* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20209;
+		GAEB_ClassID result = GAEB_ClassID.GXML_InvoiceMadeOut;
 		return result;
 	}
 
@@ -376,7 +376,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_IndivAgrInfo* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20212;
+		GAEB_ClassID result = GAEB_ClassID.GXML_IndivAgrInfo;
 		return result;
 	}
 
@@ -407,7 +407,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_MastAgrItems* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20213;
+		GAEB_ClassID result = GAEB_ClassID.GXML_MastAgrItems;
 		return result;
 	}
 
@@ -441,7 +441,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_HourItem* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20216;
+		GAEB_ClassID result = GAEB_ClassID.GXML_HourItem;
 		return result;
 	}
 
@@ -472,7 +472,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_MaterialItem* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20217;
+		GAEB_ClassID result = GAEB_ClassID.GXML_MaterialItem;
 		return result;
 	}
 
@@ -507,7 +507,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_MarkupItemOWN* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20218;
+		GAEB_ClassID result = GAEB_ClassID.GXML_MarkupItemOWN;
 		return result;
 	}
 
@@ -538,7 +538,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_MarkupItemCTR* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20219;
+		GAEB_ClassID result = GAEB_ClassID.GXML_MarkupItemCTR;
 		return result;
 	}
 
@@ -573,7 +573,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_TextNode* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20001;
+		GAEB_ClassID result = GAEB_ClassID.GXML_TextNode;
 		return result;
 	}
 
@@ -598,7 +598,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GetClassID(GXML_CDDATA* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20002;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CDDATA;
 		return result;
 	}
 
@@ -620,7 +620,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID GetClassID(GXML_Comment* self)
 	{
-		GAEB_ClassID result = (GAEB_ClassID)20003;
+		GAEB_ClassID result = GAEB_ClassID.GXML_Comment;
 		return result;
 	}
 

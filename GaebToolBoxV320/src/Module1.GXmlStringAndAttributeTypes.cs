@@ -31,7 +31,7 @@ internal partial class Module1
 	{
 		// The IDs are not in declaration order: NormalizedString13 uses 20162, while its
 		// neighbours run 20096, 20097, 20098. Do not renumber the block to make it sequential.
-		GAEB_ClassID result = (GAEB_ClassID) 20096 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString10 ;
 		return result ;
 	}
 	
@@ -67,7 +67,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString12_GetClassID( GXML_NormalizedString12* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20097 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString12 ;
 		return result ;
 	}
 	
@@ -94,7 +94,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID NormalizedString13_GetClassID( GXML_NormalizedString13* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20162 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString13 ;
 		return result ;
 	}
 	
@@ -118,7 +118,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString15_GetClassID( GXML_NormalizedString15* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20098 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString15 ;
 		return result ;
 	}
 	
@@ -142,7 +142,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString20_GetClassID( GXML_NormalizedString20* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20099 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString20 ;
 		return result ;
 	}
 	
@@ -166,7 +166,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString30_GetClassID( GXML_NormalizedString30* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20100 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString30 ;
 		return result ;
 	}
 	
@@ -190,7 +190,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString34_GetClassID( GXML_NormalizedString34* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20101 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString34 ;
 		return result ;
 	}
 	
@@ -214,7 +214,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString40_GetClassID( GXML_NormalizedString40* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20102 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString40 ;
 		return result ;
 	}
 	
@@ -238,7 +238,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString55_GetClassID( GXML_NormalizedString55* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20103 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString55 ;
 		return result ;
 	}
 	
@@ -262,7 +262,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString60_GetClassID( GXML_NormalizedString60* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20104 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString60 ;
 		return result ;
 	}
 	
@@ -286,7 +286,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString80_GetClassID( GXML_NormalizedString80* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20105 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString80 ;
 		return result ;
 	}
 	
@@ -310,7 +310,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString100_GetClassID( GXML_NormalizedString100* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20106 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString100 ;
 		return result ;
 	}
 	
@@ -334,7 +334,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString120_GetClassID( GXML_NormalizedString120* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20107 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString120 ;
 		return result ;
 	}
 	
@@ -358,7 +358,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID NormalizedString256_GetClassID( GXML_NormalizedString256* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20108 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_NormalizedString256 ;
 		return result ;
 	}
 	
@@ -386,7 +386,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID GUID_GetClassID( GXML_GUID* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20229 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_GUID ;
 		return result ;
 	}
 	
@@ -410,7 +410,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID LeftRight_GetClassID( GXML_LeftRight* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20138 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_LeftRight ;
 		return result ;
 	}
 	
@@ -438,7 +438,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID RefItem_GetClassID( GXML_RefItem* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20117 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_RefItem ;
 		return result ;
 	}
 
@@ -479,7 +479,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID RNoPart_GetClassID( GXML_RNoPart* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20118 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_RNoPart ;
 		return result ;
 	}
 
@@ -497,7 +497,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttAlign_GetClassID( GXML_AttAlign* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20119 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttAlign ;
 		return result ;
 	}
 
@@ -515,7 +515,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttAlignTable_GetClassID( GXML_AttAlignTable* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20120 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttAlignTable ;
 		return result ;
 	}
 
@@ -533,7 +533,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttBorder_GetClassID( GXML_AttBorder* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20121 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttBorder ;
 		return result ;
 	}
 	
@@ -555,7 +555,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttCellpadding_GetClassID( GXML_AttCellpadding* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20122 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttCellpadding ;
 		return result ;
 	}
 	
@@ -573,7 +573,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttColspan_GetClassID( GXML_AttColspan* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20123 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttColspan ;
 		return result ;
 	}
 	
@@ -594,7 +594,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttFrame_GetClassID( GXML_AttFrame* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20124 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttFrame ;
 		return result ;
 	}
 
@@ -612,7 +612,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttRowspan_GetClassID( GXML_AttRowspan* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20125 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttRowspan ;
 		return result ;
 	}
 	
@@ -634,7 +634,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttValign_GetClassID( GXML_AttValign* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20126 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttValign ;
 		return result ;
 	}
 
@@ -652,7 +652,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttHeight_GetClassID( GXML_AttHeight* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20127 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttHeight ;
 		return result ;
 	}
 
@@ -670,7 +670,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttWidth_GetClassID( GXML_AttWidth* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20128 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttWidth ;
 		return result ;
 	}
 
@@ -691,7 +691,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID AttClass_GetClassID( GXML_AttClass* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20177 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttClass ;
 		return result ;
 	}
 
@@ -709,7 +709,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttStyle_GetClassID( GXML_AttStyle* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20129 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttStyle ;
 		return result ;
 	}
 
@@ -727,7 +727,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttOrg_GetClassID( GXML_AttOrg* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20137 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttOrg ;
 		return result ;
 	}
 
@@ -745,7 +745,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID CtlgID_GetClassID( GXML_CtlgID* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20133 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CtlgID ;
 		return result ;
 	}
 	
@@ -771,7 +771,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID CtlgType_GetClassID( GXML_CtlgType* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20134 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CtlgType ;
 		return result ;
 	}
 	
@@ -795,7 +795,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID CtlgName_GetClassID( GXML_CtlgName* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20135 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CtlgName ;
 		return result ;
 	}
 	
@@ -821,7 +821,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID RefDescr_GetClassID( GXML_RefDescr* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20136 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_RefDescr ;
 		return result ;
 	}
 	
@@ -847,7 +847,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID ComplBodyDec_GetClassID( GXML_ComplBodyDec* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20166 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_ComplBodyDec ;
 		return result ;
 	}
 
@@ -865,7 +865,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID ComplBodyInt_GetClassID( GXML_ComplBodyInt* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20167 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_ComplBodyInt ;
 		return result ;
 	}
 
@@ -883,7 +883,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID AttISO_QU_GetClassID( GXML_AttISO_QU* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20171 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_AttISO_QU ;
 		return result ;
 	}
 
@@ -901,7 +901,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID Order_GetClassID( GXML_Order* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20146 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_Order ;
 		return result ;
 	}
 	
@@ -934,7 +934,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID OrderInfo_GetClassID( GXML_OrderInfo* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20147 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_OrderInfo ;
 		return result ;
 	}
 	
@@ -964,7 +964,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID Week_GetClassID( GXML_Week* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20148 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_Week ;
 		return result ;
 	}
 	
@@ -992,7 +992,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GAEB_ClassID ISOCur_GetClassID( GXML_ISOCur* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20160 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_ISOCur ;
 		return result ;
 	}
 	
@@ -1016,7 +1016,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID Kind_GetClassID( GXML_Kind* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20161 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_Kind ;
 		return result ;
 	}
 	
@@ -1041,7 +1041,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID SupplierInfo_GetClassID( GXML_SupplierInfo* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20149 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_SupplierInfo ;
 		return result ;
 	}
 	
@@ -1071,7 +1071,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID CustomerInfo_GetClassID( GXML_CustomerInfo* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20150 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_CustomerInfo ;
 		return result ;
 	}
 	
@@ -1101,7 +1101,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID DeliveryPlaceInfo_GetClassID( GXML_DeliveryPlaceInfo* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20151 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_DeliveryPlaceInfo ;
 		return result ;
 	}
 	
@@ -1131,7 +1131,7 @@ internal partial class Module1
 
 	internal static unsafe GAEB_ClassID PlannerInfo_GetClassID( GXML_PlannerInfo* a )
 	{
-		GAEB_ClassID result = (GAEB_ClassID) 20152 ;
+		GAEB_ClassID result = GAEB_ClassID.GXML_PlannerInfo ;
 		return result ;
 	}
 	
