@@ -21,7 +21,7 @@ namespace GaebOnline.Tests
         // Strings as the parser hands them to a _created function: value k at k * 40, from 1.
         static GAEB_String* Fields(params string[] values) => (GAEB_String*)((byte*)Strings(values) - 40);
 
-        static string Text(void* value) => new string(Module1.zdq(*(GAEB_String**)((byte*)value + 24)));
+        static string Text(void* value) => new string(Module1.GetWideChars(*(GAEB_String**)((byte*)value + 24)));
 
         static void SetText(void* value, string text) => Module1.GAEB_AlphaNum__Copy((alphanum*)value, Strings(text));
 
@@ -66,7 +66,7 @@ namespace GaebOnline.Tests
                 Assert.Equal(G_GAEBError.Typ_Error, error.gType());
                 Assert.Equal(G_GAEBError.Err_Generic, error.gCode());
                 Assert.Equal(G_GAEBError.MESS_G2K_UNKNOWNVALUES, error.gMessageCode());
-                Assert.Equal("Unbekannt: fast", new string(Module1.zdq(&((GAEB_GAEBError*)error.error)->text)));
+                Assert.Equal("Unbekannt: fast", new string(Module1.GetWideChars(&((GAEB_GAEBError*)error.error)->text)));
                 Assert.True(error.gSeekNext());
                 Assert.False(error.gSeekNext());
                 Assert.True(doc.gFlushError());
@@ -132,10 +132,10 @@ namespace GaebOnline.Tests
             GAEB_String* target = (GAEB_String*)Module1.CoreAlloc(40);
             Assert.True(Module1.afmw((GAEB_Texterg*)erg, target));
             Module1.afmt((GAEB_Texterg*)erg, target);
-            Assert.Equal("Zeile 1\r\nZeile 2", new string(Module1.zdq(target)));
+            Assert.Equal("Zeile 1\r\nZeile 2", new string(Module1.GetWideChars(target)));
             Assert.Equal(0, *(int*)(teText + 24));
             Module1.GAEB_Texterg_Dispose((GAEB_Texterg*)erg, 0);
-            Assert.Equal(0, Module1.afok((ie*)(erg + 52)));
+            Assert.Equal(0, Module1.StringListCount((ie*)(erg + 52)));
         }
 
         [Fact]

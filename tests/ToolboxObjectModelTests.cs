@@ -98,8 +98,8 @@ namespace GaebOnline.Tests
                 G2K.G2K_GAEBInfo info = doc.create_GAEBInfo();
                 G2K.G2K_Vergabe award = doc.create_Vergabe();
                 Assert.True(doc.GAEBInfo().toolbox == info.toolbox);
-                Assert.True(Module1.abhp((GAEB_Object*)info.toolbox) == award.toolbox); // next
-                Assert.True(Module1.abhn((GAEB_Object*)award.toolbox) == info.toolbox); // previous
+                Assert.True(Module1.GetNextObject((GAEB_Object*)info.toolbox) == award.toolbox); // next
+                Assert.True(Module1.GetPreviousObject((GAEB_Object*)award.toolbox) == info.toolbox); // previous
                 Assert.Equal(2, doc.gGetObjectCount());
                 Assert.True(doc.gSeekIndex(1));
                 Assert.Equal(G2K.G_ClassID.Vergabe, doc.gClassID());

@@ -9,6 +9,6 @@ unsafe struct GAEB_String
 	/// <summary>
 	/// Copy and destruction both go to native helpers, so do not copy the struct by value.
 	/// </summary>
-	[System.Runtime.CompilerServices.SpecialName] public static unsafe void CopyTo(GAEB_String * _this, GAEB_String * target) { Module1.ztm(_this,target); }
-	[System.Runtime.CompilerServices.SpecialName] public static unsafe void Destroy(GAEB_String * _this) { Module1.ztn(_this); }
+	[System.Runtime.CompilerServices.SpecialName] public static unsafe void CopyTo(GAEB_String * _this, GAEB_String * target) { Module1.CopyString(_this,target); }
+	[System.Runtime.CompilerServices.SpecialName] public static unsafe void Destroy(GAEB_String * _this) { Module1.DestroyString(_this); }
 }

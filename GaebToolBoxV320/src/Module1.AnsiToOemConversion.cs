@@ -176,9 +176,9 @@ internal partial class Module1
     internal static unsafe bool zvd(GAEB_String* a)
     {
         // The field at offset 0 is the byte buffer and offset 4 an int. A null buffer with a
-        // nonzero int makes zva run first, so the conversion below sees a buffer.
+        // nonzero int makes GetNarrowChars run first, so the conversion below sees a buffer.
         if (*(byte**)a == null && *(int*)((byte*)a + 4) != 0)
-            Module1.zva(a);
+            Module1.GetNarrowChars(a);
         if (*(byte**)a != null || *(int*)((byte*)a + 4) != 0)
         {
             // The GAEB_StringConverter lives inside the GAEB_String at offset 24, so no separate
@@ -192,7 +192,7 @@ internal partial class Module1
     internal static unsafe bool zvf(GAEB_String* a)
     {
         if (*(byte**)a == null && *(int*)((byte*)a + 4) != 0)
-            Module1.zva(a);
+            Module1.GetNarrowChars(a);
         if (*(byte**)a != null || *(int*)((byte*)a + 4) != 0)
             Module1.zwl((GAEB_StringConverter*)((byte*)a + 24), *(byte**)a);
         return true;
@@ -482,16 +482,16 @@ internal partial class Module1
     }
     /// <summary>
     /// Removes trailing runs of c by overwriting them with '\0' from the end backward. The reported
-    /// length is assumed to come from zub.
+    /// length is assumed to come from GetStringLength.
     /// </summary>
     internal static unsafe void zwd(GAEB_String* s, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U2)] char c)
     {
         // Starts at the last index. An empty string gives -1, so the loop never runs.
-        int num = (int)Module1.zub(s) - 1;
+        int num = (int)Module1.GetStringLength(s) - 1;
         // Stops at the first character that differs, so occurrences of c inside the text are kept.
-        while (num >= 0 && (int)Module1.zud(s, (uint)num) == (int)c)
+        while (num >= 0 && (int)Module1.GetCharAt(s, (uint)num) == (int)c)
         {
-            Module1.zuf(s, (uint)num, '\0');
+            Module1.SetCharAt(s, (uint)num, '\0');
             --num;
         }
     }

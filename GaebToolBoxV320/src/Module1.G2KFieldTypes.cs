@@ -1,54 +1,54 @@
 internal partial class Module1 {
     /// <summary>
-    /// Next forwards to abhp and Prev to abhn on the shared object base. Every typed Next and Prev
+    /// Next forwards to GetNextObject and Prev to GetPreviousObject on the shared object base. Every typed Next and Prev
     /// pair below follows this pattern and only casts the result.
     /// </summary>
     internal static unsafe GAEB_BestInfo* BestInfoNext(GAEB_BestInfo* self) {
-        GAEB_BestInfo* result = (GAEB_BestInfo*)abhp((GAEB_Object*)self);
+        GAEB_BestInfo* result = (GAEB_BestInfo*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestInfo* BestInfoPrev(GAEB_BestInfo* self) {
-        GAEB_BestInfo* result = (GAEB_BestInfo*)abhn((GAEB_Object*)self);
+        GAEB_BestInfo* result = (GAEB_BestInfo*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestLieferant* BestLieferantNext(GAEB_BestLieferant* self) {
-        GAEB_BestLieferant* result = (GAEB_BestLieferant*)abhp((GAEB_Object*)self);
+        GAEB_BestLieferant* result = (GAEB_BestLieferant*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestLieferant* BestLieferantPrev(GAEB_BestLieferant* self) {
-        GAEB_BestLieferant* result = (GAEB_BestLieferant*)abhn((GAEB_Object*)self);
+        GAEB_BestLieferant* result = (GAEB_BestLieferant*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestKunde* BestKundeNext(GAEB_BestKunde* self) {
-        GAEB_BestKunde* result = (GAEB_BestKunde*)abhp((GAEB_Object*)self);
+        GAEB_BestKunde* result = (GAEB_BestKunde*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestKunde* BestKundePrev(GAEB_BestKunde* self) {
-        GAEB_BestKunde* result = (GAEB_BestKunde*)abhn((GAEB_Object*)self);
+        GAEB_BestKunde* result = (GAEB_BestKunde*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestLieferort* BestLieferortNext(GAEB_BestLieferort* self) {
-        GAEB_BestLieferort* result = (GAEB_BestLieferort*)abhp((GAEB_Object*)self);
+        GAEB_BestLieferort* result = (GAEB_BestLieferort*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestLieferort* BestLieferortPrev(GAEB_BestLieferort* self) {
-        GAEB_BestLieferort* result = (GAEB_BestLieferort*)abhn((GAEB_Object*)self);
+        GAEB_BestLieferort* result = (GAEB_BestLieferort*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestPosition* BestPositionNext(GAEB_BestPosition* self) {
-        GAEB_BestPosition* result = (GAEB_BestPosition*)abhp((GAEB_Object*)self);
+        GAEB_BestPosition* result = (GAEB_BestPosition*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_BestPosition* BestPositionPrev(GAEB_BestPosition* self) {
-        GAEB_BestPosition* result = (GAEB_BestPosition*)abhn((GAEB_Object*)self);
+        GAEB_BestPosition* result = (GAEB_BestPosition*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_UnknownObject* UnknownObjectNext(GAEB_UnknownObject* self) {
-        GAEB_UnknownObject* result = (GAEB_UnknownObject*)abhp((GAEB_Object*)self);
+        GAEB_UnknownObject* result = (GAEB_UnknownObject*)GetNextObject((GAEB_Object*)self);
         return result;
     }
     internal static unsafe GAEB_UnknownObject* UnknownObjectPrev(GAEB_UnknownObject* self) {
-        GAEB_UnknownObject* result = (GAEB_UnknownObject*)abhn((GAEB_Object*)self);
+        GAEB_UnknownObject* result = (GAEB_UnknownObject*)GetPreviousObject((GAEB_Object*)self);
         return result;
     }
     /// <summary>
@@ -65,7 +65,7 @@ internal partial class Module1 {
     /// so flags 0 clears without freeing. The pointer is returned either way.
     /// </summary>
     internal static unsafe void* StringDestroy(GAEB_String* self, uint flags) {
-        ztn(self);
+        DestroyString(self);
         if ((flags & 1) != 0) {
             delete(self);
         }
@@ -784,7 +784,7 @@ internal partial class Module1 {
     internal static unsafe bool AlphanumIsEmpty(alphanum* self) {
         int length = 0;
         if (*unchecked((int*)((nint)self + 6*4)) != 0) {
-            length = (int)zub(*unchecked((int*)((nint)self + 6*4)));
+            length = (int)GetStringLength(*unchecked((int*)((nint)self + 6*4)));
         }
         int empty;
         if (length == 0) {
@@ -805,12 +805,12 @@ internal partial class Module1 {
         if (*unchecked((int*)((nint)self + 6*4)) == 0) {
         }
         else {
-            int index = (int)zub(*unchecked((int*)((nint)self + 6*4))) - 1;
-            char* chars = zdq(*unchecked((int*)((nint)self + 6*4)));
+            int index = (int)GetStringLength(*unchecked((int*)((nint)self + 6*4))) - 1;
+            char* chars = GetWideChars(*unchecked((int*)((nint)self + 6*4)));
             // The walk stops at the first character that is not a space, CR or LF, so inner
             // whitespace is kept.
             while (index >= 0 && (*(ushort*)((nint)chars + index * 2) == 32 || *(ushort*)((nint)chars + index * 2) == 13 || *(ushort*)((nint)chars + index * 2) == 10)) {
-                zuf(*unchecked((int*)((nint)self + 6*4)), (uint)index, '\0');
+                SetCharAt(*unchecked((int*)((nint)self + 6*4)), (uint)index, '\0');
                 index = index - 1;
                 // Guards the step below index 0 when the whole string was whitespace, so the loop
                 // never reads before the buffer.
@@ -824,7 +824,7 @@ internal partial class Module1 {
     internal static unsafe bool NumIsEmpty(num* self) {
         int length = 0;
         if (*unchecked((int*)((nint)self + 6*4)) != 0) {
-            length = (int)zub(*unchecked((int*)((nint)self + 6*4)));
+            length = (int)GetStringLength(*unchecked((int*)((nint)self + 6*4)));
         }
         int empty;
         if (length == 0) {

@@ -2,37 +2,37 @@
 	{
 		/// <summary>
 		/// Every GetNext helper in this class has the same shape: it widens the typed pointer to
-		/// GAEB_Object*, passes it to abhp, and casts the result back to the caller's type. The
+		/// GAEB_Object*, passes it to GetNextObject, and casts the result back to the caller's type. The
 		/// casts are unchecked pointer reinterpretations, so the returned pointer is only
-		/// meaningful if abhp hands back an element of the same kind as the one passed in.
+		/// meaningful if GetNextObject hands back an element of the same kind as the one passed in.
 		/// </summary>
 		internal static unsafe GAEB_AusfOrt* GetNextAusfOrt(GAEB_AusfOrt* a)
 		{
-			// A null argument stays null through the cast into abhp. Whatever abhp returns,
+			// A null argument stays null through the cast into GetNextObject. Whatever GetNextObject returns,
 			// including null, reaches the caller unchanged, because nothing here tests it.
-			return (GAEB_AusfOrt*)abhp((GAEB_Object*)a);
+			return (GAEB_AusfOrt*)GetNextObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
-		/// Every GetPrev helper uses the same pattern as the GetNext ones, but calls abhn instead
-		/// of abhp. When adding a new element type, keep the pairing exactly as the existing pairs
-		/// have it: Next goes through abhp, Prev goes through abhn.
+		/// Every GetPrev helper uses the same pattern as the GetNext ones, but calls GetPreviousObject instead
+		/// of GetNextObject. When adding a new element type, keep the pairing exactly as the existing pairs
+		/// have it: Next goes through GetNextObject, Prev goes through GetPreviousObject.
 		/// </summary>
 		internal static unsafe GAEB_AusfOrt* GetPrevAusfOrt(GAEB_AusfOrt* a)
 		{
 			// Neither the input nor the result is checked. Callers that loop until they reach the
 			// end must test for null themselves before dereferencing.
-			return (GAEB_AusfOrt*)abhn((GAEB_Object*)a);
+			return (GAEB_AusfOrt*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BenachOrt* GetNextBenachOrt(GAEB_BenachOrt* a)
 		{
-			return (GAEB_BenachOrt*)abhp((GAEB_Object*)a);
+			return (GAEB_BenachOrt*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BenachOrt* GetPrevBenachOrt(GAEB_BenachOrt* a)
 		{
-			return (GAEB_BenachOrt*)abhn((GAEB_Object*)a);
+			return (GAEB_BenachOrt*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -41,32 +41,32 @@
 		/// </summary>
 		internal static unsafe GAEB_LV* GetNextLV(GAEB_LV* a)
 		{
-			return (GAEB_LV*)abhp((GAEB_Object*)a);
+			return (GAEB_LV*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LV* GetPrevLV(GAEB_LV* a)
 		{
-			return (GAEB_LV*)abhn((GAEB_Object*)a);
+			return (GAEB_LV*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LVInfo* GetNextLVInfo(GAEB_LVInfo* a)
 		{
-			return (GAEB_LVInfo*)abhp((GAEB_Object*)a);
+			return (GAEB_LVInfo*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LVInfo* GetPrevLVInfo(GAEB_LVInfo* a)
 		{
-			return (GAEB_LVInfo*)abhn((GAEB_Object*)a);
+			return (GAEB_LVInfo*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_CPVSchl* GetNextCPVSchl(GAEB_CPVSchl* a)
 		{
-			return (GAEB_CPVSchl*)abhp((GAEB_Object*)a);
+			return (GAEB_CPVSchl*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_CPVSchl* GetPrevCPVSchl(GAEB_CPVSchl* a)
 		{
-			return (GAEB_CPVSchl*)abhn((GAEB_Object*)a);
+			return (GAEB_CPVSchl*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -76,82 +76,82 @@
 		/// </summary>
 		internal static unsafe GAEB_LVGlied* GetNextLVGlied(GAEB_LVGlied* a)
 		{
-			return (GAEB_LVGlied*)abhp((GAEB_Object*)a);
+			return (GAEB_LVGlied*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LVGlied* GetPrevLVGlied(GAEB_LVGlied* a)
 		{
-			return (GAEB_LVGlied*)abhn((GAEB_Object*)a);
+			return (GAEB_LVGlied*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Hinweis* GetNextHinweis(GAEB_Hinweis* a)
 		{
-			return (GAEB_Hinweis*)abhp((GAEB_Object*)a);
+			return (GAEB_Hinweis*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Hinweis* GetPrevHinweis(GAEB_Hinweis* a)
 		{
-			return (GAEB_Hinweis*)abhn((GAEB_Object*)a);
+			return (GAEB_Hinweis*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Beschreibung* GetNextBeschreibung(GAEB_Beschreibung* a)
 		{
-			return (GAEB_Beschreibung*)abhp((GAEB_Object*)a);
+			return (GAEB_Beschreibung*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Beschreibung* GetPrevBeschreibung(GAEB_Beschreibung* a)
 		{
-			return (GAEB_Beschreibung*)abhn((GAEB_Object*)a);
+			return (GAEB_Beschreibung*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBau* GetNextSTLBBau(GAEB_STLBBau* a)
 		{
-			return (GAEB_STLBBau*)abhp((GAEB_Object*)a);
+			return (GAEB_STLBBau*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBau* GetPrevSTLBBau(GAEB_STLBBau* a)
 		{
-			return (GAEB_STLBBau*)abhn((GAEB_Object*)a);
+			return (GAEB_STLBBau*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBauKat* GetNextSTLBBauKat(GAEB_STLBBauKat* a)
 		{
-			return (GAEB_STLBBauKat*)abhp((GAEB_Object*)a);
+			return (GAEB_STLBBauKat*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBauKat* GetPrevSTLBBauKat(GAEB_STLBBauKat* a)
 		{
-			return (GAEB_STLBBauKat*)abhn((GAEB_Object*)a);
+			return (GAEB_STLBBauKat*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBauIdent* GetNextSTLBBauIdent(GAEB_STLBBauIdent* a)
 		{
-			return (GAEB_STLBBauIdent*)abhp((GAEB_Object*)a);
+			return (GAEB_STLBBauIdent*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_STLBBauIdent* GetPrevSTLBBauIdent(GAEB_STLBBauIdent* a)
 		{
-			return (GAEB_STLBBauIdent*)abhn((GAEB_Object*)a);
+			return (GAEB_STLBBauIdent*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AusfBeschr* GetNextAusfBeschr(GAEB_AusfBeschr* a)
 		{
-			return (GAEB_AusfBeschr*)abhp((GAEB_Object*)a);
+			return (GAEB_AusfBeschr*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AusfBeschr* GetPrevAusfBeschr(GAEB_AusfBeschr* a)
 		{
-			return (GAEB_AusfBeschr*)abhn((GAEB_Object*)a);
+			return (GAEB_AusfBeschr*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LVBereich* GetNextLVBereich(GAEB_LVBereich* a)
 		{
-			return (GAEB_LVBereich*)abhp((GAEB_Object*)a);
+			return (GAEB_LVBereich*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LVBereich* GetPrevLVBereich(GAEB_LVBereich* a)
 		{
-			return (GAEB_LVBereich*)abhn((GAEB_Object*)a);
+			return (GAEB_LVBereich*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -160,112 +160,112 @@
 		/// </summary>
 		internal static unsafe GAEB_Position* GetNextPosition(GAEB_Position* a)
 		{
-			return (GAEB_Position*)abhp((GAEB_Object*)a);
+			return (GAEB_Position*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Position* GetPrevPosition(GAEB_Position* a)
 		{
-			return (GAEB_Position*)abhn((GAEB_Object*)a);
+			return (GAEB_Position*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Mengensplit* GetNextMengensplit(GAEB_Mengensplit* a)
 		{
-			return (GAEB_Mengensplit*)abhp((GAEB_Object*)a);
+			return (GAEB_Mengensplit*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Mengensplit* GetPrevMengensplit(GAEB_Mengensplit* a)
 		{
-			return (GAEB_Mengensplit*)abhn((GAEB_Object*)a);
+			return (GAEB_Mengensplit*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Aufmass* GetNextAufmass(GAEB_Aufmass* a)
 		{
-			return (GAEB_Aufmass*)abhp((GAEB_Object*)a);
+			return (GAEB_Aufmass*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Aufmass* GetPrevAufmass(GAEB_Aufmass* a)
 		{
-			return (GAEB_Aufmass*)abhn((GAEB_Object*)a);
+			return (GAEB_Aufmass*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_UnterBeschr* GetNextUnterBeschr(GAEB_UnterBeschr* a)
 		{
-			return (GAEB_UnterBeschr*)abhp((GAEB_Object*)a);
+			return (GAEB_UnterBeschr*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_UnterBeschr* GetPrevUnterBeschr(GAEB_UnterBeschr* a)
 		{
-			return (GAEB_UnterBeschr*)abhn((GAEB_Object*)a);
+			return (GAEB_UnterBeschr*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Produkt* GetNextProdukt(GAEB_Produkt* a)
 		{
-			return (GAEB_Produkt*)abhp((GAEB_Object*)a);
+			return (GAEB_Produkt*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Produkt* GetPrevProdukt(GAEB_Produkt* a)
 		{
-			return (GAEB_Produkt*)abhn((GAEB_Object*)a);
+			return (GAEB_Produkt*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Artikel* GetNextArtikel(GAEB_Artikel* a)
 		{
-			return (GAEB_Artikel*)abhp((GAEB_Object*)a);
+			return (GAEB_Artikel*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Artikel* GetPrevArtikel(GAEB_Artikel* a)
 		{
-			return (GAEB_Artikel*)abhn((GAEB_Object*)a);
+			return (GAEB_Artikel*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_ZuschlPosition* GetNextZuschlPosition(GAEB_ZuschlPosition* a)
 		{
-			return (GAEB_ZuschlPosition*)abhp((GAEB_Object*)a);
+			return (GAEB_ZuschlPosition*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_ZuschlPosition* GetPrevZuschlPosition(GAEB_ZuschlPosition* a)
 		{
-			return (GAEB_ZuschlPosition*)abhn((GAEB_Object*)a);
+			return (GAEB_ZuschlPosition*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_ZuschlTMenge* GetNextZuschlTMenge(GAEB_ZuschlTMenge* a)
 		{
-			return (GAEB_ZuschlTMenge*)abhp((GAEB_Object*)a);
+			return (GAEB_ZuschlTMenge*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_ZuschlTMenge* GetPrevZuschlTMenge(GAEB_ZuschlTMenge* a)
 		{
-			return (GAEB_ZuschlTMenge*)abhn((GAEB_Object*)a);
+			return (GAEB_ZuschlTMenge*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LosGr* GetNextLosGr(GAEB_LosGr* a)
 		{
-			return (GAEB_LosGr*)abhp((GAEB_Object*)a);
+			return (GAEB_LosGr*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LosGr* GetPrevLosGr(GAEB_LosGr* a)
 		{
-			return (GAEB_LosGr*)abhn((GAEB_Object*)a);
+			return (GAEB_LosGr*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnAend* GetNextLohnAend(GAEB_LohnAend* a)
 		{
-			return (GAEB_LohnAend*)abhp((GAEB_Object*)a);
+			return (GAEB_LohnAend*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnAend* GetPrevLohnAend(GAEB_LohnAend* a)
 		{
-			return (GAEB_LohnAend*)abhn((GAEB_Object*)a);
+			return (GAEB_LohnAend*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BauvertragInfo* GetNextBauvertragInfo(GAEB_BauvertragInfo* a)
 		{
-			return (GAEB_BauvertragInfo*)abhp((GAEB_Object*)a);
+			return (GAEB_BauvertragInfo*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BauvertragInfo* GetPrevBauvertragInfo(GAEB_BauvertragInfo* a)
 		{
-			return (GAEB_BauvertragInfo*)abhn((GAEB_Object*)a);
+			return (GAEB_BauvertragInfo*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -275,62 +275,62 @@
 		/// </summary>
 		internal static unsafe GAEB_EFB_Preis1a* GetNextEFB_Preis1a(GAEB_EFB_Preis1a* a)
 		{
-			return (GAEB_EFB_Preis1a*)abhp((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EFB_Preis1a* GetPrevEFB_Preis1a(GAEB_EFB_Preis1a* a)
 		{
-			return (GAEB_EFB_Preis1a*)abhn((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_KalkLohn1a* GetNextKalkLohn1a(GAEB_KalkLohn1a* a)
 		{
-			return (GAEB_KalkLohn1a*)abhp((GAEB_Object*)a);
+			return (GAEB_KalkLohn1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_KalkLohn1a* GetPrevKalkLohn1a(GAEB_KalkLohn1a* a)
 		{
-			return (GAEB_KalkLohn1a*)abhn((GAEB_Object*)a);
+			return (GAEB_KalkLohn1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sozialkosten1a* GetNextSozialkosten1a(GAEB_Sozialkosten1a* a)
 		{
-			return (GAEB_Sozialkosten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Sozialkosten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sozialkosten1a* GetPrevSozialkosten1a(GAEB_Sozialkosten1a* a)
 		{
-			return (GAEB_Sozialkosten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Sozialkosten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnNebenK1a* GetNextLohnNebenK1a(GAEB_LohnNebenK1a* a)
 		{
-			return (GAEB_LohnNebenK1a*)abhp((GAEB_Object*)a);
+			return (GAEB_LohnNebenK1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnNebenK1a* GetPrevLohnNebenK1a(GAEB_LohnNebenK1a* a)
 		{
-			return (GAEB_LohnNebenK1a*)abhn((GAEB_Object*)a);
+			return (GAEB_LohnNebenK1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonstiges1a* GetNextSonstiges1a(GAEB_Sonstiges1a* a)
 		{
-			return (GAEB_Sonstiges1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Sonstiges1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonstiges1a* GetPrevSonstiges1a(GAEB_Sonstiges1a* a)
 		{
-			return (GAEB_Sonstiges1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Sonstiges1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_SumKalLohn1a* GetNextSumKalLohn1a(GAEB_SumKalLohn1a* a)
 		{
-			return (GAEB_SumKalLohn1a*)abhp((GAEB_Object*)a);
+			return (GAEB_SumKalLohn1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_SumKalLohn1a* GetPrevSumKalLohn1a(GAEB_SumKalLohn1a* a)
 		{
-			return (GAEB_SumKalLohn1a*)abhn((GAEB_Object*)a);
+			return (GAEB_SumKalLohn1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -340,142 +340,142 @@
 		/// </summary>
 		internal static unsafe GAEB_Zuschlag1a* GetNextZuschlag1a(GAEB_Zuschlag1a* a)
 		{
-			return (GAEB_Zuschlag1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Zuschlag1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Zuschlag1a* GetPrevZuschlag1a(GAEB_Zuschlag1a* a)
 		{
-			return (GAEB_Zuschlag1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Zuschlag1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Baustelle1a* GetNextBaustelle1a(GAEB_Baustelle1a* a)
 		{
-			return (GAEB_Baustelle1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Baustelle1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Baustelle1a* GetPrevBaustelle1a(GAEB_Baustelle1a* a)
 		{
-			return (GAEB_Baustelle1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Baustelle1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Pachten1a* GetNextPachten1a(GAEB_Pachten1a* a)
 		{
-			return (GAEB_Pachten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Pachten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Pachten1a* GetPrevPachten1a(GAEB_Pachten1a* a)
 		{
-			return (GAEB_Pachten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Pachten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gehaelter1a* GetNextGehaelter1a(GAEB_Gehaelter1a* a)
 		{
-			return (GAEB_Gehaelter1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Gehaelter1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gehaelter1a* GetPrevGehaelter1a(GAEB_Gehaelter1a* a)
 		{
-			return (GAEB_Gehaelter1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Gehaelter1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonderkosten1a* GetNextSonderkosten1a(GAEB_Sonderkosten1a* a)
 		{
-			return (GAEB_Sonderkosten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Sonderkosten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonderkosten1a* GetPrevSonderkosten1a(GAEB_Sonderkosten1a* a)
 		{
-			return (GAEB_Sonderkosten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Sonderkosten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BGK1a* GetNextBGK1a(GAEB_BGK1a* a)
 		{
-			return (GAEB_BGK1a*)abhp((GAEB_Object*)a);
+			return (GAEB_BGK1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BGK1a* GetPrevBGK1a(GAEB_BGK1a* a)
 		{
-			return (GAEB_BGK1a*)abhn((GAEB_Object*)a);
+			return (GAEB_BGK1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AGK1a* GetNextAGK1a(GAEB_AGK1a* a)
 		{
-			return (GAEB_AGK1a*)abhp((GAEB_Object*)a);
+			return (GAEB_AGK1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AGK1a* GetPrevAGK1a(GAEB_AGK1a* a)
 		{
-			return (GAEB_AGK1a*)abhn((GAEB_Object*)a);
+			return (GAEB_AGK1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_WuG1a* GetNextWuG1a(GAEB_WuG1a* a)
 		{
-			return (GAEB_WuG1a*)abhp((GAEB_Object*)a);
+			return (GAEB_WuG1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_WuG1a* GetPrevWuG1a(GAEB_WuG1a* a)
 		{
-			return (GAEB_WuG1a*)abhn((GAEB_Object*)a);
+			return (GAEB_WuG1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gesamt1a* GetNextGesamt1a(GAEB_Gesamt1a* a)
 		{
-			return (GAEB_Gesamt1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Gesamt1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gesamt1a* GetPrevGesamt1a(GAEB_Gesamt1a* a)
 		{
-			return (GAEB_Gesamt1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Gesamt1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1a* GetNextAngebot1a(GAEB_Angebot1a* a)
 		{
-			return (GAEB_Angebot1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Angebot1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1a* GetPrevAngebot1a(GAEB_Angebot1a* a)
 		{
-			return (GAEB_Angebot1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Angebot1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Lohnkosten1a* GetNextLohnkosten1a(GAEB_Lohnkosten1a* a)
 		{
-			return (GAEB_Lohnkosten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Lohnkosten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Lohnkosten1a* GetPrevLohnkosten1a(GAEB_Lohnkosten1a* a)
 		{
-			return (GAEB_Lohnkosten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Lohnkosten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Stoffkosten1a* GetNextStoffkosten1a(GAEB_Stoffkosten1a* a)
 		{
-			return (GAEB_Stoffkosten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Stoffkosten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Stoffkosten1a* GetPrevStoffkosten1a(GAEB_Stoffkosten1a* a)
 		{
-			return (GAEB_Stoffkosten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Stoffkosten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Geraetekost1a* GetNextGeraetekost1a(GAEB_Geraetekost1a* a)
 		{
-			return (GAEB_Geraetekost1a*)abhp((GAEB_Object*)a);
+			return (GAEB_Geraetekost1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Geraetekost1a* GetPrevGeraetekost1a(GAEB_Geraetekost1a* a)
 		{
-			return (GAEB_Geraetekost1a*)abhn((GAEB_Object*)a);
+			return (GAEB_Geraetekost1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_NUKosten1a* GetNextNUKosten1a(GAEB_NUKosten1a* a)
 		{
-			return (GAEB_NUKosten1a*)abhp((GAEB_Object*)a);
+			return (GAEB_NUKosten1a*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_NUKosten1a* GetPrevNUKosten1a(GAEB_NUKosten1a* a)
 		{
-			return (GAEB_NUKosten1a*)abhn((GAEB_Object*)a);
+			return (GAEB_NUKosten1a*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -484,72 +484,72 @@
 		/// </summary>
 		internal static unsafe GAEB_EFB_Preis1b* GetNextEFB_Preis1b(GAEB_EFB_Preis1b* a)
 		{
-			return (GAEB_EFB_Preis1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EFB_Preis1b* GetPrevEFB_Preis1b(GAEB_EFB_Preis1b* a)
 		{
-			return (GAEB_EFB_Preis1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1b* GetNextAngebot1b(GAEB_Angebot1b* a)
 		{
-			return (GAEB_Angebot1b*)abhp((GAEB_Object*)a);
+			return (GAEB_Angebot1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1b* GetPrevAngebot1b(GAEB_Angebot1b* a)
 		{
-			return (GAEB_Angebot1b*)abhn((GAEB_Object*)a);
+			return (GAEB_Angebot1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTLohnAnt1b* GetNextEKTLohnAnt1b(GAEB_EKTLohnAnt1b* a)
 		{
-			return (GAEB_EKTLohnAnt1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKTLohnAnt1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTLohnAnt1b* GetPrevEKTLohnAnt1b(GAEB_EKTLohnAnt1b* a)
 		{
-			return (GAEB_EKTLohnAnt1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKTLohnAnt1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTLohn1b* GetNextEKTLohn1b(GAEB_EKTLohn1b* a)
 		{
-			return (GAEB_EKTLohn1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKTLohn1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTLohn1b* GetPrevEKTLohn1b(GAEB_EKTLohn1b* a)
 		{
-			return (GAEB_EKTLohn1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKTLohn1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTStoffe1b* GetNextEKTStoffe1b(GAEB_EKTStoffe1b* a)
 		{
-			return (GAEB_EKTStoffe1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKTStoffe1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTStoffe1b* GetPrevEKTStoffe1b(GAEB_EKTStoffe1b* a)
 		{
-			return (GAEB_EKTStoffe1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKTStoffe1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTGeraete1b* GetNextEKTGeraete1b(GAEB_EKTGeraete1b* a)
 		{
-			return (GAEB_EKTGeraete1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKTGeraete1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTGeraete1b* GetPrevEKTGeraete1b(GAEB_EKTGeraete1b* a)
 		{
-			return (GAEB_EKTGeraete1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKTGeraete1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTNU1b* GetNextEKTNU1b(GAEB_EKTNU1b* a)
 		{
-			return (GAEB_EKTNU1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKTNU1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKTNU1b* GetPrevEKTNU1b(GAEB_EKTNU1b* a)
 		{
-			return (GAEB_EKTNU1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKTNU1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -559,82 +559,82 @@
 		/// </summary>
 		internal static unsafe GAEB_EKT1b* GetNextEKT1b(GAEB_EKT1b* a)
 		{
-			return (GAEB_EKT1b*)abhp((GAEB_Object*)a);
+			return (GAEB_EKT1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EKT1b* GetPrevEKT1b(GAEB_EKT1b* a)
 		{
-			return (GAEB_EKT1b*)abhn((GAEB_Object*)a);
+			return (GAEB_EKT1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BGKLohn1b* GetNextBGKLohn1b(GAEB_BGKLohn1b* a)
 		{
-			return (GAEB_BGKLohn1b*)abhp((GAEB_Object*)a);
+			return (GAEB_BGKLohn1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_BGKLohn1b* GetPrevBGKLohn1b(GAEB_BGKLohn1b* a)
 		{
-			return (GAEB_BGKLohn1b*)abhn((GAEB_Object*)a);
+			return (GAEB_BGKLohn1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_KalkLohn1b* GetNextKalkLohn1b(GAEB_KalkLohn1b* a)
 		{
-			return (GAEB_KalkLohn1b*)abhp((GAEB_Object*)a);
+			return (GAEB_KalkLohn1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_KalkLohn1b* GetPrevKalkLohn1b(GAEB_KalkLohn1b* a)
 		{
-			return (GAEB_KalkLohn1b*)abhn((GAEB_Object*)a);
+			return (GAEB_KalkLohn1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Mittellohn1b* GetNextMittellohn1b(GAEB_Mittellohn1b* a)
 		{
-			return (GAEB_Mittellohn1b*)abhp((GAEB_Object*)a);
+			return (GAEB_Mittellohn1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Mittellohn1b* GetPrevMittellohn1b(GAEB_Mittellohn1b* a)
 		{
-			return (GAEB_Mittellohn1b*)abhn((GAEB_Object*)a);
+			return (GAEB_Mittellohn1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sozialkosten1b* GetNextSozialkosten1b(GAEB_Sozialkosten1b* a)
 		{
-			return (GAEB_Sozialkosten1b*)abhp((GAEB_Object*)a);
+			return (GAEB_Sozialkosten1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sozialkosten1b* GetPrevSozialkosten1b(GAEB_Sozialkosten1b* a)
 		{
-			return (GAEB_Sozialkosten1b*)abhn((GAEB_Object*)a);
+			return (GAEB_Sozialkosten1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnNebenK1b* GetNextLohnNebenK1b(GAEB_LohnNebenK1b* a)
 		{
-			return (GAEB_LohnNebenK1b*)abhp((GAEB_Object*)a);
+			return (GAEB_LohnNebenK1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_LohnNebenK1b* GetPrevLohnNebenK1b(GAEB_LohnNebenK1b* a)
 		{
-			return (GAEB_LohnNebenK1b*)abhn((GAEB_Object*)a);
+			return (GAEB_LohnNebenK1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonstiges1b* GetNextSonstiges1b(GAEB_Sonstiges1b* a)
 		{
-			return (GAEB_Sonstiges1b*)abhp((GAEB_Object*)a);
+			return (GAEB_Sonstiges1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Sonstiges1b* GetPrevSonstiges1b(GAEB_Sonstiges1b* a)
 		{
-			return (GAEB_Sonstiges1b*)abhn((GAEB_Object*)a);
+			return (GAEB_Sonstiges1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_SumKalLohn1b* GetNextSumKalLohn1b(GAEB_SumKalLohn1b* a)
 		{
-			return (GAEB_SumKalLohn1b*)abhp((GAEB_Object*)a);
+			return (GAEB_SumKalLohn1b*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_SumKalLohn1b* GetPrevSumKalLohn1b(GAEB_SumKalLohn1b* a)
 		{
-			return (GAEB_SumKalLohn1b*)abhn((GAEB_Object*)a);
+			return (GAEB_SumKalLohn1b*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -643,92 +643,92 @@
 		/// </summary>
 		internal static unsafe GAEB_EFB_Preis1c* GetNextEFB_Preis1c(GAEB_EFB_Preis1c* a)
 		{
-			return (GAEB_EFB_Preis1c*)abhp((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_EFB_Preis1c* GetPrevEFB_Preis1c(GAEB_EFB_Preis1c* a)
 		{
-			return (GAEB_EFB_Preis1c*)abhn((GAEB_Object*)a);
+			return (GAEB_EFB_Preis1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_VLohn1c* GetNextVLohn1c(GAEB_VLohn1c* a)
 		{
-			return (GAEB_VLohn1c*)abhp((GAEB_Object*)a);
+			return (GAEB_VLohn1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_VLohn1c* GetPrevVLohn1c(GAEB_VLohn1c* a)
 		{
-			return (GAEB_VLohn1c*)abhn((GAEB_Object*)a);
+			return (GAEB_VLohn1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Zuschlag1c* GetNextZuschlag1c(GAEB_Zuschlag1c* a)
 		{
-			return (GAEB_Zuschlag1c*)abhp((GAEB_Object*)a);
+			return (GAEB_Zuschlag1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Zuschlag1c* GetPrevZuschlag1c(GAEB_Zuschlag1c* a)
 		{
-			return (GAEB_Zuschlag1c*)abhn((GAEB_Object*)a);
+			return (GAEB_Zuschlag1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_StoffGK1c* GetNextStoffGK1c(GAEB_StoffGK1c* a)
 		{
-			return (GAEB_StoffGK1c*)abhp((GAEB_Object*)a);
+			return (GAEB_StoffGK1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_StoffGK1c* GetPrevStoffGK1c(GAEB_StoffGK1c* a)
 		{
-			return (GAEB_StoffGK1c*)abhn((GAEB_Object*)a);
+			return (GAEB_StoffGK1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AGK1c* GetNextAGK1c(GAEB_AGK1c* a)
 		{
-			return (GAEB_AGK1c*)abhp((GAEB_Object*)a);
+			return (GAEB_AGK1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_AGK1c* GetPrevAGK1c(GAEB_AGK1c* a)
 		{
-			return (GAEB_AGK1c*)abhn((GAEB_Object*)a);
+			return (GAEB_AGK1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_WuG1c* GetNextWuG1c(GAEB_WuG1c* a)
 		{
-			return (GAEB_WuG1c*)abhp((GAEB_Object*)a);
+			return (GAEB_WuG1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_WuG1c* GetPrevWuG1c(GAEB_WuG1c* a)
 		{
-			return (GAEB_WuG1c*)abhn((GAEB_Object*)a);
+			return (GAEB_WuG1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gesamt1c* GetNextGesamt1c(GAEB_Gesamt1c* a)
 		{
-			return (GAEB_Gesamt1c*)abhp((GAEB_Object*)a);
+			return (GAEB_Gesamt1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Gesamt1c* GetPrevGesamt1c(GAEB_Gesamt1c* a)
 		{
-			return (GAEB_Gesamt1c*)abhn((GAEB_Object*)a);
+			return (GAEB_Gesamt1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1c* GetNextAngebot1c(GAEB_Angebot1c* a)
 		{
-			return (GAEB_Angebot1c*)abhp((GAEB_Object*)a);
+			return (GAEB_Angebot1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Angebot1c* GetPrevAngebot1c(GAEB_Angebot1c* a)
 		{
-			return (GAEB_Angebot1c*)abhn((GAEB_Object*)a);
+			return (GAEB_Angebot1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Stoffkosten1c* GetNextStoffkosten1c(GAEB_Stoffkosten1c* a)
 		{
-			return (GAEB_Stoffkosten1c*)abhp((GAEB_Object*)a);
+			return (GAEB_Stoffkosten1c*)GetNextObject((GAEB_Object*)a);
 		}
 
 		internal static unsafe GAEB_Stoffkosten1c* GetPrevStoffkosten1c(GAEB_Stoffkosten1c* a)
 		{
-			return (GAEB_Stoffkosten1c*)abhn((GAEB_Object*)a);
+			return (GAEB_Stoffkosten1c*)GetPreviousObject((GAEB_Object*)a);
 		}
 
 		/// <summary>
@@ -737,6 +737,6 @@
 		/// </summary>
 		internal static unsafe GAEB_Sonderkosten1c* GetNextSonderkosten1c(GAEB_Sonderkosten1c* a)
 		{
-			return (GAEB_Sonderkosten1c*)abhp((GAEB_Object*)a);
+			return (GAEB_Sonderkosten1c*)GetNextObject((GAEB_Object*)a);
 		}
 	}

@@ -142,12 +142,12 @@ internal partial class Module1
     {
         if (*(int*)((byte*)import + 4) != 0)
         {
-            if (zub((GAEB_String*)((byte*)import + 868)) > 0u || zub((GAEB_String*)((byte*)import + 828)) > 0u)
+            if (GetStringLength((GAEB_String*)((byte*)import + 868)) > 0u || GetStringLength((GAEB_String*)((byte*)import + 828)) > 0u)
             {
                 aamw(import, false);
             }
         }
-        else if (zub((GAEB_String*)((byte*)import + 868)) > 0u || zub((GAEB_String*)((byte*)import + 828)) > 0u)
+        else if (GetStringLength((GAEB_String*)((byte*)import + 868)) > 0u || GetStringLength((GAEB_String*)((byte*)import + 828)) > 0u)
         {
             aamw(import, true);
         }
@@ -352,7 +352,7 @@ internal partial class Module1
         GAEB_UsedObjectInfo* info = *(GAEB_UsedObjectInfo**)((byte*)obj + 4);
         if (info != null)
         {
-            result = zub((GAEB_String*)((byte*)info + 8)) > 0u;
+            result = GetStringLength((GAEB_String*)((byte*)info + 8)) > 0u;
         }
         else
         {
@@ -824,19 +824,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The typed Next and Previous helpers below all cast the result of abhp (next) or abhn
+    /// The typed Next and Previous helpers below all cast the result of GetNextObject (next) or GetPreviousObject
     /// (previous). They rely on the neighbours sharing the item's type, and the cast performs no
     /// check.
     /// </summary>
     internal unsafe static GAEB_OZ* NextOz(GAEB_OZ* item)
     {
-        GAEB_OZ* result = (GAEB_OZ*)abhp((GAEB_Object*)item);
+        GAEB_OZ* result = (GAEB_OZ*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_OZ* PreviousOz(GAEB_OZ* item)
     {
-        GAEB_OZ* result = (GAEB_OZ*)abhn((GAEB_Object*)item);
+        GAEB_OZ* result = (GAEB_OZ*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
@@ -905,229 +905,229 @@ internal partial class Module1
 
     internal unsafe static GAEB_GAEB* NextGaeb(GAEB_GAEB* item)
     {
-        GAEB_GAEB* result = (GAEB_GAEB*)abhp((GAEB_Object*)item);
+        GAEB_GAEB* result = (GAEB_GAEB*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_GAEB* PreviousGaeb(GAEB_GAEB* item)
     {
-        GAEB_GAEB* result = (GAEB_GAEB*)abhn((GAEB_Object*)item);
+        GAEB_GAEB* result = (GAEB_GAEB*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_GAEBInfo* NextGaebInfo(GAEB_GAEBInfo* item)
     {
-        GAEB_GAEBInfo* result = (GAEB_GAEBInfo*)abhp((GAEB_Object*)item);
+        GAEB_GAEBInfo* result = (GAEB_GAEBInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_GAEBInfo* PreviousGaebInfo(GAEB_GAEBInfo* item)
     {
-        GAEB_GAEBInfo* result = (GAEB_GAEBInfo*)abhn((GAEB_Object*)item);
+        GAEB_GAEBInfo* result = (GAEB_GAEBInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_PrjInfo* NextPrjInfo(GAEB_PrjInfo* item)
     {
-        GAEB_PrjInfo* result = (GAEB_PrjInfo*)abhp((GAEB_Object*)item);
+        GAEB_PrjInfo* result = (GAEB_PrjInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_PrjInfo* PreviousPrjInfo(GAEB_PrjInfo* item)
     {
-        GAEB_PrjInfo* result = (GAEB_PrjInfo*)abhn((GAEB_Object*)item);
+        GAEB_PrjInfo* result = (GAEB_PrjInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Kommunikation* NextKommunikation(GAEB_Kommunikation* item)
     {
-        GAEB_Kommunikation* result = (GAEB_Kommunikation*)abhp((GAEB_Object*)item);
+        GAEB_Kommunikation* result = (GAEB_Kommunikation*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Kommunikation* PreviousKommunikation(GAEB_Kommunikation* item)
     {
-        GAEB_Kommunikation* result = (GAEB_Kommunikation*)abhn((GAEB_Object*)item);
+        GAEB_Kommunikation* result = (GAEB_Kommunikation*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_ZusText* NextZusText(GAEB_ZusText* item)
     {
-        GAEB_ZusText* result = (GAEB_ZusText*)abhp((GAEB_Object*)item);
+        GAEB_ZusText* result = (GAEB_ZusText*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_ZusText* PreviousZusText(GAEB_ZusText* item)
     {
-        GAEB_ZusText* result = (GAEB_ZusText*)abhn((GAEB_Object*)item);
+        GAEB_ZusText* result = (GAEB_ZusText*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_ExtDat* NextExtDat(GAEB_ExtDat* item)
     {
-        GAEB_ExtDat* result = (GAEB_ExtDat*)abhp((GAEB_Object*)item);
+        GAEB_ExtDat* result = (GAEB_ExtDat*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_ExtDat* PreviousExtDat(GAEB_ExtDat* item)
     {
-        GAEB_ExtDat* result = (GAEB_ExtDat*)abhn((GAEB_Object*)item);
+        GAEB_ExtDat* result = (GAEB_ExtDat*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Vergabe* NextVergabe(GAEB_Vergabe* item)
     {
-        GAEB_Vergabe* result = (GAEB_Vergabe*)abhp((GAEB_Object*)item);
+        GAEB_Vergabe* result = (GAEB_Vergabe*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Vergabe* PreviousVergabe(GAEB_Vergabe* item)
     {
-        GAEB_Vergabe* result = (GAEB_Vergabe*)abhn((GAEB_Object*)item);
+        GAEB_Vergabe* result = (GAEB_Vergabe*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_VergabeInfo* NextVergabeInfo(GAEB_VergabeInfo* item)
     {
-        GAEB_VergabeInfo* result = (GAEB_VergabeInfo*)abhp((GAEB_Object*)item);
+        GAEB_VergabeInfo* result = (GAEB_VergabeInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_VergabeInfo* PreviousVergabeInfo(GAEB_VergabeInfo* item)
     {
-        GAEB_VergabeInfo* result = (GAEB_VergabeInfo*)abhn((GAEB_Object*)item);
+        GAEB_VergabeInfo* result = (GAEB_VergabeInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_NaInfo* NextNaInfo(GAEB_NaInfo* item)
     {
-        GAEB_NaInfo* result = (GAEB_NaInfo*)abhp((GAEB_Object*)item);
+        GAEB_NaInfo* result = (GAEB_NaInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_NaInfo* PreviousNaInfo(GAEB_NaInfo* item)
     {
-        GAEB_NaInfo* result = (GAEB_NaInfo*)abhn((GAEB_Object*)item);
+        GAEB_NaInfo* result = (GAEB_NaInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_InstHaltInfo* NextInstHaltInfo(GAEB_InstHaltInfo* item)
     {
-        GAEB_InstHaltInfo* result = (GAEB_InstHaltInfo*)abhp((GAEB_Object*)item);
+        GAEB_InstHaltInfo* result = (GAEB_InstHaltInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_InstHaltInfo* PreviousInstHaltInfo(GAEB_InstHaltInfo* item)
     {
-        GAEB_InstHaltInfo* result = (GAEB_InstHaltInfo*)abhn((GAEB_Object*)item);
+        GAEB_InstHaltInfo* result = (GAEB_InstHaltInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_RahmVertrInfo* NextRahmVertrInfo(GAEB_RahmVertrInfo* item)
     {
-        GAEB_RahmVertrInfo* result = (GAEB_RahmVertrInfo*)abhp((GAEB_Object*)item);
+        GAEB_RahmVertrInfo* result = (GAEB_RahmVertrInfo*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_RahmVertrInfo* PreviousRahmVertrInfo(GAEB_RahmVertrInfo* item)
     {
-        GAEB_RahmVertrInfo* result = (GAEB_RahmVertrInfo*)abhn((GAEB_Object*)item);
+        GAEB_RahmVertrInfo* result = (GAEB_RahmVertrInfo*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AuftrWertSchl* NextAuftrWertSchl(GAEB_AuftrWertSchl* item)
     {
-        GAEB_AuftrWertSchl* result = (GAEB_AuftrWertSchl*)abhp((GAEB_Object*)item);
+        GAEB_AuftrWertSchl* result = (GAEB_AuftrWertSchl*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AuftrWertSchl* PreviousAuftrWertSchl(GAEB_AuftrWertSchl* item)
     {
-        GAEB_AuftrWertSchl* result = (GAEB_AuftrWertSchl*)abhn((GAEB_Object*)item);
+        GAEB_AuftrWertSchl* result = (GAEB_AuftrWertSchl*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AG* NextAG(GAEB_AG* item)
     {
-        GAEB_AG* result = (GAEB_AG*)abhp((GAEB_Object*)item);
+        GAEB_AG* result = (GAEB_AG*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AG* PreviousAG(GAEB_AG* item)
     {
-        GAEB_AG* result = (GAEB_AG*)abhn((GAEB_Object*)item);
+        GAEB_AG* result = (GAEB_AG*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Adresse* NextAdresse(GAEB_Adresse* item)
     {
-        GAEB_Adresse* result = (GAEB_Adresse*)abhp((GAEB_Object*)item);
+        GAEB_Adresse* result = (GAEB_Adresse*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Adresse* PreviousAdresse(GAEB_Adresse* item)
     {
-        GAEB_Adresse* result = (GAEB_Adresse*)abhn((GAEB_Object*)item);
+        GAEB_Adresse* result = (GAEB_Adresse*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_KatZuord* NextKatZuord(GAEB_KatZuord* item)
     {
-        GAEB_KatZuord* result = (GAEB_KatZuord*)abhp((GAEB_Object*)item);
+        GAEB_KatZuord* result = (GAEB_KatZuord*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_KatZuord* PreviousKatZuord(GAEB_KatZuord* item)
     {
-        GAEB_KatZuord* result = (GAEB_KatZuord*)abhn((GAEB_Object*)item);
+        GAEB_KatZuord* result = (GAEB_KatZuord*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Bank* NextBank(GAEB_Bank* item)
     {
-        GAEB_Bank* result = (GAEB_Bank*)abhp((GAEB_Object*)item);
+        GAEB_Bank* result = (GAEB_Bank*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Bank* PreviousBank(GAEB_Bank* item)
     {
-        GAEB_Bank* result = (GAEB_Bank*)abhn((GAEB_Object*)item);
+        GAEB_Bank* result = (GAEB_Bank*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Bedarfstraeger* NextBedarfstraeger(GAEB_Bedarfstraeger* item)
     {
-        GAEB_Bedarfstraeger* result = (GAEB_Bedarfstraeger*)abhp((GAEB_Object*)item);
+        GAEB_Bedarfstraeger* result = (GAEB_Bedarfstraeger*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_Bedarfstraeger* PreviousBedarfstraeger(GAEB_Bedarfstraeger* item)
     {
-        GAEB_Bedarfstraeger* result = (GAEB_Bedarfstraeger*)abhn((GAEB_Object*)item);
+        GAEB_Bedarfstraeger* result = (GAEB_Bedarfstraeger*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AN* NextAN(GAEB_AN* item)
     {
-        GAEB_AN* result = (GAEB_AN*)abhp((GAEB_Object*)item);
+        GAEB_AN* result = (GAEB_AN*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_AN* PreviousAN(GAEB_AN* item)
     {
-        GAEB_AN* result = (GAEB_AN*)abhn((GAEB_Object*)item);
+        GAEB_AN* result = (GAEB_AN*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_BG* NextBG(GAEB_BG* item)
     {
-        GAEB_BG* result = (GAEB_BG*)abhp((GAEB_Object*)item);
+        GAEB_BG* result = (GAEB_BG*)GetNextObject((GAEB_Object*)item);
         return result;
     }
 
     internal unsafe static GAEB_BG* PreviousBG(GAEB_BG* item)
     {
-        GAEB_BG* result = (GAEB_BG*)abhn((GAEB_Object*)item);
+        GAEB_BG* result = (GAEB_BG*)GetPreviousObject((GAEB_Object*)item);
         return result;
     }
 }

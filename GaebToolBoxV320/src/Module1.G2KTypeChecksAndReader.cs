@@ -430,7 +430,7 @@ return result;
 /// Returns the string stored inline at +56 of the root. The pointer stays valid only as long as
 /// root does.
 /// </summary>
-internal static unsafe sbyte* Root_GetIdentifier(GAEB_GAEB_Root* root){sbyte* text = ((sbyte*) zdq(((GAEB_String*) ((byte*) root + 56))));
+internal static unsafe sbyte* Root_GetIdentifier(GAEB_GAEB_Root* root){sbyte* text = ((sbyte*) GetWideChars(((GAEB_String*) ((byte*) root + 56))));
 return text;
 }
 internal static unsafe int XmlObject_AddChild(GXML_Object* parent, sbyte* name, GXML_Object* obj){int result = abhc(((GAEB_ObjectBase*) parent), name, ((GAEB_ObjectBase*) obj), true);
@@ -448,7 +448,7 @@ aewp(((GAEB_Messages*) ((byte*) root + 164)), ((sbyte*) zrp(((GAEB_String*) ((by
 }
 // Codes outside 0..168 fall back to entry 0 inside Messages_Get, so this never returns a pointer
 // past the table.
-sbyte* text = ((sbyte*) zdq(Messages_Get(((GAEB_Messages*) ((byte*) root + 164)), ((int) subCode))));
+sbyte* text = ((sbyte*) GetWideChars(Messages_Get(((GAEB_Messages*) ((byte*) root + 164)), ((int) subCode))));
 return text;
 }
 [return: MarshalAs(UnmanagedType.U1)]
@@ -531,10 +531,10 @@ text = ((GAEB_String*) ((byte*) messages + id * 40));
 }
 return text;
 }
-internal static unsafe GAEB_UnknownElement* UnknownElement_GetPrevious(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhn(((GAEB_Object*) element)));
+internal static unsafe GAEB_UnknownElement* UnknownElement_GetPrevious(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) GetPreviousObject(((GAEB_Object*) element)));
 return result;
 }
-internal static unsafe GAEB_UnknownElement* UnknownElement_GetNext(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) abhp(((GAEB_Object*) element)));
+internal static unsafe GAEB_UnknownElement* UnknownElement_GetNext(GAEB_UnknownElement* element){GAEB_UnknownElement* result = ((GAEB_UnknownElement*) GetNextObject(((GAEB_Object*) element)));
 return result;
 }
 internal static unsafe void ReadBuffer_Attach(GAEB__ReadBuffer* reader, GAEB_GAEB* gaeb, _iobuf* fr){(*((GAEB_GAEB**) ((byte*) reader + 1052))) = gaeb;

@@ -9,10 +9,10 @@ internal static bool afmo(GAEB_TEText* teText, ie* list, GAEB_String* target)
 {
 // The int at offset 24 of teText is a read cursor into the list. Each call hands out the element
 // at the cursor and moves the cursor forward by one.
-if(afok(list)>*((	int* )((byte*)teText+24)))
+if(StringListCount(list)>*((	int* )((byte*)teText+24)))
 {
 // Copies the element at the current cursor before advancing, so the first call delivers element 0.
-zto(target,afoj(list,*((	int* )((byte*)teText+24))));
+zto(target,StringListItem(list,*((	int* )((byte*)teText+24))));
 *((	int* )((byte*)teText+24))=*((	int* )((byte*)teText+24))+1;
 }
 else
@@ -208,7 +208,7 @@ internal static ie* afog(ie* list)
 *((	int* )((byte*)list+4))=0;
 return list;
 }
-internal static int afok(ie* list)
+internal static int StringListCount(ie* list)
 {
 int count=*((	int* )((byte*)list+4));
 return count;
@@ -599,7 +599,7 @@ return result;
 }
 internal static char* agkm(GXML_Object* obj)
 {
-char* result=zdq((GAEB_String*)((byte*)obj+36));
+char* result=GetWideChars((GAEB_String*)((byte*)obj+36));
 return result;
 }
 internal static GAEB_String* agkn(GXML_Object* obj)
@@ -721,7 +721,7 @@ return result;
 }
 internal static char* aglh(GXML_BT_StringValue* obj)
 {
-char* result=zdq((GAEB_String*)((byte*)obj+36));
+char* result=GetWideChars((GAEB_String*)((byte*)obj+36));
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]

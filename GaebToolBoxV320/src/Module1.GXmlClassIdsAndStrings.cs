@@ -560,7 +560,7 @@ internal partial class Module1
 
     internal static unsafe void AssignString(GAEB_String* a, GAEB_String* str) => zts(a, str);
 
-    internal static unsafe void AppendChar(GAEB_String* a, char c) => ztx(a, c);
+    internal static unsafe void AppendChar(GAEB_String* a, char c) => AppendToString(a, c);
 
     /// <summary>
     /// A string holds either a narrow buffer at offset 0 or a wide buffer at offset 4. A non-null
@@ -568,7 +568,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool IsWide(GAEB_String* a) => *(char**)((byte*)a + 4) != null;
 
-    internal static unsafe void Clear(GAEB_String* a) => ztr(a, false);
+    internal static unsafe void Clear(GAEB_String* a) => ClearString(a, false);
 
     internal static unsafe int IndexOf(GAEB_String* a, char* str, uint start) => Find(a, str, start);
 
@@ -579,7 +579,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_String* Assign(GAEB_String* a, byte* str)
     {
-        ztr(a, false);
+        ClearString(a, false);
         if (str != null)
             ztt(a, str);
         return a;
@@ -587,7 +587,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_String* Assign(GAEB_String* a, char* str)
     {
-        ztr(a, false);
+        ClearString(a, false);
         if (str != null)
             ztv(a, str);
         return a;
@@ -599,7 +599,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe GAEB_String* Assign(GAEB_String* a, GAEB_String* gchars)
     {
-        ztr(a, false);
+        ClearString(a, false);
         if (*(char**)((byte*)gchars + 4) != null)
         {
             ztv(a, *(char**)((byte*)gchars + 4));
@@ -628,7 +628,7 @@ internal partial class Module1
         {
             if (*(byte**)gchars == null)
                 return a;
-            ztt(a, zva(gchars));
+            ztt(a, GetNarrowChars(gchars));
             *((byte*)a + 20) = *((byte*)gchars + 20);
         }
         return a;
@@ -648,7 +648,7 @@ internal partial class Module1
 
     internal static unsafe GAEB_String* Append(GAEB_String* a, char* str)
     {
-        ztx(a, str);
+        AppendToString(a, str);
         return a;
     }
 
@@ -658,7 +658,7 @@ internal partial class Module1
     internal static unsafe GAEB_String* Append(GAEB_String* a, GAEB_String* gchars)
     {
         if (*(char**)((byte*)gchars + 4) != null)
-            ztx(a, *(char**)((byte*)gchars + 4));
+            AppendToString(a, *(char**)((byte*)gchars + 4));
         else
             ztw(a, *(byte**)gchars);
         return a;
@@ -679,7 +679,7 @@ internal partial class Module1
     internal static unsafe void AppendFrom(GAEB_String* a, GAEB_String* str)
     {
         if (*(char**)((byte*)str + 4) != null)
-            ztx(a, *(char**)((byte*)str + 4));
+            AppendToString(a, *(char**)((byte*)str + 4));
         else
             ztw(a, *(byte**)str);
     }

@@ -666,7 +666,7 @@ internal partial class Module1
 	{
 		// The offset is counted in bytes because self is cast to byte* first; 1048 bytes past
 		// self, not 1048 elements.
-		ztn((GAEB_String*)((byte*)self + 1048));
+		DestroyString((GAEB_String*)((byte*)self + 1048));
 	}
 
 	/// <summary>

@@ -283,7 +283,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe char* alvn(GXML_Root* passe) {
-        return zdq((GAEB_String*)((nint)passe + 88));
+        return GetWideChars((GAEB_String*)((nint)passe + 88));
     }
 
     internal static unsafe void alvo(GXML__ReadBuffer* passe, int v) {
@@ -387,7 +387,7 @@ internal partial class Module1 {
         if (zth((GAEB_String*)((nint)passe + 1108))) {
             alvu((GXML__ReadBuffer*)((nint)passe + 60));
         }
-        *(int*)((nint)passe + 1104) = (int)zub((GAEB_String*)((nint)passe + 1108));
+        *(int*)((nint)passe + 1104) = (int)GetStringLength((GAEB_String*)((nint)passe + 1108));
         alvq((GXML__ReadBuffer*)((nint)passe + 60), *(int*)((nint)passe + 1104));
     }
 
@@ -703,7 +703,7 @@ internal partial class Module1 {
             *(sbyte*)((int)passe + 84) = (sbyte)'\u0001';
             aewp((GAEB_Messages*)((nint)passe + 184), zrp((GAEB_String*)((int)passe + 6992)), alvn(passe));
         }
-        return zdq(aexg((GAEB_Messages*)((nint)passe + 184), (int)subCode));
+        return GetWideChars(aexg((GAEB_Messages*)((nint)passe + 184), (int)subCode));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -105,7 +105,7 @@ namespace GaebToolBoxV320
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public unsafe bool gRemoveObject(G_Object obj)
 	{
-		if (toolbox == null || obj == null || Module1.zru((GXML_Object*)obj.toolbox) != (GXML_Object*)toolbox)
+		if (toolbox == null || obj == null || Module1.GetParentObject((GXML_Object*)obj.toolbox) != (GXML_Object*)toolbox)
 		{
 			return false;
 		}

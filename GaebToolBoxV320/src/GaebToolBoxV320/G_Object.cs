@@ -217,9 +217,9 @@ namespace GaebToolBoxV320
             GXML_Object* _object = (GXML_Object*)toolbox;
             if (_object != null)
             {
-                // The outcome of alpx is not read here. A true result means only that a native
+                // The outcome of ParseXmlInto is not read here. A true result means only that a native
                 // object was present, not that the text parsed without error.
-                Module1.alpx(_object, Module1.StringToChars(@string));
+                Module1.ParseXmlInto(_object, Module1.StringToChars(@string));
                 flag = true;
             }
             else
@@ -241,7 +241,7 @@ namespace GaebToolBoxV320
             {
                 // The same native pointer is read through its GAEB_ObjectBase view. With no native
                 // object the count is 0.
-                returnValue = Module1.abhq((GAEB_ObjectBase*)_object);
+                returnValue = Module1.GetChildCount((GAEB_ObjectBase*)_object);
             }
             return returnValue;
         }
@@ -259,18 +259,18 @@ namespace GaebToolBoxV320
 
             if (_object != null)
             {
-                // If zru returns no parent pointer, null is returned.
-                if (Module1.zru(_object) == null)
+                // If GetParentObject returns no parent pointer, null is returned.
+                if (Module1.GetParentObject(_object) == null)
                 {
 
                     returnValue = null;
                 }
                 else
                 {
-                    // The wrapper returned by zsd is pointed at the parent node, so the caller
+                    // The wrapper returned by WrapObject is pointed at the parent node, so the caller
                     // gets a separate instance and this one stays on its own node.
-                    objectParent = Module1.zsd(Module1.zru(_object));
-                    objectParent.toolbox = Module1.zru(_object);
+                    objectParent = Module1.WrapObject(Module1.GetParentObject(_object));
+                    objectParent.toolbox = Module1.GetParentObject(_object);
                     returnValue = objectParent;
                 }
             }
@@ -628,7 +628,7 @@ namespace GaebToolBoxV320
                 {
                     // The native node holds only an untyped pointer. Here it is treated as a
                     // GCHandle that was produced by the setter below.
-                    ptr = Module1.abif((GAEB_ObjectBase*)_object);
+                    ptr = Module1.GetObjectTag((GAEB_ObjectBase*)_object);
                     if (ptr == null)
                     {
                         returnValue = null;
@@ -654,7 +654,7 @@ namespace GaebToolBoxV320
                 {
                     // Any assignment frees the handle already stored on the node. Assigning null
                     // then stores a null pointer in its place.
-                    obj = Module1.abif((GAEB_ObjectBase*)_object);
+                    obj = Module1.GetObjectTag((GAEB_ObjectBase*)_object);
                     if (obj != null)
                     {
                         GCHandle gCHandle = GCHandle.FromIntPtr((IntPtr)obj);
@@ -669,7 +669,7 @@ namespace GaebToolBoxV320
                         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(value));
                         obj = intPtr.ToPointer();
                     }
-                    Module1.abig((GAEB_ObjectBase*)_object, obj);
+                    Module1.SetObjectTag((GAEB_ObjectBase*)_object, obj);
                 }
             }
         }

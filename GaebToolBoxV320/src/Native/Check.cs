@@ -68,7 +68,7 @@ internal partial class Module1
     /// <summary>Releases an entry (its text); frees it when bit 0 of flags is set.</summary>
     internal static unsafe void* abhg(GAEB_GAEBError* error, uint flags) => ErrorDestroy(error, flags);
 
-    internal static unsafe void aewx(GAEB_GAEBError* self) => ztn(&self->text);
+    internal static unsafe void aewx(GAEB_GAEBError* self) => DestroyString(&self->text);
 
     /// <summary>Reader errors: an entry with line and column, the message and its first argument.</summary>
     internal static unsafe void afxb(GXML_Root* root, int code, int line, int column, GAEB_MessageCode message, char* arg1, int arg2, int arg3, int arg4)
@@ -95,7 +95,7 @@ internal partial class Module1
               .Append("\" Row=\"").Append(e->row).Append("\" Column=\"").Append(e->column).Append("\" Object=\"");
             if (CoreIsXml(e->obj)) WriterEscape(sb, GXML_ElementName((GXML_Object*)e->obj), true);
             sb.Append("\">");
-            WriterEscape(sb, new string(zdq(&e->text)), false);
+            WriterEscape(sb, new string(GetWideChars(&e->text)), false);
             sb.Append("</Error>\r\n");
         }
         return sb.Append("</Errors>").ToString();
@@ -331,7 +331,7 @@ internal partial class Module1
             if (phase < 0)
             {
                 GXML_Object* root = o;
-                while (zru(root) != null) root = zru(root);
+                while (GetParentObject(root) != null) root = GetParentObject(root);
                 string dp = GXML_GetValue(GXML_FindChildByName(root, "Award"), "DP");
                 if (!int.TryParse(dp, NumberStyles.None, CultureInfo.InvariantCulture, out phase)) phase = 0;
             }
@@ -362,9 +362,9 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GXML_Remove(GXML_Object* o)
     {
-        if (o == null || zru(o) == null) return false;
+        if (o == null || GetParentObject(o) == null) return false;
         for (GAEB_GAEBError* e = zdr(GXML_ErrorList(o)); e != null; e = zdr(e))
-            for (GXML_Object* p = (GXML_Object*)e->obj; p != null; p = zru(p))
+            for (GXML_Object* p = (GXML_Object*)e->obj; p != null; p = GetParentObject(p))
                 if (p == o) { e->obj = null; break; }
         zsc(o);
         delete(o);

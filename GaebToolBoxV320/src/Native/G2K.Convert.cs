@@ -17,7 +17,7 @@ internal partial class Module1
         int from = start < 1 ? 0 : start - 1, to = end < s.Length ? end : s.Length;
         GAEB_String* field = (GAEB_String*)((byte*)import + 908);
         CoreStrAssign(field, from < to ? s.Substring(from, to - from) : "");
-        return zdq(field);
+        return GetWideChars(field);
     }
 
     /// <summary>
@@ -32,12 +32,12 @@ internal partial class Module1
         for (int at = 828; at <= 868; at += 40)
         {
             GAEB_String* text = (GAEB_String*)((byte*)import + at);
-            if (zub(text) == 0) continue;
+            if (GetStringLength(text) == 0) continue;
             char* name = AttrName(at == 828 ? "Kurztext" : "Langtext");
             string old = new string(G2K_GAEB_ObjectBase__Get_Attribute(description, name));
             fixed (char* v = old.Length == 0 ? CoreStrValue(text) : old + "\r\n" + CoreStrValue(text))
                 G2K_GAEB_ObjectBase__Set_Attribute(description, name, v);
-            ztr(text, false);
+            ClearString(text, false);
         }
     }
 

@@ -98,11 +98,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void afmn(GAEB_TEText* teText, ie* list, GAEB_String* target)
     {
-        ztr(target, false);
-        for (int i = 0; i < afok(list); i++)
+        ClearString(target, false);
+        for (int i = 0; i < StringListCount(list); i++)
         {
-            if (i > 0) { ztx(target, '\r'); ztx(target, '\n'); }
-            ztx(target, zdq(afoj(list, i)));
+            if (i > 0) { AppendToString(target, '\r'); AppendToString(target, '\n'); }
+            AppendToString(target, GetWideChars(StringListItem(list, i)));
         }
         if (teText != null) *(int*)((byte*)teText + 24) = 0;
     }
@@ -114,7 +114,7 @@ internal partial class Module1
         {
             ie* list = (ie*)((byte*)self + at);
             byte* block = *(byte**)list;
-            for (int i = 0; block != null && i < afok(list); i++) ztn((GAEB_String*)(block + i * 40));
+            for (int i = 0; block != null && i < StringListCount(list); i++) DestroyString((GAEB_String*)(block + i * 40));
             CoreFree(block);
             afog(list);
         }

@@ -21,8 +21,8 @@ internal partial class Module1
     }
 
     internal static unsafe void GAEB_Num__Copy(num* target, GAEB_String* source) =>
-        G2K_ValueCopy((GAEB_NumAlphanum*)target, GAEB_ClassID.Num, source == null ? null : zdq(source));
+        G2K_ValueCopy((GAEB_NumAlphanum*)target, GAEB_ClassID.Num, source == null ? null : GetWideChars(source));
 
     internal static unsafe void GAEB_AlphaNum__Copy(alphanum* target, GAEB_String* source) =>
-        G2K_ValueCopy((GAEB_NumAlphanum*)target, GAEB_ClassID.Alphanum, source == null ? null : zdq(source));
+        G2K_ValueCopy((GAEB_NumAlphanum*)target, GAEB_ClassID.Alphanum, source == null ? null : GetWideChars(source));
 }

@@ -91,24 +91,24 @@ internal partial class Module1
 
     internal static unsafe GXML_Object* alpu(GXML_Object* o) => (GXML_Object*)CoreLink(o, 8);
 
-    internal static unsafe GXML_Object* zru(GXML_Object* o) => (GXML_Object*)CoreParent(o);
+    internal static unsafe GXML_Object* GetParentObject(GXML_Object* o) => (GXML_Object*)CoreParent(o);
 
-    internal static unsafe GAEB_Object* abhp(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 8);
+    internal static unsafe GAEB_Object* GetNextObject(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 8);
 
-    internal static unsafe GAEB_Object* abhn(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 12);
+    internal static unsafe GAEB_Object* GetPreviousObject(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 12);
 
     internal static unsafe GAEB_Object* gaeb_GetObjFirstPtr(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 0);
 
     internal static unsafe GAEB_Object* gaeb_GetObjNextPtr(GAEB_Object* o) => (GAEB_Object*)CoreLink(o, 8);
 
     /// <summary>Number of children.</summary>
-    internal static unsafe int abhq(GAEB_ObjectBase* o)
+    internal static unsafe int GetChildCount(GAEB_ObjectBase* o)
     {
         byte* l = CoreLinks(o);
         return l == null ? 0 : *(int*)(l + 24);
     }
 
-    internal static unsafe int aOB_Amount(GAEB_ObjectBase* o) => abhq(o);
+    internal static unsafe int aOB_Amount(GAEB_ObjectBase* o) => GetChildCount(o);
 
     /// <summary>Position of the object among its parent's children; -1 without a parent.</summary>
     internal static unsafe int abht(GAEB_ObjectBase* o)
@@ -203,7 +203,7 @@ internal partial class Module1
     /// <summary>GXML_Object level: frees the value string at +36 (GXML classes only).</summary>
     internal static unsafe void abhf(GAEB_ObjectBase* o)
     {
-        if (CoreIsXml(o)) ztn((GAEB_String*)((byte*)o + 36));
+        if (CoreIsXml(o)) DestroyString((GAEB_String*)((byte*)o + 36));
     }
 
     /// <summary>Unlinks the object from its parent.</summary>
@@ -232,7 +232,7 @@ internal partial class Module1
             CoreFreeAttributes(*(byte**)(l + 16));
             IntPtr tag = *(IntPtr*)(l + 20);
             if (tag != IntPtr.Zero) GCHandle.FromIntPtr(tag).Free();
-            ztn((GAEB_String*)(l + 48));
+            DestroyString((GAEB_String*)(l + 48));
             abge((GAEB_MasterArray*)(l + 28));
             CoreFree(l);
             *(byte**)((byte*)o + 12) = null;
@@ -274,15 +274,15 @@ internal partial class Module1
 
     internal static unsafe void abgt(GAEB_UsedObjectInfo* info)
     {
-        ztn((GAEB_String*)((byte*)info + 8));
-        ztn((GAEB_String*)((byte*)info + 56));
+        DestroyString((GAEB_String*)((byte*)info + 8));
+        DestroyString((GAEB_String*)((byte*)info + 56));
     }
 
     // ---- tag ----
 
-    internal static unsafe void* abif(GAEB_ObjectBase* o) => CoreLink(o, 20);
+    internal static unsafe void* GetObjectTag(GAEB_ObjectBase* o) => CoreLink(o, 20);
 
-    internal static unsafe void abig(GAEB_ObjectBase* o, void* tag)
+    internal static unsafe void SetObjectTag(GAEB_ObjectBase* o, void* tag)
     {
         byte* l = CoreEnsureLinks(o);
         if (l != null) *(void**)(l + 20) = tag;
@@ -294,7 +294,7 @@ internal partial class Module1
     {
         int i = 0;
         for (byte* a = (byte*)CoreLink(o, 16); a != null; a = *(byte**)a, i++)
-            if (name != null ? G2K_strcaseeq(zdq((GAEB_String*)(a + 4)), name) : i == index) return a;
+            if (name != null ? G2K_strcaseeq(GetWideChars((GAEB_String*)(a + 4)), name) : i == index) return a;
         return null;
     }
 
@@ -323,7 +323,7 @@ internal partial class Module1
         for (byte** link = (byte**)(l + 16); *link != null; link = (byte**)*link, i++)
         {
             byte* a = *link;
-            if (name != null ? G2K_strcaseeq(zdq((GAEB_String*)(a + 4)), name) : i == index)
+            if (name != null ? G2K_strcaseeq(GetWideChars((GAEB_String*)(a + 4)), name) : i == index)
             {
                 *link = *(byte**)a;
                 *(byte**)a = null;
@@ -339,8 +339,8 @@ internal partial class Module1
         while (a != null)
         {
             byte* next = *(byte**)a;
-            ztn((GAEB_String*)(a + 4));
-            ztn((GAEB_String*)(a + 44));
+            DestroyString((GAEB_String*)(a + 4));
+            DestroyString((GAEB_String*)(a + 44));
             delete(a);
             a = next;
         }
@@ -348,7 +348,7 @@ internal partial class Module1
 
     /// <summary>Sets or adds an attribute (added ones go to the end).</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool abil(GAEB_ObjectBase* o, GAEB_String* name, GAEB_String* value) => CoreAttrSet(o, zdq(name), zdq(value));
+    internal static unsafe bool abil(GAEB_ObjectBase* o, GAEB_String* name, GAEB_String* value) => CoreAttrSet(o, GetWideChars(name), GetWideChars(value));
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool G2K_GAEB_ObjectBase__Set_Attribute(GAEB_ObjectBase* o, char* name, char* value) => CoreAttrSet(o, name, value);
@@ -360,7 +360,7 @@ internal partial class Module1
     internal static unsafe char* G2K_GAEB_ObjectBase__Get_Attribute(GAEB_ObjectBase* o, char* name)
     {
         byte* a = name == null ? null : CoreAttrAt(o, name, 0);
-        return a == null ? CoreEmptyW : zdq((GAEB_String*)(a + 44));
+        return a == null ? CoreEmptyW : GetWideChars((GAEB_String*)(a + 44));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -382,7 +382,7 @@ internal partial class Module1
     internal static unsafe char* zrx(GXML_Object* o, uint index)
     {
         byte* a = index <= int.MaxValue ? CoreAttrAt(o, null, (int)index) : null;
-        return a == null ? CoreEmptyW : zdq((GAEB_String*)(a + 4));
+        return a == null ? CoreEmptyW : GetWideChars((GAEB_String*)(a + 4));
     }
 
     /// <summary>Frees an attribute list (+0 first node) and empties it.</summary>
@@ -401,19 +401,19 @@ internal partial class Module1
         return c;
     }
 
-    internal static unsafe int G2K_GAEB_ObjectBase__Get_Len_Element_Value(GAEB_ObjectBase* o) => abhq(o);
+    internal static unsafe int G2K_GAEB_ObjectBase__Get_Len_Element_Value(GAEB_ObjectBase* o) => GetChildCount(o);
 
     internal static unsafe char* G2K_GAEB_ObjectBase__Get_Element_Key(GAEB_ObjectBase* o, uint index)
     {
         void* c = CoreChildAt(o, index);
         GAEB_UsedObjectInfo* info = c == null ? null : *(GAEB_UsedObjectInfo**)((byte*)c + 4);
-        return info == null ? CoreEmptyW : zdq((GAEB_String*)((byte*)info + 8));
+        return info == null ? CoreEmptyW : GetWideChars((GAEB_String*)((byte*)info + 8));
     }
 
     internal static unsafe char* G2K_GAEB_ObjectBase__Get_Element_Value(GAEB_ObjectBase* o, uint index)
     {
         void* c = CoreChildAt(o, index);
-        return CoreIsXml(c) ? zdq((GAEB_String*)((byte*)c + 36)) : CoreEmptyW;
+        return CoreIsXml(c) ? GetWideChars((GAEB_String*)((byte*)c + 36)) : CoreEmptyW;
     }
 
     /// <summary>True when the child at index exists and has a value.</summary>
@@ -557,7 +557,7 @@ internal partial class Module1
     /// (G_Object.ClassID_&lt;name&gt;, else GAEB_ClassID.GXML_&lt;name&gt;), through the wrapper's
     /// (void*) or (int) constructor; a plain G_Object for other ids; null for null.
     /// </summary>
-    internal static unsafe GaebToolBoxV320.G_Object zsd(GXML_Object* o)
+    internal static unsafe GaebToolBoxV320.G_Object WrapObject(GXML_Object* o)
     {
         if (o == null) return null;
         if (s_coreWrappers == null)
@@ -663,7 +663,7 @@ internal partial class Module1
         var slots = CoreSlots(*(int*)parent);
         if (slots == null) return;
         GAEB_UsedObjectInfo* info = *(GAEB_UsedObjectInfo**)((byte*)child + 4);
-        string name = info == null ? null : new string(zdq((GAEB_String*)((byte*)info + 8)));
+        string name = info == null ? null : new string(GetWideChars((GAEB_String*)((byte*)info + 8)));
         string cls = ((GAEB_ClassID)(*(int*)child)).ToString();
         if (cls.StartsWith("GXML_", StringComparison.Ordinal)) cls = cls.Substring(5);
         int slot = -1;

@@ -17,7 +17,7 @@ namespace GaebToolBoxV320
                 GXML_Object* o = (GXML_Object*)toolbox;
                 if (o == null) return null;
                 var nodes = new List<G_Object>();
-                for (GXML_Object* c = Module1.alpt(o); c != null; c = Module1.alpu(c)) nodes.Add(Module1.zsd(c));
+                for (GXML_Object* c = Module1.alpt(o); c != null; c = Module1.alpu(c)) nodes.Add(Module1.WrapObject(c));
                 return nodes;
             }
         }

@@ -98,12 +98,12 @@ internal partial class Module1
         GAEB_String* body = *(GAEB_String**)rtf;
         if (body != null)
         {
-            ztn(body);
+            DestroyString(body);
             CoreFree(body);
             *(GAEB_String**)rtf = null;
         }
-        ztn((GAEB_String*)((byte*)rtf + 4));
-        ztn((GAEB_String*)((byte*)rtf + 92));
+        DestroyString((GAEB_String*)((byte*)rtf + 4));
+        DestroyString((GAEB_String*)((byte*)rtf + 92));
         *((byte*)rtf + 132) = 0;
     }
 
@@ -215,9 +215,9 @@ internal partial class Module1
     private static unsafe void RtfFlush(GXMLTB_RtfXml* rd, RtfXml x, int format)
     {
         GAEB_String* run = (GAEB_String*)((byte*)rd + 112);
-        if (zub(run) == 0) return;
+        if (GetStringLength(run) == 0) return;
         x.Run(CoreStrValue(run), format);
-        ztr(run, false);
+        ClearString(run, false);
     }
 
     /// <summary>RTF to GAEB DA XML text (paragraphs, spans with bold/italic/underline, br, tables) as gXml(string) reads it.</summary>
@@ -262,7 +262,7 @@ internal partial class Module1
                 else if (ch == '\\') i = RtfKeyword(rtf, i + 1, rd, x, ref format, ref uc, ref skip) - 1;
                 else if (ch == '\r' || ch == '\n') { }
                 else if (skip > 0) skip--;
-                else if (ch > 255) { if (rd->idest == 0) ztx(run, ch); }
+                else if (ch > 255) { if (rd->idest == 0) AppendToString(run, ch); }
                 else amoa(rd, ch);
             }
             RtfFlush(rd, x, format);
@@ -270,7 +270,7 @@ internal partial class Module1
         }
         finally
         {
-            ztn(run);
+            DestroyString(run);
             CoreFree(rd);
         }
     }
@@ -287,7 +287,7 @@ internal partial class Module1
             else if (rd->idest != 0 || c == '-') { }
             else if (c == '\r' || c == '\n') { RtfFlush(rd, x, format); x.Par(); }
             else if (skip > 0) skip--;
-            else ztx((GAEB_String*)((byte*)rd + 112), c == '~' ? '\u00A0' : c == '_' ? '-' : c);
+            else AppendToString((GAEB_String*)((byte*)rd + 112), c == '~' ? '\u00A0' : c == '_' ? '-' : c);
             return i + 1;
         }
         int start = i;
@@ -343,7 +343,7 @@ internal partial class Module1
             case "rdblquote": special = '\u201D'; break;
             default: if (unknownSkips) amof(rd, IDEST.idestSkip); break;
         }
-        if (special != '\0') ztx((GAEB_String*)((byte*)rd + 112), special);
+        if (special != '\0') AppendToString((GAEB_String*)((byte*)rd + 112), special);
         if (name == "u") skip = uc;
         return i;
     }

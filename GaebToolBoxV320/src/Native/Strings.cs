@@ -5,7 +5,7 @@ using System.Text;
 // GAEB_String runtime. Layout (40 bytes, see Module1.GXmlClassIdsAndStrings.cs): +0 byte* narrow, +4 char* wide,
 // +8 capacity of +0 in bytes, +12 capacity of +4 in bytes, +16 length in characters, +20 flag
 // (narrow buffer OEM-converted, zvd), +24 GAEB_StringConverter.
-// The wide buffer holds the value. The narrow buffer (Windows-1252) is made on request (zva) and
+// The wide buffer holds the value. The narrow buffer (Windows-1252) is made on request (GetNarrowChars) and
 // dropped on every change. An all-zero block is a valid empty string. Both buffers come from
 // CoreAlloc; the converter's buffers from zwi/zwj (malloc), as FreeConverter expects.
 internal partial class Module1
@@ -136,30 +136,30 @@ internal partial class Module1
         fixed (char* p = s ?? "") CoreStrSplice(a, int.MaxValue, 0, p, (s ?? "").Length);
     }
 
-    private static unsafe string CoreStrValue(GAEB_String* a) => a == null ? "" : new string(zdq(a));
+    private static unsafe string CoreStrValue(GAEB_String* a) => a == null ? "" : new string(GetWideChars(a));
 
     // ---- value access ----
 
     /// <summary>The value as a NUL-terminated wide string; "" (never null) when empty.</summary>
-    internal static unsafe char* zdq(GAEB_String* a)
+    internal static unsafe char* GetWideChars(GAEB_String* a)
     {
         char* w = a == null ? null : CoreStrWide(a);
         return w != null ? w : CoreEmptyW;
     }
 
-    internal static unsafe char* zdq(int a) => zdq((GAEB_String*)a);
+    internal static unsafe char* GetWideChars(int a) => GetWideChars((GAEB_String*)a);
 
-    internal static unsafe char* zvb(GAEB_String* a) => zdq(a);
+    internal static unsafe char* zvb(GAEB_String* a) => GetWideChars(a);
 
-    internal static unsafe char* ConvertToStrPtr(GAEB_String* a) => zdq(a);
+    internal static unsafe char* ConvertToStrPtr(GAEB_String* a) => GetWideChars(a);
 
-    internal static unsafe char* G2K_GAEB_String__String_16(GAEB_String* a) => zdq(a);
+    internal static unsafe char* G2K_GAEB_String__String_16(GAEB_String* a) => GetWideChars(a);
 
     /// <summary>
     /// Makes the narrow (Windows-1252) buffer at +0 from the wide value when it is missing and
     /// returns it; never null. Characters outside the code page become '?'.
     /// </summary>
-    internal static unsafe byte* zva(GAEB_String* a)
+    internal static unsafe byte* GetNarrowChars(GAEB_String* a)
     {
         byte* n = *(byte**)a;
         if (n != null) return n;
@@ -172,11 +172,11 @@ internal partial class Module1
         return n;
     }
 
-    internal static unsafe byte* zro(GAEB_String* a) => zva(a);
+    internal static unsafe byte* zro(GAEB_String* a) => GetNarrowChars(a);
 
-    internal static unsafe sbyte* zrp(GAEB_String* a) => (sbyte*)zva(a);
+    internal static unsafe sbyte* zrp(GAEB_String* a) => (sbyte*)GetNarrowChars(a);
 
-    internal static unsafe byte* GAEB_String__C_Str(GAEB_String* a) => zva(a);
+    internal static unsafe byte* GAEB_String__C_Str(GAEB_String* a) => GetNarrowChars(a);
 
     /// <summary>The value as NUL-terminated UTF-8, kept in the string's converter (+24).</summary>
     internal static unsafe byte* G2K_GAEB_String__String_UTF8(GAEB_String* a)
@@ -193,7 +193,7 @@ internal partial class Module1
 
     /// <summary>True when the string holds no characters.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool zrq(GAEB_String* a) => a == null || zub(a) == 0;
+    internal static unsafe bool zrq(GAEB_String* a) => a == null || GetStringLength(a) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool zrq(int a) => zrq((GAEB_String*)a);
@@ -202,48 +202,48 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool zth(GAEB_String* a)
     {
-        char* w = zdq(a);
+        char* w = GetWideChars(a);
         for (; *w != '\0'; w++)
             if (*w != ' ' && *w != '\t' && *w != '\r' && *w != '\n') return true;
         return false;
     }
 
     /// <summary>Length in characters.</summary>
-    internal static unsafe uint zub(GAEB_String* a)
+    internal static unsafe uint GetStringLength(GAEB_String* a)
     {
         if (a == null) return 0;
         CoreStrWide(a);
         return GetLength(a);
     }
 
-    internal static unsafe uint zub(int a) => zub((GAEB_String*)a);
+    internal static unsafe uint GetStringLength(int a) => GetStringLength((GAEB_String*)a);
 
-    internal static unsafe uint G2K_GAEB_String__GetStringLen(GAEB_String* a) => zub(a);
+    internal static unsafe uint G2K_GAEB_String__GetStringLen(GAEB_String* a) => GetStringLength(a);
 
     /// <summary>Character at index; '\0' past the end.</summary>
-    internal static unsafe char zud(GAEB_String* a, uint index) => index < zub(a) ? zdq(a)[index] : '\0';
+    internal static unsafe char GetCharAt(GAEB_String* a, uint index) => index < GetStringLength(a) ? GetWideChars(a)[index] : '\0';
 
     /// <summary>
     /// Sets the character at index (inside the value only). Writing '\0' ends the string there, as
     /// in C, so the length becomes index.
     /// </summary>
-    internal static unsafe void zuf(GAEB_String* a, uint index, char c)
+    internal static unsafe void SetCharAt(GAEB_String* a, uint index, char c)
     {
-        if (index >= zub(a)) return;
+        if (index >= GetStringLength(a)) return;
         char* w = *(char**)((byte*)a + 4);
         w[index] = c;
         if (c == '\0') *(uint*)((byte*)a + 16) = index;
         CoreStrDropNarrow(a);
     }
 
-    internal static unsafe void zuf(int a, uint index, char c) => zuf((GAEB_String*)a, index, c);
+    internal static unsafe void SetCharAt(int a, uint index, char c) => SetCharAt((GAEB_String*)a, index, c);
 
     // ---- assignment ----
 
     internal static unsafe void ztf(GAEB_String* a, GAEB_String* str)
     {
         if (a == str) return;
-        CoreStrAssign(a, zdq(str));
+        CoreStrAssign(a, GetWideChars(str));
     }
 
     internal static unsafe void ztf(GAEB_String* a, char* str) => CoreStrAssign(a, str);
@@ -284,9 +284,9 @@ internal partial class Module1
 
     internal static unsafe void ztp(GAEB_String* a, byte c) => ztw(a, c);
 
-    internal static unsafe void ztx(GAEB_String* a, char* str) => CoreStrSplice(a, int.MaxValue, 0, str, CoreWcsLen(str));
+    internal static unsafe void AppendToString(GAEB_String* a, char* str) => CoreStrSplice(a, int.MaxValue, 0, str, CoreWcsLen(str));
 
-    internal static unsafe void ztx(GAEB_String* a, char c)
+    internal static unsafe void AppendToString(GAEB_String* a, char c)
     {
         if (c != '\0') CoreStrSplice(a, int.MaxValue, 0, &c, 1);
     }
@@ -318,7 +318,7 @@ internal partial class Module1
     // ---- life cycle ----
 
     /// <summary>Empties the string; with release the buffers are freed, otherwise kept.</summary>
-    internal static unsafe void ztr(GAEB_String* a, [MarshalAs(UnmanagedType.U1)] bool release)
+    internal static unsafe void ClearString(GAEB_String* a, [MarshalAs(UnmanagedType.U1)] bool release)
     {
         char* w = *(char**)((byte*)a + 4);
         if (release)
@@ -334,10 +334,10 @@ internal partial class Module1
     }
 
     /// <summary>Empties the string: an empty GAEBversion means "take it from the document".</summary>
-    internal static unsafe void GAEB_StringAutoCheck(GAEB_String* a) => ztr(a, false);
+    internal static unsafe void GAEB_StringAutoCheck(GAEB_String* a) => ClearString(a, false);
 
     /// <summary>Destructor: frees both buffers and the converter's and zeroes the block.</summary>
-    internal static unsafe void ztn(GAEB_String* a)
+    internal static unsafe void DestroyString(GAEB_String* a)
     {
         if (a == null) return;
         CoreFree(*(byte**)a);
@@ -350,7 +350,7 @@ internal partial class Module1
     /// Copy constructor, as GAEB_String.CopyTo(_this, target) calls it: target (raw memory) becomes
     /// a copy of source.
     /// </summary>
-    internal static unsafe void ztm(GAEB_String* source, GAEB_String* target)
+    internal static unsafe void CopyString(GAEB_String* source, GAEB_String* target)
     {
         CoreZero(target, 40);
         ztf(target, source);
@@ -360,7 +360,7 @@ internal partial class Module1
     internal static unsafe GAEB_String* _getEmptyTmpGaebString()
     {
         if (s_coreTmpString == null) s_coreTmpString = (GAEB_String*)CoreAlloc(40);
-        ztr(s_coreTmpString, false);
+        ClearString(s_coreTmpString, false);
         return s_coreTmpString;
     }
 
@@ -442,7 +442,7 @@ internal partial class Module1
     // ---- lists ----
 
     /// <summary>Element i of a string list (ie: +0 GAEB_String block, 40 bytes each; +4 count).</summary>
-    internal static unsafe GAEB_String* afoj(ie* list, int i)
+    internal static unsafe GAEB_String* StringListItem(ie* list, int i)
     {
         if (list == null || i < 0 || i >= *(int*)((byte*)list + 4) || *(int*)list == 0) return null;
         return (GAEB_String*)(*(byte**)list + i * 40);
@@ -480,5 +480,5 @@ internal partial class Module1
     }
 
     /// <summary>The text of an alphanum value; "" when it has none.</summary>
-    internal static unsafe char* aarf(alphanum* a) => zdq(*(GAEB_String**)((byte*)a + 24));
+    internal static unsafe char* aarf(alphanum* a) => GetWideChars(*(GAEB_String**)((byte*)a + 24));
 }

@@ -72,7 +72,7 @@ internal partial class Module1
             int row = 0;
             for (GXML_Object* r = alpt(o); r != null; r = alpu(r), row++)
             {
-                int cells = abhq((GAEB_ObjectBase*)r), cell = 0;
+                int cells = GetChildCount((GAEB_ObjectBase*)r), cell = 0;
                 var def = new StringBuilder("\\trowd");
                 for (int k = 1; k <= cells; k++) def.Append("\\cellx").Append(9000 * k / Math.Max(cells, 1));
                 TextBreak(t, row > 0 ? "\r\n" : "", def.Append(' ').ToString());
@@ -91,7 +91,7 @@ internal partial class Module1
         }
         if (TextIs(o, GAEB_ClassID.GXML_TextComplement))
         {
-            GXML_Object* up = zru(o);
+            GXML_Object* up = GetParentObject(o);
             bool block = up == null || !TextIs(up, GAEB_ClassID.GXML_p, GAEB_ClassID.GXML_pTC, GAEB_ClassID.GXML_pMLText, GAEB_ClassID.GXML_span);
             if (block) TextBlock(t);
             t.Inline++;
@@ -117,7 +117,7 @@ internal partial class Module1
     internal static unsafe string GXML_Text(GXML_Object* o, GXML_RTF* rtf)
     {
         var t = new TextOut { Rtf = (IntPtr)rtf };
-        if (rtf != null) ztr(*(GAEB_String**)rtf, false);
+        if (rtf != null) ClearString(*(GAEB_String**)rtf, false);
         if (o != null) TextWalk(t, o, 0);
         return rtf == null ? t.Plain.ToString() : RtfDocument(rtf);
     }
@@ -187,7 +187,7 @@ internal partial class Module1
         }
         string xml = (string.IsNullOrEmpty(complete) ? "" : "<DetailTxt><Text>" + GXML_TextParagraphs(complete) + "</Text></DetailTxt>")
             + (string.IsNullOrEmpty(outline) ? "" : "<OutlineText><OutlTxt><TextOutlTxt>" + GXML_TextParagraphs(outline) + "</TextOutlTxt></OutlTxt></OutlineText>");
-        fixed (char* x = xml) alpx((GXML_Object*)ct, x);
+        fixed (char* x = xml) ParseXmlInto((GXML_Object*)ct, x);
     }
 
     /// <summary>gRtf (set): the element's content becomes the RTF's text (plain text when it is no RTF).</summary>
@@ -196,7 +196,7 @@ internal partial class Module1
         if (o == null) return;
         string xml = (rtf ?? "").TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal) ? GXML_RtfToXml(rtf) : GXML_TextParagraphs(rtf);
         GXML_Flush(o);
-        fixed (char* x = xml) alpx(o, x);
+        fixed (char* x = xml) ParseXmlInto(o, x);
     }
 
     /// <summary>gXml(): the element and its subtree as XML text, in the form gXml(string) reads.</summary>

@@ -620,7 +620,7 @@ internal unsafe struct objsStack
 [StructLayout(LayoutKind.Explicit, Size = 8)]
 internal unsafe struct ie
 {
-    // +0: int (data), +4: int count; element i via afoj
+    // +0: int (data), +4: int count; element i via StringListItem
 }
 
 /// <summary>Name list.</summary>

@@ -13,7 +13,7 @@ internal partial class Module1
         if (obj == null || name == null) return false;
         GAEB_UsedObjectInfo* info = *(GAEB_UsedObjectInfo**)((byte*)obj + 4);
         if (info == null) return false;
-        char* s = zdq((GAEB_String*)((byte*)info + 8));
+        char* s = GetWideChars((GAEB_String*)((byte*)info + 8));
         if (s == null) return false;
         int i = 0;
         while (s[i] == name[i])
@@ -139,7 +139,7 @@ internal partial class Module1
         GXML_Object* p = (GXML_Object*)parent;
         if (p == null) return null;
         GXML_Object* child;
-        bool inserted = before != null && zru((GXML_Object*)before) == p;
+        bool inserted = before != null && GetParentObject((GXML_Object*)before) == p;
         if (inserted)
         {
             child = GXML_NewObject(id, size);

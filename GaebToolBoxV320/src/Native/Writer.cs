@@ -52,7 +52,7 @@ internal partial class Module1
     /// <summary>Puts the children of a sequence into schema order, then sorts each child's subtree.</summary>
     internal static unsafe void GXML_SortSequence(GXML_SortElements* passe, GXML_Object* o)
     {
-        int n = abhq((GAEB_ObjectBase*)o);
+        int n = GetChildCount((GAEB_ObjectBase*)o);
         if (n > 1)
         {
             var kids = new IntPtr[n];
@@ -169,7 +169,7 @@ internal partial class Module1
         GXML_SortElements passe;
         GXML_SortTree(&passe, o);
         var sb = new StringBuilder();
-        if (zru(o) == null) sb.Append("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\r\n");
+        if (GetParentObject(o) == null) sb.Append("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\r\n");
         WriterElement(sb, o, 0, false);
         return sb.ToString();
     }
