@@ -13,6 +13,16 @@ namespace GaebOnline
     internal class TextComplementHelper
     {
         /// <summary>
+        /// Replaces a complement body by text. The old body is flushed first, so the result
+        /// replaces it rather than adding to it; the text is escaped, wrapped in fixed prefix and
+        /// suffix strings and parsed as XML, so markup characters in it stay plain text.
+        /// </summary>
+        private static void ReplaceBodyText(GX_MLText body, string text)
+        {
+            body.gFlush();
+            body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(text) + StringDecoder.CachedString2());
+        }
+        /// <summary>
         /// Walks the item's detail text and opens an edit dialog for every complement whose label
         /// equals no and whose body text occurs in x. Does nothing unless ComplTSB matches the
         /// expected marker.
@@ -54,13 +64,7 @@ namespace GaebOnline
                                     dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
-                                        // The old body is flushed before new XML is written, so
-                                        // the result replaces it rather than adding to it.
-                                        body.gFlush();
-                                        // The entered text is escaped, wrapped in fixed prefix and
-                                        // suffix strings and parsed as XML. Markup characters typed
-                                        // by the user therefore stay plain text.
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
+                                        ReplaceBodyText(body, dialog.GetText());
                                         // Attribute 3 is removed only after the user confirms.
                                         // Cancelling leaves the complement unchanged.
                                         complement.gRemoveAttribut(3);
@@ -108,8 +112,7 @@ namespace GaebOnline
                                     dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
-                                        body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
+                                        ReplaceBodyText(body, dialog.GetText());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }
@@ -154,8 +157,7 @@ namespace GaebOnline
                                     dialog.SetText(body.gText.Trim());
                                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
-                                        body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(dialog.GetText()) + StringDecoder.CachedString2());
+                                        ReplaceBodyText(body, dialog.GetText());
                                         complement.gRemoveAttribut(3);
                                     }
                                 }
@@ -231,8 +233,7 @@ namespace GaebOnline
                                 if ((complement.att_MarkLbl == no) && (complement.ComplBody() != null))
                                 {
                                     body = complement.ComplBody();
-                                    body.gFlush();
-                                    body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
+                                    ReplaceBodyText(body, txt);
                                 }
                             }
                         }
@@ -296,8 +297,7 @@ namespace GaebOnline
                                 if ((complement.att_MarkLbl == no) && (complement.ComplBody() != null))
                                 {
                                     body = complement.ComplBody();
-                                    body.gFlush();
-                                    body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
+                                    ReplaceBodyText(body, txt);
                                 }
                             }
                         }
@@ -334,8 +334,7 @@ namespace GaebOnline
                                     if ((complement.att_MarkLbl == no) && (complement.ComplBody() != null))
                                     {
                                         body = complement.ComplBody();
-                                        body.gFlush();
-                                        body.gXml(StringDecoder.CachedString1() + System.Security.SecurityElement.Escape(txt) + StringDecoder.CachedString2());
+                                        ReplaceBodyText(body, txt);
                                     }
                                 }
                             }
