@@ -149,10 +149,15 @@ namespace GaebOnline.Tests
             {
                 w.Open("bill.x83");
                 w.Get<TextEdit>("tbVergabeort").Text = "Berlin";
+                w.Get<TextEdit>("tbGewaehrleistungsdauer2").Text = "Jahre";
                 w.Call("btSaveVergabeInfo_Click", w.Get<SimpleButton>("btSaveVergabeInfo"), EventArgs.Empty);
                 GX_AwardInfo info = w.Get<GX_GAEB>("GaebDocument").Award().AwardInfo();
                 Assert.Equal("Berlin", info.SubmLoc);
                 Assert.Equal("EUR", info.Cur);
+                // A warranty that is not a number is refused before the award info is replaced.
+                w.Get<TextEdit>("tbGewaehrleistungsdauer1").Text = "zwei";
+                w.Call("btSaveVergabeInfo_Click", w.Get<SimpleButton>("btSaveVergabeInfo"), EventArgs.Empty);
+                Assert.Equal("Jahre", w.Get<GX_GAEB>("GaebDocument").Award().AwardInfo().WarrUnit);
             }
         }
 

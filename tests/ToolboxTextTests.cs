@@ -88,6 +88,7 @@ namespace GaebOnline.Tests
                 Assert.True(items[1].Description().gXml(xml));
                 Assert.Equal(xml, items[1].Description().gXml());
                 Assert.Equal("Bodenaushub", items[1].Description().gTextOutlineText());
+                Assert.False(items[2].Description().gXml("<p><span>offen</p>"));
             }
         }
 

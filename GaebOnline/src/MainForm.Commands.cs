@@ -857,8 +857,8 @@ namespace GaebOnline
 
         private void tbMenge_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // If the text does not parse, the error is logged and 0 is applied as the value. An
-            // empty box therefore sets the field to 0.
+            // If the text does not parse, the error is logged and nothing is applied, so an empty
+            // box leaves the field as it is.
             decimal ep = 0;
             try
             {
@@ -867,6 +867,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.ajy(), ep);
         }
@@ -881,6 +882,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.aka(), ep);
         }
@@ -895,6 +897,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.akc(), ep);
         }
@@ -909,6 +912,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.akd(), ep);
         }
@@ -923,6 +927,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.ake(), ep);
         }
@@ -937,6 +942,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.akf(), ep);
         }
@@ -951,6 +957,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.akg(), ep);
         }
@@ -965,6 +972,7 @@ namespace GaebOnline
             catch (Exception ex)
             {
                 WriteLog(ex);
+                return;
             }
             EPKeyDown(e, StringDecoder.akh(), ep);
         }

@@ -396,6 +396,10 @@ namespace GaebOnline {
                 if (aw != null) {
                     GX_AwardInfo AWInfo = aw.AwardInfo();
                     if (AWInfo != null) {
+                        // Convert.ToUInt16 throws for text that is not a whole number from 0 to
+                        // 65535. It runs before the old award info is removed, so the catch shows
+                        // the message and the document keeps its award info.
+                        ushort warrDur = tbGewaehrleistungsdauer1.Text != StringDecoder.CachedString3() ? Convert.ToUInt16(tbGewaehrleistungsdauer1.Text) : (ushort)0;
                         // The old award info is removed and a new one created, so a field cleared
                         // on the form is dropped instead of keeping its old value. Only non-empty
                         // fields are written.
@@ -417,11 +421,7 @@ namespace GaebOnline {
                         if (tbAusfuehrungsende.Text != StringDecoder.CachedString3()) { AWInfo.CnstEnd = tbAusfuehrungsende.Text; }
                         if (tbAbnahmeart.Text != StringDecoder.CachedString3()) { AWInfo.AcceptType = tbAbnahmeart.Text; }
                         if (tbAbnahmedatum.Text != StringDecoder.CachedString3()) { AWInfo.AcceptDate = tbAbnahmedatum.Text; }
-                        // Convert.ToUInt16 throws for text that is not a whole number from 0 to
-                        // 65535. The catch then shows the message, and SaveAward is not reached.
-                        // By then the old award info is already removed and only the fields before
-                        // this one are set.
-                        if (tbGewaehrleistungsdauer1.Text != StringDecoder.CachedString3()) { AWInfo.WarrDur = Convert.ToUInt16(tbGewaehrleistungsdauer1.Text); }
+                        if (tbGewaehrleistungsdauer1.Text != StringDecoder.CachedString3()) { AWInfo.WarrDur = warrDur; }
                         if (tbGewaehrleistungsdauer2.Text != StringDecoder.CachedString3()) { AWInfo.WarrUnit = tbGewaehrleistungsdauer2.Text; }
                         if (tbGewaehrleistungsende.Text != StringDecoder.CachedString3()) { AWInfo.WarrEnd = tbGewaehrleistungsende.Text; }
                     }

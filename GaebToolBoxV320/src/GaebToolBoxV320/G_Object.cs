@@ -213,14 +213,10 @@ namespace GaebToolBoxV320
         {
             bool flag;
 
-            // This is true only when a native object is attached.
             GXML_Object* _object = (GXML_Object*)toolbox;
             if (_object != null)
             {
-                // The outcome of ParseXmlInto is not read here. A true result means only that a native
-                // object was present, not that the text parsed without error.
-                Module1.ParseXmlInto(_object, Module1.StringToChars(@string));
-                flag = true;
+                flag = Module1.ParseXmlInto(_object, Module1.StringToChars(@string));
             }
             else
             {
