@@ -78,6 +78,8 @@ namespace GaebOnline.Tests
                 w.Dialogs.Clear();
                 Assert.Null(w.Form.FindRow(3, "Dachziegel", null, true));
                 Assert.Single(w.Dialogs);
+                // A new search from no row tests the first row too.
+                Assert.Equal("01", w.Form.FindRow(3, "erdarbeiten", null, true).OZ);
             }
         }
 

@@ -40,15 +40,15 @@ namespace GaebOnline
             }
             else
             {
-                // With no current row, a forward search starts from ID 1 and tests rows with a
-                // higher ID.
-                if (forward) cPosid = 1;
+                // With no current row, a forward search starts before the first ID, so every row
+                // is tested.
+                if (forward) cPosid = -1;
                 else
                 {
-                    // With no current row, a backward search starts from the ID of the last row in
-                    // der and tests rows with a lower ID. der must not be empty here, or the index
-                    // is -1.
-                    cPosid = ((ItemListView.PositionRow)LvDS.PositionTable.Rows[LvDS.PositionTable.Rows.Count - 1]).ID;
+                    // With no current row, a backward search starts one past the ID of the last row
+                    // in der, so the last row is tested too. der must not be empty here, or the
+                    // index is -1.
+                    cPosid = ((ItemListView.PositionRow)LvDS.PositionTable.Rows[LvDS.PositionTable.Rows.Count - 1]).ID + 1;
                 }
             }
             // Mode 0 tests every field. Mode 1 tests only Name, mode 2 only the outline text and
@@ -535,9 +535,9 @@ namespace GaebOnline
 
                             if (GAEBProgressBar.Value < GAEBProgressBar.Maximum) GAEBProgressBar.Value += 1;
                         }
-                        // Markup items with a quantity and the given kind pass on only the
-                        // difference between their IT and OldItemTotaling. OldItemTotaling is
-                        // reset to 0, so the next markup item starts fresh.
+                        // Markup items with a quantity and the given kind add their whole IT, as
+                        // positions do, since the sums were zeroed above. OldItemTotaling, which an
+                        // earlier edit may have left set, is reset to 0.
                         if (rows.GaebObject is GX_MarkupItem)
                         {
                             GX_MarkupItem m = rows.GaebObject as GX_MarkupItem;
@@ -546,8 +546,7 @@ namespace GaebOnline
                                 if (rows.PosArt == StringDecoder.aef())
                                 {
                                     if (GAEBProgressBar.Value < GAEBProgressBar.Maximum) GAEBProgressBar.Value += 1;
-                                    //die Differenz zur bisher aufsummierten IT aus den positionen und der neuen IT durchgeben
-                                    ChangePartTotaling(m, m.IT - OldItemTotaling);
+                                    ChangePartTotaling(m, m.IT);
                                     OldItemTotaling = 0;
                                 }
                             }
