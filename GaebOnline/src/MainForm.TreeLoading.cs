@@ -105,9 +105,13 @@ namespace GaebOnline {
                     }
                     else {
                         // Cancelling the error list ends the load with false. The tree is already
-                        // cleared and the document is already read at that point.
+                        // cleared and the document is already read at that point, so the document
+                        // is flushed and the last file's rows, whose objects went with the flush
+                        // before the read, are dropped.
                         ErrorListForm errorForm = new ErrorListForm(getErrorList(GaebDocument));
                         if (errorForm.ShowDialog() != DialogResult.OK) {
+                            GaebDocument.gFlush();
+                            LvDS.Clear();
                             return false;
                         }
                     }
